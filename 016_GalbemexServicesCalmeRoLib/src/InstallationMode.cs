@@ -1,0 +1,13 @@
+namespace Galbemex.Services.CalmeRo.Lib
+{
+    /// <summary>
+    /// OnlyDownload leaves a package on disk without running the installer.
+    /// </summary>
+    public enum InstallationMode
+    {
+        OnlyDownload,
+        FirstInstall,
+        MajorUpdate,
+        MinorUpdate
+    }
+}

@@ -1,0 +1,80 @@
+namespace Galbemex.PaymentLink.Client.Properties
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal Resources() {
+        }
+        
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Galbemex.PaymentLink.Client.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        /// <summary>
+        ///   Overrides the current thread's CurrentUICulture property for all
+        ///   resource lookups using this strongly typed resource class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
+        internal static string BaseAddressMandatory {
+            get {
+                return ResourceManager.GetString("BaseAddressMandatory", resourceCulture);
+            }
+        }
+        
+        internal static string ExceptionSecretKeyInvalid {
+            get {
+                return ResourceManager.GetString("ExceptionSecretKeyInvalid", resourceCulture);
+            }
+        }
+
+        internal static string ExceptionServiceUnavailable {
+            get {
+                return ResourceManager.GetString("ExceptionServiceUnavailable", resourceCulture);
+            }
+        }
+        
+        internal static string ExceptionTimeout {
+            get {
+                return ResourceManager.GetString("ExceptionTimeout", resourceCulture);
+            }
+        }
+        
+        internal static string NoAccess {
+            get {
+                return ResourceManager.GetString("NoAccess", resourceCulture);
+            }
+        }
+
+        internal static string ParameterIsMandatory {
+            get {
+                return ResourceManager.GetString("ParameterIsMandatory", resourceCulture);
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Galbemex.Services.CalmeRo.Access.XSD
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    public enum packagetype
+    {        
+        required,
+        optional,
+        reccomended,
+    }
+}

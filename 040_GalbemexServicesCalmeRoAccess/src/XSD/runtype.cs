@@ -1,0 +1,13 @@
+namespace Galbemex.Services.CalmeRo.Access.XSD
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    public enum runtype
+    {
+        msiInstallation,
+        vbusPlugin,
+        executable,
+        fileCopy,
+        other,
+    }
+}

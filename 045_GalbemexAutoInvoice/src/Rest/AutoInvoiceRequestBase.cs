@@ -1,0 +1,9 @@
+namespace Galbemex.AutoInvoice.Rest
+{
+    /// <summary>
+    /// This type has no members.
+    /// </summary>
+    public class AutoInvoiceRequestBase
+    {
+    }
+}

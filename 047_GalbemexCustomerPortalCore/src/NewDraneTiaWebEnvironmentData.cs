@@ -1,0 +1,13 @@
+namespace Galbemex.CustomerPortal.Core
+{
+    public class NewDraneTiaWebEnvironmentData
+    {
+        public string ClientCertificateData { get; set; }
+
+        /// <summary>
+        /// True means the existing environment was returned, not a new one.
+        /// </summary>
+        public bool EnvironmentAlreadyExisted { get; set; }
+    }
+
+}

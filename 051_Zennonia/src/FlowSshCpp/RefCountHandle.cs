@@ -1,0 +1,23 @@
+namespace FlowSshCpp;
+
+[Microsoft.VisualC.DebugInfoInPDB]
+[Microsoft.VisualC.MiscellaneousBits((ushort)0x40)]
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
+[System.Runtime.CompilerServices.NativeCppClass]
+internal struct RefCountHandle
+{
+    /// <summary>
+    /// Passes a non-null target to bku, then zeroes the slot so a repeated release passes nothing.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public unsafe static void ReleaseHandle(FlowSshCpp.RefCountHandle* handle)
+    {
+        global::RefCountable* target;
+        target = *(global::RefCountable**)handle;
+        if (target != null)
+        {
+            Module1.bku(target);
+        }
+        *(int*)handle = 0;
+    }
+}

@@ -1,0 +1,9 @@
+namespace EXGRIDLib {
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Fired when the maximum value changed
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IGridEvents_OversizeChangedEventHandler(bool Horizontal, int NewVal);
+}

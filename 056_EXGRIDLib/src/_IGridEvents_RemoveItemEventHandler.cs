@@ -1,0 +1,9 @@
+namespace EXGRIDLib {
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Fired when an item is removed.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IGridEvents_RemoveItemEventHandler([ComAliasName("EXGRIDLib.HITEM")] int Item);
+}

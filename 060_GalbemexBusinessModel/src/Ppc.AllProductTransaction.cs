@@ -1,0 +1,9 @@
+namespace Galbemex.BusinessModel
+{
+	public sealed partial class Ppc
+	{
+		public sealed partial class AllProductTransaction
+		{
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Galbemex.BusinessServices.Generic
+{
+	[Flags]
+	public enum ConditionErrorFlags
+	{
+		ComparingDifferentDataTypes = 1,
+		BitComparisonsNotAllowedOnStrings = 2,
+	}
+}

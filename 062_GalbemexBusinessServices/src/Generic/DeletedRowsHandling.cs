@@ -1,0 +1,8 @@
+namespace Galbemex.BusinessServices.Generic
+{
+	public enum DeletedRowsHandling
+	{
+		ExcludeDeletedRows = 0,
+		IncludeDeletedRows = 1,
+	}
+}

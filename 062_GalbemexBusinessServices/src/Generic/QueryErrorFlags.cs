@@ -1,0 +1,10 @@
+using System;
+
+namespace Galbemex.BusinessServices.Generic
+{
+	[Flags]
+	public enum QueryErrorFlags
+	{
+		ParenthesesMismatchAtConditionLevel = 1,
+	}
+}

@@ -1,0 +1,16 @@
+namespace Galbemex.SyncEngine.Host.MasterData.Hr
+{
+  using System.CodeDom.Compiler;
+  using System.Xml.Serialization;
+
+  [GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+  [System.SerializableAttribute()]
+  [XmlTypeAttribute(Namespace = "http://www.hr-xml.org/3")]
+  public enum ActiveStatusEnumType
+  {
+
+    Active,
+
+    Inactive,
+  }
+}

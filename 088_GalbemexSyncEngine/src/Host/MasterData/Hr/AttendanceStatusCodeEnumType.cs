@@ -1,0 +1,21 @@
+namespace Galbemex.SyncEngine.Host.MasterData.Hr
+{
+  using System.CodeDom.Compiler;
+  using System.Xml.Serialization;
+
+  [GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+  [System.SerializableAttribute()]
+  [XmlTypeAttribute(Namespace = "http://www.hr-xml.org/3")]
+  [XmlRootAttribute("AttendanceStatusCode", Namespace = "http://www.hr-xml.org/3", IsNullable = false)]
+  public enum AttendanceStatusCodeEnumType
+  {
+
+    Current,
+
+    Prior,
+
+    Unknown,
+
+    NotSpecified,
+  }
+}

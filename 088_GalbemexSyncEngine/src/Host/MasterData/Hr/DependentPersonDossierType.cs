@@ -1,0 +1,63 @@
+namespace Galbemex.SyncEngine.Host.MasterData.Hr
+{
+
+    /// <summary>
+    /// A dossier of one or more Dependent Persons of another Person(s).
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.hr-xml.org/3")]
+    [System.Xml.Serialization.XmlRootAttribute("DependentPersonDossier", Namespace = "http://www.hr-xml.org/3", IsNullable = false)]
+    public class DependentPersonDossierType : DependentPersonDossierBaseType
+    {
+
+        private UserAreaType userAreaField;
+
+        private string validFromField;
+
+        private string validToField;
+
+        /// <summary>
+        /// A container for application-defined data in the scope of HR roles.
+        /// </summary>
+        public UserAreaType UserArea
+        {
+            get
+            {
+                return this.userAreaField;
+            }
+            set
+            {
+                this.userAreaField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string validFrom
+        {
+            get
+            {
+                return this.validFromField;
+            }
+            set
+            {
+                this.validFromField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string validTo
+        {
+            get
+            {
+                return this.validToField;
+            }
+            set
+            {
+                this.validToField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace Galbemex.SyncEngine.Host.MasterData.Hr
+{
+  using System.CodeDom.Compiler;
+  using System.Xml.Serialization;
+
+  [GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+  [System.SerializableAttribute()]
+  [XmlTypeAttribute(Namespace = "http://www.hr-xml.org/3")]
+  [XmlRootAttribute("ISCEDEducationLevelCode", Namespace = "http://www.hr-xml.org/3", IsNullable = false)]
+  public enum ISCEDInstitutionCodeEnumType
+  {
+
+    [XmlEnumAttribute("0")]
+    Item0,
+
+    [XmlEnumAttribute("1")]
+    Item1,
+
+    [XmlEnumAttribute("2")]
+    Item2,
+
+    [XmlEnumAttribute("3")]
+    Item3,
+
+    [XmlEnumAttribute("4")]
+    Item4,
+
+    [XmlEnumAttribute("5")]
+    Item5,
+
+    [XmlEnumAttribute("6")]
+    Item6,
+  }
+}

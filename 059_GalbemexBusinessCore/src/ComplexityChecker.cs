@@ -39,7 +39,7 @@ namespace Galbemex.Business.Core
                 }
             }
 
-            // Five character classes are counted, and at least 3 of them are needed for Success.
+            // Five character classes are counted, and at least 3 of them are needed for Ok.
             int foundSomething = 0;
             Regex chkupper = new Regex("[A-Z]");
             if (chkupper.Match(password).Success)
@@ -57,7 +57,7 @@ namespace Galbemex.Business.Core
             if (chkNum.Match(password).Success)
                 foundSomething += 1;
             else
-                messages.Add(ComplexityCheckerStatus.NoCharactersInLowerAtoZFound);
+                messages.Add(ComplexityCheckerStatus.NoCharactersIn0to9Found);
 
             // \W matches non-word characters; letters outside A to Z are word characters and do
             // not count here.
@@ -74,8 +74,8 @@ namespace Galbemex.Business.Core
 
 
 
-            // The last entry is always Failure or Success, after one entry per missing class.
-            messages.Add(foundSomething < 3 ? ComplexityCheckerStatus.Failure : ComplexityCheckerStatus.Success);
+            // The last entry is always Failure or Ok, after one entry per missing class.
+            messages.Add(foundSomething < 3 ? ComplexityCheckerStatus.Failure : ComplexityCheckerStatus.Ok);
             return messages;
         }
 

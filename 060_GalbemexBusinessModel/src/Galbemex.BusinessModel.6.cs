@@ -5,7 +5,7 @@ namespace Galbemex.BusinessModel
     /// uses to read or set that field. Changing a value redirects every caller to a different
     /// field, so treat the numbers as fixed and only add members.
     /// </summary>
-    public sealed class TableFieldNumbers
+    public sealed partial class TableFieldNumbers
     {
         /// <summary>
         /// Field numbers for open customer ledger entries. Members are listed alphabetically, not

@@ -32,8 +32,9 @@ namespace DraneTia.AVBOSService
 		static void Main(string[] args)
 		{
 		    // A service has no console input, so a redirected null input tells service start apart
-		    // from a start by hand.
-		    if (Console.In != StreamReader.Null)
+		    // from a start by hand. Mono never gives StreamReader.Null, but mono-service redirects
+		    // the input.
+		    if (Console.In != StreamReader.Null && !Console.IsInputRedirected)
 		    {
                 if (args.Length > 0 && (args[0] == "/console"))
                 {

@@ -909,7 +909,7 @@ namespace Galbemex.OnDemandPlatform.Register
             if (company.ActivateAutoReport && !_companyClient.IsAutoReportCompany(galbemexCompany))
             {
                 // This invariant key is sent unchanged as ApplicationTypeInvariantKey.
-                ActivateService(key, code, client, company, "<autoreport-application-type-key>");
+                ActivateService(key, code, client, company, CompanyClient.AUTOREPORT_INVARIANTKEY);
             }
 
             // Company application type for approval already

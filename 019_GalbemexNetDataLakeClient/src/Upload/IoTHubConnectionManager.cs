@@ -95,7 +95,8 @@ namespace Galbemex.Net.DataLake.Client.Upload
             using (Microsoft.Azure.Devices.Client.DeviceClient deviceClient = Microsoft.Azure.Devices.Client.DeviceClient.Create(_iotHubUrl, _authenticationMethod))
             {
                 // The client is disposed when this method returns, which is before the returned
-                // upload task finishes, since the task is returned rather than awaited.
+                // upload task finishes, since the task is returned rather than awaited. Unwrap makes
+                // the returned task end with the upload itself, not with the wrapper task.
                 return _circuitBreaker.ExecuteAsync<Task>(
                     async contextCancellationToken =>
                     {
@@ -103,7 +104,7 @@ namespace Galbemex.Net.DataLake.Client.Upload
                         return result;
                     },
                     cancellationToken,
-                    true);
+                    true).Unwrap();
             }
         }
 
@@ -126,7 +127,7 @@ namespace Galbemex.Net.DataLake.Client.Upload
                     Properties = { ["MessageType"] = message.MessageType, ["SessionId"] = message.SessionId }
                 };
 
-                await _circuitBreaker.ExecuteAsync<Task>(
+                await await _circuitBreaker.ExecuteAsync<Task>(
                     async contextCancellationToken =>
                     {
                         Task result = deviceClient.SendEventAsync(encodedMessage).WithCancellation(contextCancellationToken);

@@ -19,6 +19,14 @@ namespace Galbemex.Core.Globalization
         /// The resources are emmbeded in assemblies
         /// </summary>
         Assembly,
+        /// <summary>
+        /// The resources are loaded by the application instance, from the assembly named by the resource root
+        /// </summary>
+        InstanceLoader,
+        /// <summary>
+        /// The resources are stored in a database
+        /// </summary>
+        Db,
     };
 
     /// <summary>

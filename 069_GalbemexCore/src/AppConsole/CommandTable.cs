@@ -105,19 +105,21 @@ namespace Galbemex.Core.AppConsole
 
         private void AddCommand(string command, string helpText, AppConsole.CommandType commandType, AppConsole.CommandDelegate commandDelegate, AppConsole.AutoCompleteOptionsDelegate autoCompleteDelegate, List<string> staticAutoCompleteList)
         {
-            base.Add(command, commandDelegate);
-            _commandType.Add(command, commandType);
+            // A command added again under a name replaces the earlier one (AppConsole's hidden
+            // command names leave several of them equal here).
+            base[command] = commandDelegate;
+            _commandType[command] = commandType;
             if (helpText != null)
             {
-                _helpTexts.Add(command, helpText);
+                _helpTexts[command] = helpText;
             }
             if (autoCompleteDelegate != null)
             {
-                _autoCompleteDelegate.Add(command, autoCompleteDelegate);
+                _autoCompleteDelegate[command] = autoCompleteDelegate;
             }
             if (staticAutoCompleteList != null)
             {
-                _staticAutoCompleteList.Add(command, staticAutoCompleteList);
+                _staticAutoCompleteList[command] = staticAutoCompleteList;
             }
             if (_commandAdded != null)
             {

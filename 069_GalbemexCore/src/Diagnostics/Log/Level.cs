@@ -32,6 +32,17 @@ namespace Galbemex.Core.Diagnostics.Log {
 		/// <summary />
 		Finest      =    1,
 		/// <summary />
-		All			=    0
+		All			=    0,
+
+		/// <summary>Lower-case names of the same levels, as some callers write them.</summary>
+		all = All,
+		/// <summary />
+		debug = Debug,
+		/// <summary />
+		warn = Warning,
+		/// <summary />
+		error = Error,
+		/// <summary />
+		fatal = Fatal
 	};
 }

@@ -10,6 +10,8 @@ namespace Galbemex.Core.Diagnostics.Log.Format {
 		Xml,
 		/// <summary />
 		Html,
+		/// <summary>Chosen from the file name: Html for .htm/.html, Xml for .xml, else Text.</summary>
+		Automatic,
 		/// <summary />
 		Default = Text
 	};

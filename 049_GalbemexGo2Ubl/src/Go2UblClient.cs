@@ -6,7 +6,7 @@ namespace Galbemex.Go2Ubl
     using System.Net;
     using Go2Ubl.Model;
     using RestSharp;
-    using RestSharp.Deserializers;
+    using RestSharp.Serialization.Json;
     using Exceptions;
     using Go2Ubl.Model.Post;
     using System.Runtime.Serialization;

@@ -6,7 +6,7 @@ namespace Galbemex.Services.MGOPGCommon.Shared
 	/// <summary>
 	/// Represents the interface for logging
 	/// </summary>
-	public interface ILibLogger
+	public interface ILibLogger : IBasicLibLogger
 	{
 		/// <summary>
 		/// Logs the specified data.

@@ -71,6 +71,25 @@ namespace Galbemex.Services.MGOPGCommon.Shared
 		/// </summary>
 		Emergency = 2048,
 
+		// Other names the callers use for the levels above.
+		Debugging = Debug,
+		DEBUG = Debug,
+		LOG_DEBUG = Debug,
+		debug = Debug,
+		Information = Info,
+		INFO = Info,
+		LogInfo = Info,
+		SendIPP = Info,
+		WARNING = Warning,
+		Security = Warning,
+		ERROR = Error,
+		LOG_ERROR = Error,
+		LogError = Error,
+		Exception = Error,
+		UserError = Error,
+		alert = Severe,
+		Unknown = All,
+
 		/// <summary>
 		/// Application-specific log level used to indicate log levels above what the application uses to ensure turning off logging
 		/// </summary>

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net;
 using System.Web;
 using Galbemex.Services.MGOPGCommon.Shared;
-using Galbemex.Services.OPGateway.Shared.Extensions;
 
 namespace Galbemex.Services.OPGateway.Shared
 {

@@ -58,6 +58,14 @@ namespace Galbemex.Services.OPGateway.Shared
             this.SignedOPGID = FilesUtil.ReadBinaryFile(signedOPGIDPath);
         }
 
+        public OPGCredentials(string opgid, StoreName storeName, StoreLocation location, string signedOPGIDPath)
+        {
+            CheckValid.PluginCheckNullOrEmpty("SignedOPGIDPath", signedOPGIDPath);
+            var cert = CertificatesClass.FindCertificates(storeName, location, X509FindType.FindBySubjectName, opgid, false)[0];
+            Initialize(opgid, cert);
+            SignedOPGID = FilesUtil.ReadBinaryFile(signedOPGIDPath);
+        }
+
         public OPGCredentials(string opgid, string pfxCertificatePath)
         {
             X509Certificate2 cert = new X509Certificate2(pfxCertificatePath, opgid.Substring(0, 30), X509KeyStorageFlags.Exportable);

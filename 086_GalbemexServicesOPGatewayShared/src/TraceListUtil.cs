@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Galbemex.Util.XmlSerializer;
 
 namespace Galbemex.Services.OPGateway.Shared
 {

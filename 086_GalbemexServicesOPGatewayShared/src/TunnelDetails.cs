@@ -35,6 +35,11 @@ namespace Galbemex.Services.OPGateway.Shared
             this.VONOPAppRegisteredQueue = vonFormattedQueue;
         }
 
+        public TunnelDetails(string sshHost, int sshPort, int remoteSSHPort, byte[] sshServerPublicKey)
+            : this(sshHost, sshPort, remoteSSHPort, sshServerPublicKey, null)
+        {
+        }
+
         public TunnelDetails(string sshHost, int sshPort, int remoteSSHPort, string sshServerPublicKeyFilePath)
         {
             CheckValid.PluginCheckNullOrEmpty("SshHost", sshHost);

@@ -29,7 +29,7 @@ public class PaymentLinkServiceClient : WebServiceClientBase
         return ((PaymentLinkClientFactory)factory).Create();
     }
 
-    public override void HandleError(ErrorData errorData, Exception ex)
+    public override void HandleError(DraneTia.AVWin.Shared.ComInterop.ErrorData errorData, Exception ex)
     {
         if (errorData == null)
         {

@@ -4,7 +4,6 @@ using DraneTia.AVWin.Shared.WebService;
 using System;
 using System.Security.Authentication;
 using System.Text.Json;
-using Galbemex.eAccounting.AVWin.Properties;
 using Galbemex.eAccounting.Authentication;
 using Galbemex.eAccounting.Exceptions;
 

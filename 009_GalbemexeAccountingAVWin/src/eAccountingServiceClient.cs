@@ -4,7 +4,6 @@ using DraneTia.AVWin.Shared.Core;
 using DraneTia.AVWin.Shared.WebService;
 using Galbemex.eAccounting.Exceptions;
 using System.Text.Json;
-using Galbemex.eAccounting.AVWin.Properties;
 using System.Security.Authentication;
 
 namespace Galbemex.eAccounting.AVWin

@@ -1,6 +1,5 @@
 using DraneTia.AVWin.Shared.Core.SettingFactory;
 using DraneTia.AVWin.Shared.WebService;
-using Galbemex.eAccounting.AVWin.Properties;
 
 namespace Galbemex.eAccounting.AVWin
 {

@@ -1,5 +1,4 @@
 using System;
-using Galbemex.Velsavik.Clients;
 using DraneTia.AVWin.Shared.ComInterop;
 using DraneTia.AVWin.Shared.WebService;
 using Galbemex.Velsavik.Exceptions;

@@ -406,7 +406,7 @@ namespace Galbemex.Velsavik
         {
             // 422 carries an XML list of errors in its body; every other status gets a message
             // built from status and reason.
-            if (response.StatusCode == HttpStatusCode.UnprocessableEntity)
+            if ((int)response.StatusCode == 422)
             {
                 // If the errors body is empty, the message holds only the heading line.
                 throw new VelsavikValidationException(VelsavikClient.BuildErrorExceptionMessage(VelsavikClient.GetErrors(response)));

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Galbemex.PaymentLink.Core;
-using Galbemex.PaymentLink.Core.Models;
+using Galbemex.DutchIntegrator.PaymentLink.Core;
+using Galbemex.DutchIntegrator.PaymentLink.Core.Models;
 
 namespace Galbemex.PaymentLink.Client
 {

@@ -8,8 +8,8 @@ using System.Text.Json;
 using System.Threading.Tasks;
 using Galbemex.PaymentLink.Client.Properties;
 using Galbemex.PaymentLink.Client.Security;
-using Galbemex.PaymentLink.Core;
-using Galbemex.PaymentLink.Core.Models;
+using Galbemex.DutchIntegrator.PaymentLink.Core;
+using Galbemex.DutchIntegrator.PaymentLink.Core.Models;
 
 namespace Galbemex.PaymentLink.Client
 {
@@ -24,7 +24,9 @@ namespace Galbemex.PaymentLink.Client
         /// </summary>
         private static readonly JsonSerializerOptions _jsonOptions = new()
         {
-            PropertyNameCaseInsensitive = true
+            PropertyNameCaseInsensitive = true,
+            // SettlementModel.Payments has a private setter: its list is filled in place.
+            PreferredObjectCreationHandling = System.Text.Json.Serialization.JsonObjectCreationHandling.Populate
         };
 
         private readonly IRestClientFactory _restClientFactory;

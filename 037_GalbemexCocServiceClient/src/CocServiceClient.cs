@@ -656,6 +656,8 @@ namespace Galbemex.CocService.Client
         {
             PropertyNameCaseInsensitive = true,
             NumberHandling = JsonNumberHandling.AllowReadingFromString,
+            // ChamberOfCommerceBranch's lists have private setters: they are filled in place.
+            PreferredObjectCreationHandling = JsonObjectCreationHandling.Populate,
             Converters = { new StringFromNumberConverter(), new NullTolerantValueConverterFactory() }
         };
     }

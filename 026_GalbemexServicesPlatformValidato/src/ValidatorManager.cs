@@ -336,7 +336,7 @@ namespace Galbemex.Services.PlatformValidator.Core {
 
       private static System.Uri ServerUri {
         get {
-          return new System.Uri("http://pvalid.webservice.example/");
+          return new System.Uri(System.Configuration.ConfigurationManager.AppSettings["PlatformValidatorServerUri"] ?? "http://pvalid.webservice.example/");
         }
       }
       private void DownloadLoadIssue(IssueIdentifier serverIssue) {

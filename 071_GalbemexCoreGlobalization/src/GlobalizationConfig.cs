@@ -24,7 +24,7 @@ namespace Galbemex.Core.Globalization
         /// </summary>
         InstanceLoader,
         /// <summary>
-        /// The resources are stored in a database
+        /// The resources are embedded in the localizable assemblies named by the resource root (set by the installer's translator)
         /// </summary>
         Db,
     };

@@ -14,6 +14,8 @@ namespace Galbemex.Core.Globalization
             switch(GlobalizationConfig.GetInstance().ResourceType)
             {
                 case ResourceStorageType.Assembly:
+                case ResourceStorageType.InstanceLoader:
+                case ResourceStorageType.Db:
                     retLoc = new AssemblyEmbeddedResourceLocator();
                     break;
                 case ResourceStorageType.Folder:

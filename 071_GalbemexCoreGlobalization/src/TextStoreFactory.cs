@@ -7,12 +7,14 @@ namespace Galbemex.Core.Globalization
     {
         public static ITextStore GetTextStore()
         {
-            // A ResourceType outside the two known values returns null, and the caller then fails
+            // A ResourceType not listed returns null, and the caller then fails
             // when using it.
             ITextStore retStore = null;
             switch (GlobalizationConfig.GetInstance().ResourceType)
             {
                 case ResourceStorageType.Assembly:
+                case ResourceStorageType.InstanceLoader:
+                case ResourceStorageType.Db:
                     retStore = new AssemblyEmbeddedTextStore();
                     break;
                 case ResourceStorageType.Folder:

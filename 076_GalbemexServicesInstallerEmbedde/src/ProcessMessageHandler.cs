@@ -7,6 +7,7 @@ using System.Windows.Interop;
 using System.Windows.Threading;
 using Microsoft.Deployment.WindowsInstaller;
 using Galbemex.Services.Installer.EmbeddedUI.Base;
+using IProgressPage = Galbemex.Services.Installer.EmbeddedUI.Base.IProgressPage;
 
 namespace Galbemex.Services.Installer.EmbeddedUI
 {

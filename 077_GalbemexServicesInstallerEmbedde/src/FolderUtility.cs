@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Resources;
-using Galbemex.Globalization.UIResources;
 using PathConstants = System.IO.Path;
 
 namespace Galbemex.Services.Installer.EmbeddedUI.Base

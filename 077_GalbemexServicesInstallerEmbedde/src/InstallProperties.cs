@@ -624,7 +624,7 @@ namespace Galbemex.Services.Installer.EmbeddedUI.Base
             {
                 m_installActionType = string.Compare(Instance.GetProperty("REMOVE"), "ALL", StringComparison.OrdinalIgnoreCase) == 0
                     ? InstallActionType.Uninstall
-                    : InstallActionType.Upgrade;
+                    : InstallActionType.Maintenance;
             }
             else
             {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows;
 using System.Windows.Controls;
-using Galbemex.Globalization.UIResources;
 
 namespace Galbemex.Services.Installer.EmbeddedUI.Base
 {

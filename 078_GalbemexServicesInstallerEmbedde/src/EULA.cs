@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Resources;
 using Galbemex.Services.Installer.EmbeddedUI.Base;
-using Galbemex.Services.Installer.Common;
 
 namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
 {

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using Galbemex.Services.Installer.EmbeddedUI.Base;
-using Galbemex.Services.Installer.EmbeddedUI.Base.Extensions;
 using Galbemex.Services.Installer.EmbeddedUI.StandardPages.Controls;
 using Page = Galbemex.Services.Installer.EmbeddedUI.Base.Page;
 
@@ -163,10 +162,9 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
             else if (radioButtonStandard.IsChecked == true)
             {
                 InstallProperties.Instance.InstallationType = EmbeddedUI.Base.InstallType.Standard;
-                // Only a user-driven leave clears the folder property, so a standard install falls
-                // back to the default location; leaving for other reasons keeps any value already
-                // set.
-                if (context.Direction == OriginOfChange.User &&
+                // Only leaving forward clears the folder property, so a standard install falls
+                // back to the default location; going back keeps any value already set.
+                if (context.Direction == OriginOfChange.Next &&
                     !string.IsNullOrEmpty(this.MsiPropertyInstallationFolder))
                 {
                     InstallProperties.Instance.SetProperty(this.MsiPropertyInstallationFolder, string.Empty);

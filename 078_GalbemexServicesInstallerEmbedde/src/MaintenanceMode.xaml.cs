@@ -4,7 +4,6 @@ using System.Windows.Threading;
 
 using Galbemex.Services.Installer.EmbeddedUI.Base;
 using Galbemex.Services.Installer.EmbeddedUI.StandardPages.Controls;
-using Galbemex.Services.Installer.EmbeddedUI.Base.Extensions;
 using Page = Galbemex.Services.Installer.EmbeddedUI.Base.Page;
 
 namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages

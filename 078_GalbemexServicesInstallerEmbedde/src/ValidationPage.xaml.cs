@@ -695,11 +695,11 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
             {
                 // The automatic move follows the direction of travel, so going Back onto this page
                 // with every issue passed also moves past it.
-                if (context.Direction == OriginOfChange.Forward)
+                if (context.Direction == OriginOfChange.Next)
                 {
                     this.GoToNext();
                 }
-                else if (context.Direction == OriginOfChange.Backward)
+                else if (context.Direction == OriginOfChange.Back)
                 {
                     this.GoToPrevious();
                 }

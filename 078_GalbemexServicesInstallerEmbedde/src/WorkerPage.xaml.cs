@@ -6,6 +6,7 @@ using System.Windows.Controls;
 using System.Globalization;
 
 using Galbemex.Services.Installer.EmbeddedUI.Base;
+using Page = Galbemex.Services.Installer.EmbeddedUI.Base.Page;
 
 namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages {
     /// <summary>
@@ -139,7 +140,7 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages {
 
             // Entering backward starts no work, so the bar stays indeterminate and Next stays
             // blocked.
-            if (context.Direction == OriginOfChange.Forward) {
+            if (context.Direction == OriginOfChange.Next) {
                 // Disable going back while the work is running.
                 this.EnableBackButton = false;
 
@@ -152,11 +153,11 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages {
         /// Called when the page is left; clears the property when going forward and stops the work when going back.
         /// </summary>
         protected override void OnLeaveCore(IPageChangedContext context) {
-            if (context.Direction == OriginOfChange.Forward) {
+            if (context.Direction == OriginOfChange.Next) {
                 // Force the property to empty (since I might call it '<<GALBEMEX_LAST_LOCATION>>' but did not get back to that location).
                 InstallProperties.Instance.SetProperty(this.m_displayProperty, string.Empty);
             }
-            else if (context.Direction == OriginOfChange.Backward) {
+            else if (context.Direction == OriginOfChange.Back) {
                 // After having left the screen, let the user know we stop processing (might work a little like the continue with allowed errors).
                 this.m_workerThread.CancelAsync();
             }

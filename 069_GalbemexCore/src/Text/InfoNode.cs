@@ -178,7 +178,7 @@ namespace Galbemex.Core.Text
 
         public static InfoNode FromException(Exception error) {
             InfoNode infoNode = new InfoNode();
-            infoNode.Add("", error.Message);
+            infoNode.Add("Message", error.Message);
             infoNode.Add("Source", error.Source);
             infoNode.Add("StackTrace", error.StackTrace);
             if (error.InnerException != null) {

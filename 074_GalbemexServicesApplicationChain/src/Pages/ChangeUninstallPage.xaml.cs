@@ -197,7 +197,7 @@ namespace Galbemex.Services.ApplicationChainer.Pages
         protected override void OnLeaveCore(Base.IPageChangedContext context)
         {
             // Going back leaves the package actions and ChainerType exactly as they were.
-            if (context.Direction == Base.OriginOfChange.Prev)
+            if (context.Direction == Base.OriginOfChange.Back)
             {
                 return;
             }

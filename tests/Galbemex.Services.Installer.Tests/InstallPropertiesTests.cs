@@ -1,0 +1,58 @@
+using System;
+using System.Globalization;
+using Galbemex.Services.ApplicationChainer;
+using Galbemex.Services.Installer.EmbeddedUI.Base;
+using Xunit;
+
+namespace Galbemex.Services.Installer.Tests
+{
+    /// <summary>
+    /// InstallProperties is set up once per process, here over a chainer session of an uninstall.
+    /// </summary>
+    public class InstallPropertiesTests
+    {
+        static InstallPropertiesTests()
+        {
+            try
+            {
+                // The logger turns on Windows Installer's own log (msi.dll), which is not here; the
+                // logger is ready after that first call.
+                var logger = InstallerLogger.Instance;
+            }
+            catch (DllNotFoundException)
+            {
+            }
+            InstallProperties.Instance.Initialize(new ChainerSession(new[]
+            {
+                "ProductState=5", "REMOVE=ALL", "VI_SELECTEDCULTURE=sv-SE", "MsiHiddenProperties=SECRET", "OriginalDatabase=/media/setup/app.msi"
+            }));
+        }
+
+        [Fact]
+        public void SessionOfAnInstalledProductWithRemoveAllIsAnUninstall()
+        {
+            InstallProperties properties = InstallProperties.Instance;
+
+            Assert.Equal(InstallActionType.Uninstall, properties.InstallActionType);
+            Assert.Equal("VI_NextButtonUninstall", properties.GetProperty(DefaultMsiPropertyNames.LanguageTagForNextButton));
+            Assert.Equal(new CultureInfo("sv-SE"), properties.SelectedCulture);
+            Assert.Equal("SECRET;VI_USERCREDENTIALS_PASSWORD", properties.GetProperty(DefaultMsiPropertyNames.HiddenPropertiesPropertyName));
+            Assert.Equal("/media/setup", properties.MsiDirectoryPath);
+            Assert.Throws<InvalidOperationException>(() => properties.Initialize(new ChainerSession()));
+        }
+
+        [Fact]
+        public void InstallationTypeIsKeptAsSessionProperty()
+        {
+            InstallProperties properties = InstallProperties.Instance;
+
+            properties.InstallationType = InstallType.Custom;
+            Assert.Equal("custom", properties.GetProperty(DefaultMsiPropertyNames.InstallationTypeProperty));
+            properties.InstallationType = InstallType.Undefined;
+            Assert.Equal(InstallType.Custom, properties.InstallationType);
+            properties.SetProperty(DefaultMsiPropertyNames.InstallationTypeProperty, "Standard");
+            Assert.Equal(InstallType.Undefined, properties.InstallationType);
+            Assert.Equal("********", InstallProperties.HidePassword("VI_USERCREDENTIALS_PASSWORD", "secret"));
+        }
+    }
+}

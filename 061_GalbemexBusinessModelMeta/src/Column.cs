@@ -100,6 +100,8 @@ namespace Galbemex.BusinessModel.Meta
         }
 
         public Table Table { get; internal set; }
+
+        internal Model Model { get { return Table.Model; } }
         public string Identifier { get; internal set; }
         public string AltBigIdentifier { get; internal set; }
         public long ColumnNo { get; internal set; }

@@ -45,7 +45,38 @@ namespace Galbemex.BusinessModel.Meta
 		Decimal = 4,
 		LimitedString = 5,
 		UnlimitedString = 6,
-		Blob = 7
+		Blob = 7,
+
+		// The service client names the same values by the field's kind. Integer kinds travel in
+		// the width they share a number with, string kinds as strings, and names that share a
+		// switch keep distinct numbers.
+		UInt8 = Int8,
+		Byte = Int8,
+		Flag = Int8,
+		DATEANDTIME = Int8,
+		Word = Int16,
+		Boolean = Int16,
+		TableRef = Int16,
+		TIME = Int16,
+		Int = Int32,
+		Integer = Int32,
+		StandardInteger = Int32,
+		INTEGER = Int32,
+		Date = Int64,
+		DATE = Int64,
+		Dec = Decimal,
+		DECIMAL = Decimal,
+		StandardString = LimitedString,
+		Text = LimitedString,
+		LineNo = LimitedString,
+		INTERNALSTRING = LimitedString,
+		String = UnlimitedString,
+		STRING = UnlimitedString,
+		RowRef = UnlimitedString,
+		Guid = UnlimitedString,
+		ByteArray = Blob,
+		Binary = Blob,
+		BINARY = Blob,
 	}
 
 	/// <summary>
@@ -59,6 +90,11 @@ namespace Galbemex.BusinessModel.Meta
 		v4 = 4,
 		v5 = 5,
 		Latest = v5,
+		MetaSchemaVersionNo4 = v4,
+		MetaSchemaVersionNo5 = v5,
+		BeforeCONAdded = v3,
+		AddedPrimaryKeyClustered = v4,
+		Current = Latest,
 	}
 
 	/// <summary>

@@ -328,6 +328,19 @@ namespace Galbemex.BusinessModel.Meta
 
         internal Model Model { get; set; }
 
+        /// <summary>
+        /// The member with the given value in the given domain; null when either number is 0 or
+        /// unknown.
+        /// </summary>
+        internal DomainMember RetrieveDomainMember(long domainNo, long domainMemberNo)
+        {
+            Domain domain = Model.GetDomainIfAny(domainNo);
+            DomainMember domainMember = null;
+            if (domain != null && domainMemberNo != 0)
+                domain.DomainMemberDictionary.TryGetValue(domainMemberNo, out domainMember);
+            return domainMember;
+        }
+
         public Domain Domain
         {
             get

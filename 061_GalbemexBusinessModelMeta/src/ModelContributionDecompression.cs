@@ -77,6 +77,8 @@ namespace Galbemex.BusinessModel.Meta
         //    Method that executes decompression and builds hierarchy
         //
         //-------------------------------------------------------------
+        internal List<LoadContributionError> Errors { get { return m_errors; } }
+
         internal void LoadContribution()
         {
             // Errors are collected rather than thrown, so that one load can report every

@@ -470,6 +470,7 @@ namespace Galbemex.BusinessModel.Meta
             processing.Table = table;
             processing.Identifier = identifier;
             processing.ProcessingNo = contribution.GetNextAvailableModelNumber(ModelObjectType.Processing, true, true);
+            processing.RootNode.m_ownerJobNo = processing.ProcessingNo;
             table.m_processings.Add(processing);
             table.ProcessingDictionary.Add(processing.ProcessingNo, processing);
             return processing;
@@ -490,6 +491,7 @@ namespace Galbemex.BusinessModel.Meta
             report.Table = table;
             report.Identifier = identifier;
             report.ReportNo = contribution.GetNextAvailableModelNumber(ModelObjectType.Report, true, true);
+            report.RootNode.m_ownerJobNo = report.ReportNo;
             table.m_reports.Add(report);
             table.ReportDictionary.Add(report.ReportNo, report);
             return report;
@@ -515,6 +517,7 @@ namespace Galbemex.BusinessModel.Meta
             Node node = new Node();
             node.Model = Model;
             node.ParentNode = parentNode;
+            node.m_ownerJobNo = parentNode.IsRoot ? parentNode.m_ownerJobNo : 0;
             node.Identifier = identifier;
             node.NodeNo = contribution.GetNextAvailableModelNumber(modelObjectType, true, true);
             parentNode.m_childNodes.Add(node);
@@ -543,6 +546,7 @@ namespace Galbemex.BusinessModel.Meta
             Parameter parameter = new Parameter();
             parameter.Model = Model;
             parameter.ParentNode = parentNode;
+            parameter.m_ownerJobNo = parentNode.IsRoot ? parentNode.m_ownerJobNo : 0;
             parameter.Identifier = identifier;
             parameter.ParameterNo = contribution.GetNextAvailableModelNumber(modelObjectType, true, true);
             parentNode.m_parameters.Add(parameter);
@@ -564,6 +568,7 @@ namespace Galbemex.BusinessModel.Meta
             Result result = new Result();
             result.Model = Model;
             result.ParentNode = parentNode;
+            result.m_ownerJobNo = parentNode.IsRoot ? parentNode.m_ownerJobNo : 0;
             result.Identifier = identifier;
             result.ResultNo = contribution.GetNextAvailableModelNumber(modelObjectType, true, true);
             parentNode.m_results.Add(result);
@@ -599,6 +604,7 @@ namespace Galbemex.BusinessModel.Meta
             Result result = new Result();
             result.Model = Model;
             result.ParentNode = parentNode;
+            result.m_ownerJobNo = parentNode.IsRoot ? parentNode.m_ownerJobNo : 0;
             result.Identifier = identifier;
             result.ResultNo = contribution.GetNextAvailableModelNumber(modelObjectType, true, true);
             parentNode.m_rowResults.Add(result);

@@ -82,6 +82,42 @@ namespace Galbemex.BusinessModel.Meta {
 			}
 		}
 
+		/// <summary>
+		/// Searches this node and its descendants, depth first; 0 or an unknown number gives null.
+		/// </summary>
+		internal Node GetNodeIfAny(long nodeNo) {
+			if (nodeNo == 0) return null;
+			if (this.NodeNo == nodeNo) return this;
+			foreach (Node childNode in m_childNodes) {
+				Node node = childNode.GetNodeIfAny(nodeNo);
+				if (node != null) return node;
+			}
+			return null;
+		}
+
+		internal Parameter GetParameterIfAny(long parameterNo) {
+			return GetIfAny(parameterNo, node => node.ParameterDictionary);
+		}
+
+		internal Result GetResultIfAny(long resultNo) {
+			return GetIfAny(resultNo, node => node.ResultDictionary);
+		}
+
+		internal Result GetRowResultIfAny(long rowResultNo) {
+			return GetIfAny(rowResultNo, node => node.RowResultDictionary);
+		}
+
+		T GetIfAny<T>(long modelNo, Func<Node, Dictionary<long, T>> dictionary) where T : class {
+			if (modelNo == 0) return null;
+			T item;
+			if (dictionary(this).TryGetValue(modelNo, out item)) return item;
+			foreach (Node childNode in m_childNodes) {
+				item = childNode.GetIfAny(modelNo, dictionary);
+				if (item != null) return item;
+			}
+			return null;
+		}
+
 		#endregion
 
 		#region Properties

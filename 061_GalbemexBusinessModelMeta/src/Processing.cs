@@ -36,6 +36,10 @@ namespace Galbemex.BusinessModel.Meta
         public Node RootNode { get; internal set; }
 
         public bool Visible { get; internal set; }
+
+        public ParameterControl RootParameterControl { get; internal set; }
+        public ResultControl RootResultControl { get; internal set; }
+        public RowResultControl RootRowResultControl { get; internal set; }
     }
 
     [Serializable]

@@ -6,7 +6,7 @@ namespace Galbemex.BusinessServices
 	using System.ServiceModel;
 
 	using Galbemex.BusinessServices.Generic;
-	using Galbemex.BusinessServices.Generic.Response;
+	using static Galbemex.BusinessServices.Generic.Response;
 
 	#endregion Using directives
 

@@ -7,7 +7,7 @@ namespace Galbemex.BusinessServices
 	using System.Collections.ObjectModel;
 
 	using Galbemex.BusinessServices.Generic;
-	using Galbemex.BusinessServices.Generic.Response;
+	using static Galbemex.BusinessServices.Generic.Response;
 
 	#endregion Using directive
 

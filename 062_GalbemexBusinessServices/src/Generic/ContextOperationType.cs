@@ -11,5 +11,6 @@ namespace Galbemex.BusinessServices.Generic
 		RowsContinuation = 6,
 		Saving = 7,
 		Discarding = 8,
+		Layout = 9,
 	}
 }

@@ -7,5 +7,6 @@ namespace Galbemex.BusinessServices.Generic
 		RowCount = 2,
 		Aggregate = 3,
 		Condition = 4,
+		RowGroupingId = 5,
 	}
 }

@@ -13,5 +13,6 @@ namespace Galbemex.BusinessServices.Generic
 		RowCount = 8,
 		Aggregate = 9,
 		If = 10,
+		RowGroupingId = 11,
 	}
 }

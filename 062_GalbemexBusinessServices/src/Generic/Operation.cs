@@ -53,7 +53,7 @@ namespace Galbemex.BusinessServices.Generic
         /// <para>1. No conflict resolution was performed and an operation failure condition has occurred (that is, no operation should continue beyond the first operation failure).</para>
         /// <para>2. Conflict resolution was performed, but the operation failure condition persists after conflict resolution.</para>
         /// </summary>
-        [DataMember(IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(IsRequired = false, EmitDefaultValue = false)]
         public int EscalateOperationErrorToOperationNo
         {
             get;
@@ -64,7 +64,7 @@ namespace Galbemex.BusinessServices.Generic
         /// The number of another <see cref="Operation"/> to which this operation can escalate processing if the operation fails because of a row error.        
         /// If this escalation fails, the error will additionally be escalated as specified by the <see cref="EscalateOperationErrorToOperationNo"/> property.
         /// </summary>
-        [DataMember(IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(IsRequired = false, EmitDefaultValue = false)]
         public int EscalateRowErrorToOperationNo
         {
             get;

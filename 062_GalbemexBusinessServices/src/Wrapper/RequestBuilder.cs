@@ -9,6 +9,7 @@ using Galbemex.BusinessServices.Generic;
 using System.ServiceModel.Description;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using Message = Galbemex.BusinessServices.Generic.Message;
 using Galbemex.BusinessServices.Wrapper;
 using System.Globalization;
 namespace Galbemex.BusinessServices.Wrapper

@@ -89,6 +89,8 @@ namespace Galbemex.Services.MGOPGCommon.Shared
 		UserError = Error,
 		alert = Severe,
 		Unknown = All,
+		VerboseFull = Verbose,
+		Always = Emergency,
 
 		/// <summary>
 		/// Application-specific log level used to indicate log levels above what the application uses to ensure turning off logging

@@ -5,6 +5,7 @@ using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using Galbemex.Services.MGOPGCommon.Shared;
+using Galbemex.Services.OPGateway.Shared;
 using Galbemex.Services.OPGateway.Utils;
 
 namespace Galbemex.Services.CloudLink.Library.Installer

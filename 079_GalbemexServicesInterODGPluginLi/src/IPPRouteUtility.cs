@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Web;
-using Galbemex.Services.InterOPG.Shared.Services;
 
 namespace Galbemex.Services.InterODG.PluginLibrary
 {

@@ -1,5 +1,4 @@
 using System;
-using Galbemex.Services.MGOPGCommon.Shared.Util;
 using Apache.NMS;
 
 namespace Galbemex.Services.InterOPG.Shared

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Galbemex.Services.MGOPGCommon.Shared.Messaging;
-using Galbemex.Services.MGOPGCommon.Shared.Util;
 
 namespace Galbemex.Services.InterOPG.Shared
 {

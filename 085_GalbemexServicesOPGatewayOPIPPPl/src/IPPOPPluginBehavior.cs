@@ -89,7 +89,7 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin
 
         public void ApplyClientBehavior( ServiceEndpoint endpoint, ClientRuntime clientRuntime )
         {
-            ICollection<IClientMessageInspector> messageInspector = clientRuntime.ClientMessageInspectors;
+            ICollection<IClientMessageInspector> messageInspector = clientRuntime.MessageInspectors;
             IppOpPluginInspector ippOpPluginInspector;
             if ( m_integrationContextMultipleCompanies == null )
             {

@@ -59,7 +59,7 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin
             m_integrationContext = integrationContext;
             // The instance name and the "OPGatewayService" path are spliced into the configured
             // address; an address with fewer than three segments throws code 216.
-            var endpointAddress = new EndpointAddress(IPPRouteUtilityUtils.IPPRouteUtilityUtils.FixOPGAddress(opgAddress, m_integrationContext.InstanceName, "OPGatewayService"));
+            var endpointAddress = new EndpointAddress(IppRouteUtilityUtils.FixOPGAddress(opgAddress, m_integrationContext.InstanceName, "OPGatewayService"));
             m_opgProxy = new OPGatewayServiceClient(new BasicHttpBinding(), endpointAddress);
         }
         public traceList TraceOLDFlow()

@@ -58,6 +58,18 @@ namespace Galbemex.Services.OPGateway.Shared
         public string ReplyQueueName { get; set; }
 
         /// <summary>
+        /// Platform identification of the message target, an alternative to CompanyID.
+        /// </summary>
+        [DataMember]
+        public string PlatformCompanyID { get; set; }
+
+        /// <summary>
+        /// The queue to notify when the message has been handled.
+        /// </summary>
+        [DataMember]
+        public string NotificationQueueName { get; set; }
+
+        /// <summary>
         /// Integrated application can specify its custom value.
         /// </summary>
         [DataMember]

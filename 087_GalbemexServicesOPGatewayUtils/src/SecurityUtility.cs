@@ -38,7 +38,8 @@ namespace Galbemex.Services.OPGateway.Utils
 
         public static byte[] CreatePkcs10CertificationRequest(AsymmetricCipherKeyPair pair)
         {
-            return GetCertificateRequest(GetDotNetRSA(pair));
+            // Mono has no System.Security.Cryptography.X509Certificates.CertificateRequest: the same request (CN=NOUSED, SHA256 with RSA) through BouncyCastle.
+            return Galbemex.Services.MGOPGCommon.Shared.Utilities.SecurityUtil.CreatePkcs10CertificationRequest(pair).GetEncoded();
         }
 
         public static byte[] GetCertificateRequest(RSA keyRsa)

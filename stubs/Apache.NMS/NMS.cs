@@ -75,6 +75,7 @@ namespace Apache.NMS
 		ISession CreateSession(AcknowledgementMode acknowledgementMode);
 		Task<ISession> CreateSessionAsync();
 		Task<ISession> CreateSessionAsync(AcknowledgementMode acknowledgementMode);
+		bool IsStarted { get; }
 		void Close();
 		Task CloseAsync();
 	}

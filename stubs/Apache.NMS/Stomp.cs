@@ -245,6 +245,7 @@ namespace Apache.NMS.ActiveMQ
 		internal StompTransport Transport;
 		internal readonly string ConnectionId = "ID:" + Environment.MachineName + "-" + Guid.NewGuid().ToString("N").Substring(0, 12);
 		internal volatile bool Started;
+		public bool IsStarted => Started;
 
 		public AcknowledgementMode AcknowledgementMode { get; set; } = AcknowledgementMode.AutoAcknowledge;
 		public IRedeliveryPolicy RedeliveryPolicy { get; set; } = new RedeliveryPolicy();

@@ -7,7 +7,6 @@ using Galbemex.Services.OPGateway.Shared;
 using System.Collections.Generic;
 using System;
 using System.ServiceModel;
-using Galbemex.Services.OPGateway.OPIPPPlugin.ServiceReference1;
 using System.ServiceModel.Channels;
 
 #nullable enable
@@ -20,10 +19,15 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.IPPRouteUtilityUtils
         /// Builds the on-demand router URL with a query string of context values, for example
         /// ".../OPGatewayServiceRouteOPOD?ipp-country-code=SE&amp;ipp-company-id=0&amp;...".
         /// </summary>
-        internal static string CreateOpOdRouterAddress(IntegrationContext context, Uri opgAddress)
+        public static string CreateOpOdRouterAddress(IntegrationContext context, Uri opgAddress)
         {
              CheckValid.PluginCheckNull("IntegrationContext", context);
              CheckValid.PluginCheckNull("OPGAddress", opgAddress);
+
+            if (!IPPRouteUtility.OPGSupportsNewFlow(opgAddress, context.InstanceName))
+            {
+                throw new IPPException("217", "Galbemex On Premises Gateway version is lower than 3.0 and it doesn't support this flow. Please use the old flow.");
+            }
 
             var sb = new StringBuilder(FixOPGAddress(opgAddress, context.InstanceName, "OPGatewayServiceRouteOPOD?"));
             sb.AddParam("ipp-application-type", context.ApplicationType);
@@ -43,9 +47,14 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.IPPRouteUtilityUtils
             return sb.ToString().TrimEnd('&');
         }
 
-        internal static string CreateOpOdRouterAddress(Uri opgAddress, string? instanceName)
+        public static string CreateOpOdRouterAddress(Uri opgAddress, string? instanceName)
         {
              CheckValid.PluginCheckNull("OPGAddress", opgAddress);
+
+            if (!IPPRouteUtility.OPGSupportsNewFlow(opgAddress, instanceName))
+            {
+                throw new IPPException("217", "Galbemex On Premises Gateway version is lower than 3.0 and it doesn't support this flow. Please use the old flow.");
+            }
 
             return FixOPGAddress(opgAddress, instanceName, "OPGatewayServiceRouteOPOD");
         }

@@ -7,7 +7,6 @@ using Apache.NMS;
 using System.Globalization;
 using Galbemex.Services.MGOPGCommon.Shared.Exceptions;
 using Galbemex.Services.MGOPGCommon.Shared;
-using Galbemex.Services.MGOPGCommon.Shared.BasicMessaging;
 using Galbemex.Services.OPGateway.Shared;
 using Galbemex.Services.MGOPGCommon.Shared.Messaging;
 using System.Threading.Tasks;
@@ -76,7 +75,7 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
             QueueName = queueName;
         }
 
-        internal void Initialize()
+        protected internal void Initialize()
         {
             // A port of zero or below means none was configured, so it is looked up from the
             // gateway address and instance name.
@@ -146,7 +145,7 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
             NeedToReestablishConnection = false;
         }
 
-        internal async Task InitializeAsync()
+        protected internal async Task InitializeAsync()
         {
             if (AMQPort <= 0)
             {

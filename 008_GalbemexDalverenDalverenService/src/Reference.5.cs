@@ -1130,7 +1130,7 @@ namespace Galbemex.Dalveren.DalverenService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dalveren.API")]
     public partial class CommunicationMethod {
         
-        private CommunicationMethodType communicationMethodTypeField;
+        private CommunicationMethodTypeInfo communicationMethodTypeField;
         
         private string valueField;
         
@@ -1138,7 +1138,7 @@ namespace Galbemex.Dalveren.DalverenService {
         
         private bool isDefaultField;
         
-        public CommunicationMethodType CommunicationMethodType {
+        public CommunicationMethodTypeInfo CommunicationMethodType {
             get {
                 return this.communicationMethodTypeField;
             }
@@ -1177,8 +1177,8 @@ namespace Galbemex.Dalveren.DalverenService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dalveren.API")]
-    public partial class CommunicationMethodType {
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "CommunicationMethodType", Namespace = "http://schemas.datacontract.org/2004/07/Dalveren.API")]
+    public partial class CommunicationMethodTypeInfo {
         
         private string communicationMethodTypeGUIDField;
         

@@ -30,7 +30,7 @@ namespace Galbemex.Dalveren.AVWin
                 counter++;
             }
             // An existing file is overwritten, and an empty list writes a zero-length file.
-            File.WriteAllBytes(path, bytes);
+            System.IO.File.WriteAllBytes(path, bytes);
         }
     }
 }

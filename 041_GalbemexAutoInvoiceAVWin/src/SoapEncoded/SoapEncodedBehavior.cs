@@ -28,8 +28,8 @@ namespace Galbemex.AutoInvoice.AVWin.SoapEncoded
             foreach (OperationDescription operation in endpoint.Contract.Operations)
             {
                 // Skipped when present, so an operation is never wrapped twice.
-                if (!operation.OperationBehaviors.Contains(typeof(SoapEncodedOperationBehavior)))
-                    operation.OperationBehaviors.Add(new SoapEncodedOperationBehavior());
+                if (!operation.Behaviors.Contains(typeof(SoapEncodedOperationBehavior)))
+                    operation.Behaviors.Add(new SoapEncodedOperationBehavior());
             }
         }
     }

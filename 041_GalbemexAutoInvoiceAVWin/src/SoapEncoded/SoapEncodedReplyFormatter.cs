@@ -54,7 +54,16 @@ namespace Galbemex.AutoInvoice.AVWin.SoapEncoded
                     // Each reader gets its own copy; a message from the buffer can be read only
                     // once.
                     using (Message copy = buffer.CreateMessage())
-                        return _inner.DeserializeReply(copy, parameters);
+                    {
+                        object result = _inner.DeserializeReply(copy, parameters);
+
+                        // A serializer that cannot read the encoded reply may give no value
+                        // instead of failing (Mono's does); that is a reading failure too.
+                        if (result == null && _returnType != null && _returnType != typeof(void))
+                            throw new InvalidOperationException("The serializer read no value from the reply.");
+
+                        return result;
+                    }
                 }
                 catch (Exception ex) when (LeavesTheReplyReadable(ex))
                 {

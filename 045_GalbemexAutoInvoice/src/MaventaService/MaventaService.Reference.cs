@@ -1,6 +1,4 @@
 namespace Galbemex.AutoInvoice.MaventaService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MaventaApiPortClient : System.ServiceModel.ClientBase<MaventaApiPort>, MaventaApiPort {
         
         public void b2c_issuer_agreement_order_with_ocrAsync(ApiKeys api_keys, string signer_name, string signer_email, string ocr_account_number, string ocr_kid_length, string ocr_reference_position, object userState) {

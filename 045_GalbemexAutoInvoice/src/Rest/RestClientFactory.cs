@@ -15,10 +15,9 @@ namespace Galbemex.AutoInvoice.Rest
         private readonly AutoInvoiceSetting _settings;
 
         // Shared handler — connections are reused across factory instances and calls.
-        private static readonly SocketsHttpHandler _sharedHandler = new SocketsHttpHandler
+        private static readonly HttpClientHandler _sharedHandler = new HttpClientHandler
         {
             AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate,
-            PooledConnectionLifetime = TimeSpan.FromMinutes(5),
         };
 
         public RestClientFactory(AutoInvoiceSetting settings)

@@ -12,6 +12,10 @@ namespace Galbemex.Services.CalmeRo.Lib
     {
         ReleaseMajor,
         ReleaseMinor,
-        ReleasePatch
+        ReleasePatch,
+        // the server's release types
+        BigBang,
+        Regular,
+        HotFix
     }
 }

@@ -8,6 +8,15 @@ namespace Galbemex.Services.CalmeRo.Lib
         OnlyDownload,
         FirstInstall,
         MajorUpdate,
-        MinorUpdate
+        MinorUpdate,
+        // MSI installs
+        ToInstall,
+        ToReinstall,
+        ToUpgrade,
+        // plug-in installs
+        New,
+        Major,
+        Minor,
+        Revision
     }
 }

@@ -13,6 +13,13 @@ namespace Galbemex.Services.CalmeRo.Lib
         /// <summary>
         /// With Automatic download mode this value makes ChangeDownloadModeSettings throw.
         /// </summary>
-        unknown
+        unknown,
+        // the server's resolutions; those the schedule also knows are the same values
+        EVERY_MINUTE = minute,
+        EVERY_HOUR = hourly,
+        EVERY_DAY = daily,
+        NOT_SET = unknown,
+        EVERY_SECOND,
+        NEVER
     }
 }

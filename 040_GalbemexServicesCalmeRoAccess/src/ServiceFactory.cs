@@ -6,6 +6,7 @@ using Galbemex.Core.Diagnostics.Log;
 using Galbemex.Services.CalmeRo.Access.Download;
 using Galbemex.Services.CalmeRo.ClientLibrary.CalmeRoWebService;
 using Galbemex.Services.CalmeRo.Lib;
+using ISettings = Galbemex.Core.Configuration.ISettings;
 
 #endregion
 

@@ -19,7 +19,16 @@ namespace PluginsUtilLib
 
         static ServiceController GetServiceFromWindows()
         {
-            ServiceController[] services = ServiceController.GetServices(Constants.BusinessHostComputerName);
+            ServiceController[] services;
+            try
+            {
+                services = ServiceController.GetServices(Constants.BusinessHostComputerName);
+            }
+            catch (NotImplementedException)
+            {
+                // No service control manager on this platform (Mono on Unix): the host service is not found.
+                return null;
+            }
 
             return services.SingleOrDefault(s => s.ServiceName == Constants.BusinessHostWindowsServiceName);
         }

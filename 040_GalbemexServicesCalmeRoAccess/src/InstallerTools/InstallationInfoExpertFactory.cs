@@ -1,4 +1,4 @@
-using Galbemex.Services.CalmeRo.ClientLibrary;
+using CalmeRoWebService = Galbemex.Services.CalmeRo.ClientLibrary.CalmeRoWebService;
 using Galbemex.Services.CalmeRo.Lib;
 
 namespace Galbemex.Services.CalmeRo.Access.InstallerTools

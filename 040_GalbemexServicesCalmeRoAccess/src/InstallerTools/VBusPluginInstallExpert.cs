@@ -274,11 +274,11 @@ namespace Galbemex.Services.CalmeRo.Access.InstallerTools
 				string message = "";
 				if (!useDebugHost)
 				{
-					success = ServiceManager.Start(ref message);
+					success = ServiceManager.Start(out message);
 				}
 				else
 				{
-					success = DebugHostManager.Start(ref message);
+					success = DebugHostManager.Start(out message);
 				}
 				
 				if (!success)
@@ -310,11 +310,11 @@ namespace Galbemex.Services.CalmeRo.Access.InstallerTools
 				string message = "";
 				if (!useDebugHost)
 				{
-					success = ServiceManager.Stop(ref message);
+					success = ServiceManager.Stop(out message);
 				}
 				else
 				{
-					success = DebugHostManager.Stop(ref message);
+					success = DebugHostManager.Stop(out message);
 				}
 
 				if (!success)

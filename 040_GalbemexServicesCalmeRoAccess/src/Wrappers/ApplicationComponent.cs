@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Galbemex.Services.CalmeRo.Lib;
-using Galbemex.Services.CalmeRo.ClientLibrary;
+using CalmeRoWebService = Galbemex.Services.CalmeRo.ClientLibrary.CalmeRoWebService;
 using Galbemex.Core.Diagnostics.Log;
 using System.Runtime.Serialization;
 using Galbemex.Services.CalmeRo.Access.Download;

@@ -1,6 +1,6 @@
 using System;
 using Galbemex.Services.CalmeRo.Lib;
-using Galbemex.Services.CalmeRo.ClientLibrary;
+using CalmeRoWebService = Galbemex.Services.CalmeRo.ClientLibrary.CalmeRoWebService;
 using System.Runtime.Serialization;
 
 namespace Galbemex.Services.CalmeRo.Access.Wrappers

@@ -536,7 +536,7 @@ namespace Galbemex.Business.MailLog.Service.Business
                     for (int i = 0; i < emails.Count; i++)
                     {
                         String email = emails[i];
-                        GalbemexBusinessVersionHelper.AssociateConditionBuilderStringStringColumnValue(x, Associate.S_ASSOCIATE_EMAILADDRESS, ComparisonOperator.EqualsTo, email);
+                        GalbemexBusinessVersionHelper.AssociateConditionBuilderStringStringColumnValue(x, Associate.S_ASSOCIATE_EMAILADDRESS, ComparisonOperator.EqualTo, email);
                         if ((emails.Count - 1) > i)
                         {
                             x.RowSelection.Or();

@@ -61,7 +61,9 @@ namespace Galbemex.Business.MailLog.Service.SelfHost
                                 // read the file supplied by the hosting manager. It has to happen
                                 // before the first configuration read, or the default file is
                                 // used.
-                                var configSystemField = typeof(ConfigurationManager).GetField("s_configSystem", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                                // Mono names the field configSystem.
+                                var configSystemField = typeof(ConfigurationManager).GetField("s_configSystem", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                                    ?? typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
                                 configSystemField.SetValue(null, new OverridenConfigurationSystem(fileModel));
                             }
                         }
@@ -73,8 +75,9 @@ namespace Galbemex.Business.MailLog.Service.SelfHost
                 ConfigManager.Config = ConfigManager.GetConfigFile("Galbemex.Business.MailLog.Service.SelfHost.exe.config", "Galbemex.Business.MailLog.Service.SelfHost.exe.config");
 
                 // The host takes its endpoints from whichever configuration system is active at
-                // this point.
-                var ServiceHost = new ServiceHost(typeof(GalbemexBusinessExchangeSynchronizerMailLogService));
+                // this point. It is handed the single instance, which Mono would otherwise create
+                // only at the first call, so the licence is checked at start.
+                var ServiceHost = new ServiceHost(new GalbemexBusinessExchangeSynchronizerMailLogService());
                 ServiceHost.Open();
 
                 // Debugging from Visual Studio solution

@@ -213,7 +213,7 @@ namespace Galbemex.SyncEngine
             LogService.Information(m_serviceIdentifier, "{0} IsTypeRegistered({1}, {2})", s_name, company, typeName);
             // Uses the cached mode only. Process and the checks below use
             // GetOrReadIntegrationMode, which may read the mode when it is not cached.
-            return m_integrationMapper.GetIntegrationMode(company, typeName) != IntegrationMode.Undefined;
+            return m_integrationMapper.GetIntegrationMode(company, typeName) != IntegrationMode.None;
         }
 
         public Dictionary<Company, IEnumerable<string>> GetRegisteredTypes()

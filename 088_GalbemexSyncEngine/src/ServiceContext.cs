@@ -107,12 +107,12 @@ namespace Galbemex.SyncEngine
         }
 
         /// <summary>
-        /// A type with no mapping for this company reads as Undefined and is refused, so only
+        /// A type with no mapping for this company reads as None and is refused, so only
         /// registered types reach the queue.
         /// </summary>
         private void Validate(Company company, string type)
         {
-            if (m_integrationMapper.GetOrReadIntegrationMode(company, type) == IntegrationMode.Undefined)
+            if (m_integrationMapper.GetOrReadIntegrationMode(company, type) == IntegrationMode.None)
             {
                 throw new SyncEngineException($"No mapping found for the following data type : {type} from {company}");
             }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Galbemex.SyncEngine.Host;
 using Galbemex.SyncEngine.Host.Data;
-using Galbemex.SyncEngine.Host.Tools;
 using System;
 
 namespace Galbemex.SyncEngine.DefaultImplementations
@@ -48,16 +47,16 @@ namespace Galbemex.SyncEngine.DefaultImplementations
         }
 
         /// <summary>
-        /// Returns null tuple.
+        /// Returns a tuple of empty values.
         /// </summary>
         /// <param name="company">Company.</param>
         /// <param name="externalId">External id.</param>
         /// <returns>Entity tuple.</returns>
         public virtual Tuple<EntityId, EntityRecord> GetByExternalId(Company company, EntityId externalId)
         {
-            // A tuple holding two nulls rather than a null tuple; callers must test Item1 or
-            // Item2, not the tuple itself.
-            return new Tuple<EntityId, EntityRecord>(null, null);
+            // A tuple holding two empty values rather than a null tuple; callers must test Item1
+            // or Item2, not the tuple itself.
+            return new Tuple<EntityId, EntityRecord>(default(EntityId), default(EntityRecord));
         }
 
         /// <summary>
@@ -107,8 +106,8 @@ namespace Galbemex.SyncEngine.DefaultImplementations
         /// <returns></returns>
         public virtual SyncEngineRestoreStatus ReadRestoreStatus(Company company, Guid operationId)
         {
-            // Ignored is reported for every operation id, since no restore state is ever kept.
-            return SyncEngineRestoreStatus.Ignored;
+            // NotInProgress is reported for every operation id, since no restore state is ever kept.
+            return SyncEngineRestoreStatus.NotInProgress;
         }
 
         /// <summary>

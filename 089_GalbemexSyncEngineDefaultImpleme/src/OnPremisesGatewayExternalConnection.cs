@@ -4,8 +4,6 @@ using System.Linq;
 using System.Net;
 using System.Security.Principal;
 using System.Text;
-using Galbemex.Services.InterOPG.Shared.OdataHelpers;
-using Galbemex.Services.MessageQueue;
 using Galbemex.Services.MGOPGCommon.Shared;
 using Galbemex.Services.OPGateway.Shared;
 using Galbemex.SyncEngine.Changesets;

@@ -282,13 +282,13 @@ namespace Galbemex.SyncEngine.DefaultImplementations
 
 		public Galbemex.SyncEngine.Host.Data.SyncEngineRestoreStatus ReadRestoreStatus(Galbemex.SyncEngine.Host.Data.Company company, System.Guid operationId)
 		{
-			Galbemex.SyncEngine.Host.Data.SyncEngineRestoreStatus result = Galbemex.SyncEngine.Host.Data.SyncEngineRestoreStatus.Unknown;
+			Galbemex.SyncEngine.Host.Data.SyncEngineRestoreStatus result = Galbemex.SyncEngine.Host.Data.SyncEngineRestoreStatus.NotInProgress;
 			// This transaction is never committed, so a company row created for the read is rolled
 			// back on dispose and the read leaves no trace.
 			using (System.Data.SQLite.SQLiteTransaction sQLiteTransaction = this.m_connection.BeginTransaction())
 			{
 				long iDCompany_CreateIfNotPresent = this.GetIdCompany_CreateIfNotPresent(company, sQLiteTransaction);
-				// The cast to int assumes the query always yields a value; the Unknown default
+				// The cast to int assumes the query always yields a value; the NotInProgress default
 				// above is only returned if this line does not replace it.
 				result = Galbemex.SyncEngine.Host.Data.RestoreStatusConverter.ConvertValue((int)((Galbemex.SyncEngine.DefaultImplementations.Persistence.SQLite.Queries.IQuery)new Galbemex.SyncEngine.DefaultImplementations.Settings.Persistence.SQLite.Queries.ReadRestoreStatus(iDCompany_CreateIfNotPresent, operationId)).Execute(this.m_connection, sQLiteTransaction));
 			}

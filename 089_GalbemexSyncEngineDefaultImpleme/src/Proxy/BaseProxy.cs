@@ -7,15 +7,11 @@ using Galbemex.SyncEngine.Misc.Logging;
 using Galbemex.SyncEngine.Misc.Util;
 using Galbemex.SyncEngine.DefaultImplementations.IntegrationClientProxy;
 using Galbemex.SyncEngine.Host.Data;
-using Galbemex.SyncEngine.DefaultImplementations.Serialization;
 using Galbemex.SyncEngine.DefaultImplementations.Settings;
-using Galbemex.SyncEngine.DefaultImplementations.Changesets;
 using Galbemex.SyncEngine.Changesets;
 using Galbemex.SyncEngine.Host;
 using Galbemex.SyncEngine.DefaultImplementations.Misc;
-using Galbemex.SyncEngine.DefaultImplementations.Migration.Model;
 using static Galbemex.SyncEngine.DefaultImplementations.Misc.RestHelper;
-using Galbemex.SyncEngine.Migration;
 using Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured;
 
 namespace Galbemex.SyncEngine.DefaultImplementations.Proxy
@@ -61,7 +57,7 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy
 
         /// <summary>
         /// Runs the async query on the thread pool and blocks for its result, so callers stay
-        /// synchronous; operations not listed give null.
+        /// synchronous; operations not listed give an empty context.
         /// </summary>
         public ExternalChangeContext GetContext(ChangeContext changeContext)
         {
@@ -71,18 +67,18 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy
             {
                 switch (changeContext.Operation)
                 {
-                    case ChangeContextOperation.IntegrationMode:
+                    case ChangeContextOperation.GetIntegrationMode:
                         return Task.Run(async () => { return await GetIntegrationMode(changeContext); }).Result;
-                    case ChangeContextOperation.SnapshotId:
+                    case ChangeContextOperation.GetNextSnapshotId:
                         return Task.Run(async () => { return await GetNextSnapshotId(changeContext); }).Result;
-                    case ChangeContextOperation.CurrentSnapshotId:
+                    case ChangeContextOperation.GetCurrentSnapshotId:
                         return Task.Run(async () => { return await GetCurrentSnapshotId(changeContext); }).Result;
-                    case ChangeContextOperation.ExternalId:
+                    case ChangeContextOperation.GetExternalId:
                         return Task.Run(async () => { return await GetExternalId(changeContext); }).Result;
-                    case ChangeContextOperation.RestoreStatus:
+                    case ChangeContextOperation.GetRestoreStatus:
                         return Task.Run(async () => { return await GetRestoreStatus(changeContext); }).Result;
                     default:
-                        return null;
+                        return new ExternalChangeContext();
                 }
             }
             catch (AggregateException e)
@@ -93,7 +89,7 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy
 
         private async Task<ExternalChangeContext> GetIntegrationMode(ChangeContext changeContext)
         {
-            var integrationMode = Host.IntegrationMode.NotSet;
+            var integrationMode = Host.IntegrationMode.None;
             integrationMode = await RetrieveIntegrationMode(changeContext);
             return new ExternalChangeContext() { IntegrationMode = integrationMode };
         }
@@ -152,14 +148,14 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy
         }
 
         /// <summary>
-        /// All requested types must share one integration mode; an empty Types list returns NotSet
+        /// All requested types must share one integration mode; an empty Types list returns None
         /// without a request being made.
         /// </summary>
         private async Task<IntegrationMode> RetrieveIntegrationMode(ChangeContext changeContext)
         {
             LogService.Information(m_serviceIdentifier, "{0} GetIntegrationModeSecured for {1}", s_name, changeContext);
 
-            IntegrationMode integrationMode = IntegrationMode.NotSet;
+            IntegrationMode integrationMode = IntegrationMode.None;
 
             var headers = new List<Tuple<string, string>>();
             X509Certificate2 cert = new X509Certificate2();
@@ -172,14 +168,14 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy
                 LogService.Information(m_serviceIdentifier, "{0} Found IntegrationRole for {1} and Type [{2}] SE IM [{3}]", s_name, changeContext.Company, type, temp);
 
                 // A type without a role aborts the whole query instead of being skipped.
-                if (temp == IntegrationMode.NotSet)
+                if (temp == IntegrationMode.None)
                 {
                     throw new SyncEngineException(string.Format("Unable to find IntegrationRole for {0} an Type [{1}]", changeContext.Company, type));
                 }
 
-                // The first type fixes the mode; for example, Owner then NOwner for the next type
+                // The first type fixes the mode; for example, Master then Slave for the next type
                 // throws a mismatch.
-                if (integrationMode == IntegrationMode.NotSet)
+                if (integrationMode == IntegrationMode.None)
                 {
                     integrationMode = temp;
                 }
@@ -231,17 +227,17 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy
         }
 
         /// <summary>
-        /// Maps roles one to one; any value not listed becomes NotSet.
+        /// Maps roles one to one; any value not listed becomes None.
         /// </summary>
         private IntegrationMode Translate(MdmIntegrationRole integrationRole)
         {
             switch (integrationRole)
             {
-                case MdmIntegrationRole.NOT_SET: return Host.IntegrationMode.NotSet;
-                case MdmIntegrationRole.OWNER: return Host.IntegrationMode.Owner;
-                case MdmIntegrationRole.NON_OWNER: return Host.IntegrationMode.NOwner;
+                case MdmIntegrationRole.NOT_SET: return Host.IntegrationMode.None;
+                case MdmIntegrationRole.OWNER: return Host.IntegrationMode.Master;
+                case MdmIntegrationRole.NON_OWNER: return Host.IntegrationMode.Slave;
                 case MdmIntegrationRole.ROCH: return Host.IntegrationMode.Roch;
-                default: return Host.IntegrationMode.NotSet;
+                default: return Host.IntegrationMode.None;
             }
         }
     }

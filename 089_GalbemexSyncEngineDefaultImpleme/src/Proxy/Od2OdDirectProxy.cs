@@ -4,10 +4,7 @@ using System.ServiceModel;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 
-using Galbemex.SyncEngine.DefaultImplementations.Changesets;
-using Galbemex.SyncEngine.DefaultImplementations.CertificateFactory;
 using Galbemex.SyncEngine.DefaultImplementations.IntegrationClientProxy;
-using Galbemex.SyncEngine.DefaultImplementations.Serialization;
 using Galbemex.SyncEngine.DefaultImplementations.Settings;
 using Galbemex.SyncEngine.DefaultImplementations.Misc;
 using Galbemex.SyncEngine.Misc.Util;
@@ -15,7 +12,6 @@ using Galbemex.SyncEngine.Changesets;
 using Galbemex.SyncEngine.Host.Data;
 using Galbemex.SyncEngine.DefaultImplementations.Proxy.Odp;
 using Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured;
-using Galbemex.SyncEngine.Migration;
 
 namespace Galbemex.SyncEngine.DefaultImplementations.Proxy
 {

@@ -2,13 +2,10 @@ using Newtonsoft.Json;
 using System;
 using System.Security.Cryptography.X509Certificates;
 using System.Collections.Generic;
-using Galbemex.SyncEngine.DefaultImplementations.Serialization;
 using Galbemex.SyncEngine.Misc.Logging;
-using Galbemex.SyncEngine.DefaultImplementations.MdmConnector;
 using static Galbemex.SyncEngine.DefaultImplementations.Misc.RestHelper;
 using Galbemex.SyncEngine.Changesets;
 using Galbemex.SyncEngine.Misc.Util;
-using Galbemex.SyncEngine.DefaultImplementations.CertificateFactory;
 
 namespace Galbemex.SyncEngine.DefaultImplementations.Proxy
 {

@@ -2,17 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
-using Galbemex.SyncEngine.DefaultImplementations.CertificateFactory;
-using Galbemex.SyncEngine.DefaultImplementations.Changesets;
 using Galbemex.SyncEngine.DefaultImplementations.IntegrationClientProxy;
-using Galbemex.SyncEngine.DefaultImplementations.Serialization;
 using Galbemex.SyncEngine.DefaultImplementations.Settings;
 using Galbemex.SyncEngine.DefaultImplementations.Proxy.Odp;
 using Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured;
 using Galbemex.SyncEngine.Misc.Util;
 using Galbemex.SyncEngine.Changesets;
 using Galbemex.SyncEngine.DefaultImplementations.Misc;
-using Galbemex.SyncEngine.DefaultImplementations.Migration.Model;
 using Galbemex.SyncEngine.Host.Data;
 using Galbemex.SyncEngine.Host;
 

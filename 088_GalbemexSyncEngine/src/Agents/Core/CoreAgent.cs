@@ -5,7 +5,6 @@ using Galbemex.SyncEngine.Agents.Core.Caching;
 using Galbemex.SyncEngine.Agents.Core.Commands.Client;
 using Galbemex.SyncEngine.Agents.Core.Commands.External;
 using Galbemex.SyncEngine.Changesets;
-using Galbemex.SyncEngine.Exceptions;
 using Galbemex.SyncEngine.Host.Data;
 using Galbemex.SyncEngine.Misc.Logging;
 using Galbemex.SyncEngine.Queues;

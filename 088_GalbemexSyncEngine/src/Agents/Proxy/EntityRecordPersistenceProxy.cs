@@ -5,7 +5,6 @@ using System.Linq;
 using Galbemex.SyncEngine.Host;
 using Galbemex.SyncEngine.Host.Data;
 using Galbemex.SyncEngine.Misc.Logging;
-using Galbemex.SyncEngine.Misc.Storage;
 
 namespace Galbemex.SyncEngine.Agents.Proxy
 {

@@ -3,7 +3,6 @@ using System.IO;
 using System.Xml;
 using Galbemex.SyncEngine.ExchangeData.XmlSchemas.V001;
 using System.Xml.Serialization;
-using Galbemex.SyncEngine.ExchangeData.XmlSchemas.V001.Helpers;
 
 namespace Galbemex.SyncEngine.ExchangeData.Util
 {

@@ -4,7 +4,6 @@ using System.Text;
 using System.Xml;
 using Galbemex.SyncEngine.ExchangeData.External;
 using Galbemex.SyncEngine.ExchangeData.XmlSchemas.V001;
-using Galbemex.SyncEngine.ExchangeData.XmlSchemas.V001.Helpers;
 using Galbemex.SyncEngine.Host.Data;
 using Galbemex.SyncEngine.Misc.Logging;
 

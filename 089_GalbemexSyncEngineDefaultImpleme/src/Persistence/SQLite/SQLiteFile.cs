@@ -81,6 +81,11 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Persistence.SQLite
         /// </summary>
         private static bool IsDirectoryAccessible(string directoryPath)
         {
+            // Only Windows has these ACLs; elsewhere the directory is tried with a file.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                return CanOpen(() => File.Create(Path.Combine(directoryPath, Path.GetRandomFileName()), 1, FileOptions.DeleteOnClose));
+            }
             var di = new DirectoryInfo(directoryPath);
             var acl = di.GetAccessControl();
             var rules = acl.GetAccessRules(true, true, typeof(SecurityIdentifier));
@@ -90,11 +95,28 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Persistence.SQLite
 
 		private static bool IsFileAccessible(string filePath)
 		{
+			if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+			{
+				return CanOpen(() => new FileStream(filePath, FileMode.Open, FileAccess.ReadWrite));
+			}
 			var fi = new FileInfo(filePath);
 			var acl = fi.GetAccessControl();
 			var rules = acl.GetAccessRules(true, true, typeof(SecurityIdentifier));
 
             return HasAccess(FileSystemRights.ReadData | FileSystemRights.WriteData | FileSystemRights.AppendData, rules);
+		}
+
+		private static bool CanOpen(Func<Stream> open)
+		{
+			try
+			{
+				open().Dispose();
+				return true;
+			}
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+			{
+				return false;
+			}
 		}
 
 		/// <summary>

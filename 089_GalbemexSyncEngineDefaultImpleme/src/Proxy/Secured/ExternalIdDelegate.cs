@@ -16,7 +16,6 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
     using Galbemex.SyncEngine.Changesets;
     using Galbemex.SyncEngine.Host.Data;
     using Galbemex.SyncEngine.Misc;
-    using Galbemex.SyncEngine.Misc.Extensions;
     using Galbemex.SyncEngine.Misc.Logging;
 
     public class ExternalIdDelegate

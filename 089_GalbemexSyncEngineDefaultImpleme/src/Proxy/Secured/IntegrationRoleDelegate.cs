@@ -97,13 +97,13 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
 
         /// <summary>
         /// Matching ignores case and surrounding spaces. Null, empty, "NOT_SET" and any unknown
-        /// role all map to Unavailable.
+        /// role all map to None.
         /// </summary>
         private IntegrationMode Translate(string integrationRole)
         {
             if (string.IsNullOrEmpty(integrationRole))
             {
-                return IntegrationMode.Unavailable;
+                return IntegrationMode.None;
             }
 
             integrationRole = integrationRole.Trim().ToUpper();
@@ -111,19 +111,19 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
             switch (integrationRole)
             {
                 case "NOT_SET":
-                    return IntegrationMode.Unavailable;
+                    return IntegrationMode.None;
 
                 case "OWNER":
-                    return IntegrationMode.Owner;
+                    return IntegrationMode.Master;
 
                 case "NON_OWNER":
-                    return IntegrationMode.NonOwner;
+                    return IntegrationMode.Slave;
 
                 case "ROCH":
-                    return IntegrationMode.ROCH;
+                    return IntegrationMode.Roch;
             }
 
-            return IntegrationMode.Unavailable;
+            return IntegrationMode.None;
         }
 
         private void PopulateSyncEngineInfo()

@@ -7,18 +7,11 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Galbemex.SyncEngine.Changesets;
-using Galbemex.SyncEngine.DefaultImplementations.Filesystem;
 using Galbemex.SyncEngine.DefaultImplementations.Misc;
-using Galbemex.SyncEngine.DefaultImplementations.Misc.WebServiceHelper;
 using Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured;
 using Galbemex.SyncEngine.DefaultImplementations.Settings;
-using Galbemex.SyncEngine.Masterdata;
 using Galbemex.SyncEngine.Misc.Logging;
-using Galbemex.SyncEngine.Misc.Requests;
 using Galbemex.SyncEngine.Misc.Util;
-using Galbemex.SyncEngine.PluginSDK.Filesystem;
-using Galbemex.SyncEngine.Runtime;
-using Galbemex.SyncEngine.Scheduling.Triggers;
 
 namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
 {
@@ -74,7 +67,7 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
 
             WsMethodCallHelper wsHelper = new WsMethodCallHelper(m_serviceId);
 
-            var res = await wsHelper.CallWithRetry<string>(uri, m_userEmail, m_userPassword, m_headers, m_cert, "GET", value => { LastCallAttempts = value; });
+            var res = await wsHelper.CallWithRetry(uri, m_userEmail, m_userPassword, m_headers, m_cert, "GET", value => { LastCallAttempts = value; });
 
             
             string responseBody = res;

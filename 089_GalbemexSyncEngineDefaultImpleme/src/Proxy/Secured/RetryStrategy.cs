@@ -1,7 +1,5 @@
-using Galbemex.SyncEngine.Masterdata;
 using Galbemex.SyncEngine.Misc.Util;
 using Galbemex.SyncEngine.Misc.Logging;
-using Galbemex.SyncEngine.Runtime;
 
 namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
 {

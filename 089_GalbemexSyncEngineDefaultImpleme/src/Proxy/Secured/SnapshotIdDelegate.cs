@@ -9,18 +9,10 @@ using System.Text;
 using System.Threading.Tasks;
 using Galbemex.SyncEngine.Misc.Util;
 using Galbemex.SyncEngine.Changesets;
-using Galbemex.SyncEngine.DefaultImplementations.Filesystem;
 using Galbemex.SyncEngine.DefaultImplementations.Misc;
-using Galbemex.SyncEngine.DefaultImplementations.Misc.JsonHelper;
-using Galbemex.SyncEngine.DefaultImplementations.Misc.WebServiceHelper;
 using Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured;
 using Galbemex.SyncEngine.DefaultImplementations.Settings;
-using Galbemex.SyncEngine.Masterdata;
 using Galbemex.SyncEngine.Misc.Logging;
-using Galbemex.SyncEngine.Misc.Requests;
-using Galbemex.SyncEngine.PluginSDK.Filesystem;
-using Galbemex.SyncEngine.Runtime;
-using Galbemex.SyncEngine.Scheduling.Triggers;
 
 namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
 {
@@ -70,7 +62,7 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
 
             WsMethodCallHelper wsHelper = new WsMethodCallHelper(m_serviceId);
 
-            var res = await wsHelper.CallWithRetry<string>(uri, m_userEmail, m_userPassword, m_headers, m_cert, "GET", val => { LastCallAttempts = val; });
+            var res = await wsHelper.CallWithRetry(uri, m_userEmail, m_userPassword, m_headers, m_cert, "GET", val => { LastCallAttempts = val; });
 
             string responseBody = res;
 
@@ -107,7 +99,7 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
 
             WsMethodCallHelper wsHelper = new WsMethodCallHelper(m_serviceId);
 
-            var res = await wsHelper.CallWithRetry<string>(uri, m_userEmail, m_userPassword, m_headers, m_cert, "GET", value => { LastCallAttempts = value; });
+            var res = await wsHelper.CallWithRetry(uri, m_userEmail, m_userPassword, m_headers, m_cert, "GET", value => { LastCallAttempts = value; });
 
             string responseBody = res;
 

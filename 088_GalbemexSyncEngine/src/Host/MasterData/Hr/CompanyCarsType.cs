@@ -43,5 +43,15 @@ namespace Galbemex.SyncEngine.Host.MasterData.Hr {
             global::Galbemex.SyncEngine.Host.Data.IEntity entity = this;
             return entity.SerializedData;
         }
+
+        void global::Galbemex.SyncEngine.Host.Data.IEntity.UpdateReferences(List<Tuple<global::Galbemex.SyncEngine.Host.Data.EntityId, global::Galbemex.SyncEngine.Host.Data.EntityId>> referencesExternalIds) {
+        }
+
+        void global::Galbemex.SyncEngine.Host.Data.IEntity.ValidatePayload() {
+            Dictionary<string, string> includedXsds = new Dictionary<string, string>();
+            includedXsds.Add("http://galbemex.net/mdm/hrm/common", Galbemex.SyncEngine.Properties.Resources.GalbemexHrmCommonSchema);
+            foreach (var pair in global::Galbemex.SyncEngine.Host.Schemas.SchemaResolver.ResolveHrSchemas()) includedXsds.Add(pair.Key, pair.Value);
+            global::Galbemex.SyncEngine.Host.Schemas.SchemaHelper.ValidateXml(((global::Galbemex.SyncEngine.Host.Data.IEntity)this).SerializedData, includedXsds);
+        }
     }
 }

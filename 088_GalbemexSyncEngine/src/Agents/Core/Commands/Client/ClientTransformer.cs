@@ -1,7 +1,6 @@
 using Galbemex.SyncEngine.Changesets;
 using Galbemex.SyncEngine.Host;
 using Galbemex.SyncEngine.Host.Data;
-using Galbemex.SyncEngine.Host.Pipeline.Agents;
 using Galbemex.SyncEngine.Misc;
 using Galbemex.SyncEngine.Misc.Util;
 

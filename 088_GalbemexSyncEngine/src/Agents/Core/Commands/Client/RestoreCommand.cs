@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Xml;
-using Galbemex.SyncEngine.Agents.Core.Contexts;
-using Galbemex.SyncEngine.Agents.Core.Util;
 using Galbemex.SyncEngine.ExchangeData.Util;
 using Galbemex.SyncEngine.Changesets;
 using Galbemex.SyncEngine.Host;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Galbemex.SyncEngine.ClientAgents.Core.Context;
 using Galbemex.SyncEngine.ExchangeData.Util;
 using Galbemex.SyncEngine.Host;
 using Galbemex.SyncEngine.Host.Data;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Galbemex.SyncEngine.Agents.Core.Contexts;
 using Galbemex.SyncEngine.Changesets;
 using Galbemex.SyncEngine.ExchangeData.External;
 using Galbemex.SyncEngine.Host;

@@ -2,7 +2,6 @@ using System;
 using Galbemex.SyncEngine.Changesets;
 using Galbemex.SyncEngine.ExchangeData.Util;
 using Galbemex.SyncEngine.Host.Data;
-using Galbemex.SyncEngine.Host.Pipeline.Agents;
 using Galbemex.SyncEngine.Misc.Logging;
 
 namespace Galbemex.SyncEngine.Agents.Core.Commands.Client

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Galbemex.SyncEngine.Agents.Core.Caching;
 using Galbemex.SyncEngine.Changesets;
-using Galbemex.SyncEngine.ExchangeData;
 using Galbemex.SyncEngine.ExchangeData.External;
 using Galbemex.SyncEngine.ExchangeData.Util;
 using Galbemex.SyncEngine.Host;
@@ -189,7 +188,7 @@ namespace Galbemex.SyncEngine.Agents.Core.Commands.External
                 {
                     // Entities with missing references are still written. Only other health states
                     // are collected as misses.
-                    if (external.Status.Health == ExternalEntityStatusEnum.Success || external.Status.Health == ExternalEntityStatusEnum.MissingReferences)
+                    if (external.Status.Health == ExternalEntityStatusEnum.Healthy || external.Status.Health == ExternalEntityStatusEnum.MissingReferences)
                     {
                         // Update DB
                         EntityId entityId = external.Id;

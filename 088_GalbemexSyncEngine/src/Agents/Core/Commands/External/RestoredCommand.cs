@@ -119,7 +119,7 @@ namespace Galbemex.SyncEngine.Agents.Core.Commands.External
                 }
 
                 // Deletions go through regardless of health; only live entities must be Ok.
-                if (!deleted && (status.Health != ExchangeData.External.ExternalEntityStatusEnum.Ok))
+                if (!deleted && (status.Health != ExchangeData.External.ExternalEntityStatusEnum.Healthy))
                 {
                     Misc.Logging.LogService.Warning(m_serviceIdentifier, OperationId, "{0} MessageId [{1}] Group [{2}] Entity [{3}] Failed with message : [{4}]", s_name, OperationId, index, entityId, status.Message);
                     groupHasFailed = true;

@@ -7,7 +7,6 @@ using Galbemex.SyncEngine.ExchangeData.Util;
 using Galbemex.SyncEngine.ExchangeData.XmlSchemas.V001;
 using Galbemex.SyncEngine.Host;
 using Galbemex.SyncEngine.Host.Data;
-using Galbemex.SyncEngine.Host.Data.Util;
 using Galbemex.SyncEngine.Misc.Logging;
 using Galbemex.SyncEngine.Misc.Util;
 

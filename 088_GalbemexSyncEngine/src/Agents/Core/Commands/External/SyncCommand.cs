@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using Galbemex.SyncEngine.Agents.Core.Misc;
 using Galbemex.SyncEngine.Changesets;
 using Galbemex.SyncEngine.ExchangeData.External;
 using Galbemex.SyncEngine.ExchangeData.Util;
 using Galbemex.SyncEngine.Host;
 using Galbemex.SyncEngine.Host.Data;
-using Galbemex.SyncEngine.Host.Pipeline.Agents;
 using Galbemex.SyncEngine.Misc.Logging;
 using Galbemex.SyncEngine.Misc.Util;
 
@@ -312,7 +310,7 @@ namespace Galbemex.SyncEngine.Agents.Core.Commands.External
         private static bool IsNotPreparedForUpdate(ExternalEntityStatus status, bool deleted)
         {
             // Health is broken !
-            var health = status.Health != ExternalEntityStatusEnum.Ok;
+            var health = status.Health != ExternalEntityStatusEnum.Healthy;
 
             // Missing references and deletes are still accepted !
             var missingReferences = status.Health == ExternalEntityStatusEnum.MissingReferences;

@@ -2,7 +2,6 @@ using System;
 using Galbemex.SyncEngine.Agents.Core.Caching;
 using Galbemex.SyncEngine.Changesets;
 using Galbemex.SyncEngine.ExchangeData.External;
-using Galbemex.SyncEngine.Exceptions;
 using Galbemex.SyncEngine.Host.Data;
 using Galbemex.SyncEngine.Misc;
 using Galbemex.SyncEngine.Misc.Logging;

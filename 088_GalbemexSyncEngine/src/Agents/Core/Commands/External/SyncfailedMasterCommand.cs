@@ -1,11 +1,9 @@
 using System;
 using System.ServiceProcess;
 using Galbemex.SyncEngine.Changesets;
-using Galbemex.SyncEngine.ExchangeData;
 using Galbemex.SyncEngine.ExchangeData.External;
 using Galbemex.SyncEngine.Host;
 using Galbemex.SyncEngine.Host.Data;
-using Galbemex.SyncEngine.Host.Data.Util;
 using Galbemex.SyncEngine.Misc.Logging;
 using Galbemex.SyncEngine.Misc.Util;
 

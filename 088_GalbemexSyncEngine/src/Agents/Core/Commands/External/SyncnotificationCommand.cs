@@ -130,7 +130,7 @@ namespace Galbemex.SyncEngine.Agents.Core.Commands.External
                 }
 
                 // Deletions pass even if health is not Ok; only null public ids always fail.
-                if (!deleted && (status.Health != ExchangeData.External.ExternalEntityStatusEnum.Ok))
+                if (!deleted && (status.Health != ExchangeData.External.ExternalEntityStatusEnum.Healthy))
                 {
                     var errorMessage = string.Format("{0} MessageId [{1}] Group [{2}] Entity [{3}] Failed with message : [{4}]", s_name, m_messageId, index, entityId, status.Message);
                     Misc.Logging.LogService.Warning(m_serviceIdentifier, OperationId, errorMessage);

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Galbemex.SyncEngine.Host.Data;
-using Galbemex.SyncEngine.Host.Pipeline.Agents;
+using Galbemex.SyncEngine.Changesets;
 using Galbemex.SyncEngine.Misc.Logging;
 
 namespace Galbemex.SyncEngine.Agents.Core.Commands.External.SystemEvents

@@ -1,0 +1,2 @@
+ALTER TABLE [RestoreOperation] ADD COLUMN [Status] INTEGER NOT NULL DEFAULT 0;
+INSERT INTO [Version]([DbVersion]) VALUES(5);

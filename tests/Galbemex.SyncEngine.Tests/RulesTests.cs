@@ -1,0 +1,121 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Text;
+using System.Threading.Tasks;
+using Galbemex.SyncEngine.Agents.Core;
+using Galbemex.SyncEngine.Agents.Core.Caching;
+using Galbemex.SyncEngine.Agents.Core.Commands.Client;
+using Galbemex.SyncEngine.Agents.Core.Commands.External;
+using Galbemex.SyncEngine.Changesets;
+using Galbemex.SyncEngine.Host;
+using Galbemex.SyncEngine.Host.Data;
+using Galbemex.SyncEngine.Misc;
+using Galbemex.SyncEngine.Misc.Util;
+using Galbemex.SyncEngine.Queues;
+using SyncEngineHost;
+using Xunit;
+
+namespace Galbemex.SyncEngine.Tests
+{
+    public class RulesTests
+    {
+        private static readonly Company s_company = new Company { CompanyId = 1 };
+
+        [Fact]
+        public void CompanyLockHoldsTheSameCompanyOnlyAndIsReleased()
+        {
+            var scheduler = new CoreAgentScheduler();
+            using (scheduler.Lock(new Company { CompanyId = 1 }))
+            {
+                // An equal company waits, another company runs.
+                var same = Task.Run(() => { using (scheduler.Lock(new Company { CompanyId = 1 })) { } });
+                var other = Task.Run(() => { using (scheduler.Lock(new Company { CompanyId = 2 })) { } });
+                Assert.True(other.Wait(2000));
+                Assert.False(same.Wait(300));
+            }
+            Assert.True(Task.Run(() => { using (scheduler.Lock(new Company { CompanyId = 1 })) { } }).Wait(2000));
+        }
+
+        [Fact]
+        public void CodecsRoundTrip()
+        {
+            var text = "<BatchMessage>" + new string('x', 5000) + "</BatchMessage>";
+            var zipped = new GZipCodec().Encode(text);
+            Assert.True(zipped.Length < text.Length);
+            using (var reader = new StreamReader(new GZipStream(new MemoryStream(zipped), CompressionMode.Decompress), Encoding.UTF8))
+            {
+                Assert.Equal(text, reader.ReadToEnd());
+            }
+
+            var data = Encoding.UTF8.GetBytes(text);
+            var codec = new CacheCodec();
+            Assert.Equal(data, codec.Decode(codec.Encode(data), data.Length));
+        }
+
+        /// <summary>The integration mode each type reads as, without any outside service.</summary>
+        private sealed class Modes : IIntegrationModeReader
+        {
+            public IntegrationMode ReadFor(Company company, string typeName) => typeName == MasterDataTypes.Contact || typeName == MasterDataTypes.Business ? IntegrationMode.Master : IntegrationMode.Slave;
+            public IntegrationMode ReadFor(Company company, string[] typeNames) => ReadFor(company, typeNames[0]);
+        }
+
+        private sealed class NoConnection : IExternalConnection
+        {
+            public ExternalChangeContext GetContext(ChangeContext changeContext) => throw new NotSupportedException();
+            public void Send(ExternalMessage message) => throw new NotSupportedException();
+            public ExternalReceiveDelegate<ExternalMessage> ReceiveHandler { set { } }
+            public string InputQueue => "in";
+            public bool TreatAlsoPeekedMessages => false;
+            public void Dispose() { }
+        }
+
+        private static CoreContext Context()
+        {
+            var identifier = new ServiceIdentifier { InstanceName = "rules" };
+            var mapper = new IntegrationMapper(identifier, new Modes());
+            mapper.Register(s_company, MasterDataTypes.GetData(MasterDataTypes.Contact).SyncType);
+            mapper.Register(s_company, MasterDataTypes.GetData(MasterDataTypes.CostUnit).SyncType);
+            return new CoreContext(identifier, new ServiceSettings(), mapper,
+                new HostImplementations { Notify = new HostNotify(), EntityPersistence = new HostEntities(), ExternalConnection = new NoConnection() },
+                new QueueSettings(identifier));
+        }
+
+        [Fact]
+        public void ClientTransformerPicksTheCommandForChangeAndMode()
+        {
+            var context = Context();
+            Message Change(ChangeType type, string dataType) => new Message
+            {
+                Company = s_company, ChangeType = type, ResyncChange = new ResyncChange { Type = dataType }, RestoreChange = new RestoreChange { Type = dataType },
+                SyncChanges = new[] { new SyncChange { EntityId = new EntityId { Type = dataType, PublicId = "1" } } }
+            };
+
+            Assert.IsType<WarmupCommand>(ClientTransformer.Transform(Change(ChangeType.Trace, MasterDataTypes.Contact), context));
+            Assert.IsType<Agents.Core.Commands.Client.SyncCommand>(ClientTransformer.Transform(Change(ChangeType.Sync, MasterDataTypes.Contact), context));
+            Assert.IsType<Agents.Core.Commands.Client.RestoreCommand>(ClientTransformer.Transform(Change(ChangeType.Restore, MasterDataTypes.Contact), context));
+            Assert.IsType<Agents.Core.Commands.Client.ResyncCommand>(ClientTransformer.Transform(Change(ChangeType.Resync, MasterDataTypes.CostUnit), context));
+            // A master does not resync and a slave does not restore.
+            Assert.Throws<ArgumentException>(() => ClientTransformer.Transform(Change(ChangeType.Resync, MasterDataTypes.Contact), context));
+            Assert.Throws<ArgumentException>(() => ClientTransformer.Transform(Change(ChangeType.Restore, MasterDataTypes.CostUnit), context));
+        }
+
+        [Fact]
+        public void ExternalTransformerPicksTheCommandForProtocolAndMode()
+        {
+            var context = Context();
+            IExternalCommand Transform(string protocol, string type) => ExternalTransformer.Transform(new ExternalMessage
+            {
+                Company = s_company, ProtocolType = protocol, PayloadType = type, Body = "{}"
+            }, context);
+
+            Assert.IsType<Agents.Core.Commands.External.SyncCommand>(Transform("slave.sync", MasterDataTypes.Contact));
+            Assert.IsType<Agents.Core.Commands.External.SyncCommand>(Transform("master.sync", MasterDataTypes.CostUnit));
+            Assert.IsType<SyncNotificationMasterCommand>(Transform("slave.syncnotification", MasterDataTypes.Contact));
+            Assert.IsType<Agents.Core.Commands.External.RestoreCommand>(Transform("master.restore", MasterDataTypes.CostUnit));
+            // The wrong side of a protocol, or a type the company has not registered, gives no command.
+            Assert.Null(Transform("master.sync", MasterDataTypes.Contact));
+            Assert.Null(Transform("slave.sync", MasterDataTypes.TaxCode));
+        }
+    }
+}

@@ -101,7 +101,6 @@ namespace Galbemex.Services.InterOPG.Shared
         /// </summary>
         public string[] SendTransactedMessages(IntegrationMessage[] integrationMessages)
         {
-            m_isSending = true;
             CheckValid.PluginCheckNull(IntegrationConstants.INTEGRATION_MESSAGE_P_NAME, integrationMessages);
             CheckValid.PluginCheckNull(IntegrationConstants.CONNECTION_FACTORY_P_NAME, m_factory);
 
@@ -119,6 +118,7 @@ namespace Galbemex.Services.InterOPG.Shared
 
 
             string[] messageIds = null;
+            m_isSending = true;
             try
             {
                 lock (lockThis)

@@ -1,4 +1,4 @@
-namespace DraneTia.ReeleezePortal {
+namespace DraneTia.ReeleezeePortal {
     using System;
     
     

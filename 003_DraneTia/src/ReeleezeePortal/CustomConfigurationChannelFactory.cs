@@ -35,6 +35,8 @@ namespace DraneTia.ReeleezeePortal
 		protected override ServiceEndpoint CreateDescription()
 		{
 			ServiceEndpoint serviceEndpoint = base.CreateDescription();
+			// Mono's base constructor already asks for the description, before the configuration is set.
+			if (_configuration == null) return serviceEndpoint;
 			// Only the first endpoint whose contract matches the contract's configuration name is
 			// used; later matches are ignored.
 			var group = ServiceModelSectionGroup.GetSectionGroup(_configuration);

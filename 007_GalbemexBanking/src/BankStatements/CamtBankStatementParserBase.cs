@@ -344,7 +344,7 @@ namespace Galbemex.Banking.BankStatements
 
                     // No counterparty information is available for the entry
                     line.BankAccountName = "";
-                    line.BankAccountNumber = Galbemex.Banking.BankStatements.BankAccountNumber.Empty;
+                    line.BankAccountNumber = Galbemex.Banking.BankAccountNumber.Empty;
                     line.Description = "";
 
                     // The hook runs before the reference is cleared, so a TransactionReference set

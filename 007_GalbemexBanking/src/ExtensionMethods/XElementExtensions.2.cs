@@ -6,7 +6,7 @@ namespace Galbemex.Banking.ExtensionMethods
 	/// <summary>
 	/// Null-tolerant helpers that let lookups be chained through elements that may be missing.
 	/// </summary>
-	internal static class XElementExtensions
+	internal static partial class XElementExtensions
     {
         public static string GetValue(this XAttribute root)
         {
@@ -19,29 +19,6 @@ namespace Galbemex.Banking.ExtensionMethods
             return root.Value;
         }
 
-        public static string GetValue(this XElement root)
-        {
-            if (root == null)
-            {
-                return string.Empty;
-            }
-
-            return root.Value;
-        }
-
-        /// <summary>
-        /// Returns null for a null root, so the next GetValue in the chain yields an empty string.
-        /// </summary>
-        public static XElement SafeGetElement(this XElement root, XName name)
-        {
-            if (root == null)
-            {
-                return null;
-            }
-
-            return root.Element(name);
-        }
-
         public static XAttribute SafeGetAttribute(this XElement root, XName name)
         {
             if (root == null)
@@ -50,17 +27,6 @@ namespace Galbemex.Banking.ExtensionMethods
             }
 
             return root.Attribute(name);
-        }
-
-        public static IEnumerable<XElement> SafeGetElements(this XElement root, XName name)
-        {
-            if (root == null)
-            {
-                // An empty sequence lets callers loop without checking for null.
-                return new List<XElement>();
-            }
-
-            return root.Elements(name);
         }
     }
 }

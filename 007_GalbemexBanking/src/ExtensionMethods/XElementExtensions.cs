@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace Galbemex.Banking.ExtensionMethods
 {
-    internal static class XElementExtensions
+    internal static partial class XElementExtensions
     {
         /// <summary>
         /// Gets the untrimmed value of the element.

@@ -1,4 +1,4 @@
-namespace DraneTia.ReeleezePortal.ReeleezeeWebservice {
+namespace DraneTia.ReeleezeePortal.ReeleezeeWebservice {
     using System;
     using System.Xml.Serialization;
     

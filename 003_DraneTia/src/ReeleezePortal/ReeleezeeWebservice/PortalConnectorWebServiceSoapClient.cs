@@ -1,9 +1,9 @@
-namespace DraneTia.ReeleezePortal.ReeleezeeWebservice {
+namespace DraneTia.ReeleezeePortal.ReeleezeeWebservice {
     using System.Diagnostics;
     using System.ComponentModel;
     using System;
     using System.Xml.Serialization;
-    using DraneTia.ReeleezePortal;
+    using DraneTia.ReeleezeePortal;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace Galbemex.AutoInvoice
 {
     /// <summary>
-    /// The AutoInvoice REST API or the Maventa SOAP service refused a call; the message holds the
+    /// The AutoInvoice REST API or the AutoInvoice SOAP service refused a call; the message holds the
     /// service's error text.
     /// </summary>
     [Serializable]

@@ -8,7 +8,7 @@ namespace Galbemex.AutoInvoice
     public static class MaventaServiceSettingsProvider
     {
         /// <summary>
-        /// The connection settings of the Maventa SOAP service from the application settings;
+        /// The connection settings of the AutoInvoice SOAP service from the application settings;
         /// empty timeouts keep the defaults.
         /// </summary>
         public static ConnectionSettings GetDefaultConnectionSettings()

@@ -5,7 +5,7 @@ using DraneTia.Shared.Service;
 namespace Galbemex.AutoInvoice
 {
     /// <summary>
-    /// The Maventa service reports every refusal as a SOAP fault whose reason is its error text;
+    /// The AutoInvoice SOAP service reports every refusal as a SOAP fault whose reason is its error text;
     /// each becomes an AutoInvoiceException with that text.
     /// </summary>
     public sealed class ServicesFaultExceptionResolver : IFaultExceptionResolver

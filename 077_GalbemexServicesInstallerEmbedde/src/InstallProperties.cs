@@ -612,8 +612,8 @@ namespace Galbemex.Services.Installer.EmbeddedUI.Base
 
         /// <summary>
         /// A ProductState of 5 means the product is already installed. With REMOVE=ALL this run is
-        /// an uninstall; otherwise it is an upgrade or repair. Any other state counts as a first
-        /// install.
+        /// an uninstall; otherwise it is maintenance (change or repair). Any other state counts as a
+        /// first install.
         /// </summary>
         private void InitializeInstallActionType()
         {

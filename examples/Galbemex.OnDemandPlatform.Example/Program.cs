@@ -1,10 +1,8 @@
-// Example: runs the On Demand Platform client's jobs (OnDemandPlatformClient's calls, CompanyClient's
-// checks, SamlGenerator.GenerateSsoSaml, ReportCreator.Create/CreateEuSalesList) against the local
-// stand-in of the platform (stubs/OnDemandPlatformServer).
+// Example: runs the On Demand Platform client's jobs against the local stand-in of the platform
+// (stubs/OnDemandPlatformServer): the licence-keyed calls (OnDemandPlatformClient's registration and
+// activation) stop at the platform's licence refusal; SendMessage, ReportCreator.Create/CreateEuSalesList
+// and SamlGenerator.GenerateSsoSaml carry no licence key and run.
 using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text.Json.Nodes;
 using Galbemex.OnDemandPlatform;
 using Galbemex.OnDemandPlatform.AutoReport;
 using Galbemex.OnDemandPlatform.AutoReport.Reports;
@@ -18,41 +16,28 @@ internal static class Program
 
     private static int Main()
     {
-        using (var server = new OnDemandPlatformStandIn(Key, "admin@example.com", "admin-password", new[] { "NL0001", "NL0002" }).Start())
+        using (var server = new OnDemandPlatformStandIn().Start())
         {
             var settings = new RequestSettings { OpODRestBaseAddress = server.BaseUrl + "opod", RestBaseAddress = server.BaseUrl + "rest", AcsBaseAddress = server.BaseUrl + "acs" };
             var client = new OnDemandPlatformClient();
-            var companyClient = new CompanyClient();
 
-            client.RegisterApplication(settings, Key, Code, "1.0");
-            Console.WriteLine($"Application registered; queues: {string.Join(", ", server.RegisteredQueues)}");
-            var company = client.RegisterCompany(settings, Key, Code, new Company { ExternalId = "C1", Name = "First BV", OrganizationNumber = "NL0001", CountryCode = "NL", ActivateAutoReport = true, ActivateApproval = true });
-            Console.WriteLine($"Company C1 is OdpCompanyId {company.OdpCompanyId}");
-            var companies = new CompaniesList();
-            companies.AddCompany(new Company { ExternalId = "C2", Name = "Second BV", OrganizationNumber = "NL0002", ActivateMdm = true });
-            companies.AddCompany(new Company { ExternalId = "C3", Name = "Unknown BV", OrganizationNumber = "NL9999" });
-            Console.WriteLine($"RegisterCompanies failures: {string.Join("; ", client.RegisterCompanies(settings, Key, Code, companies, "1.0"))}");
-
-            Console.WriteLine($"Integration enabled before activation: {client.IsOnDemandIntegrationEnabled(settings, ActivationKey, InstanceUri)}");
-            var certificate = client.ActivateOnDemandIntegration(settings, ActivationKey, InstanceUri, "admin@example.com", "admin-password");
-            Console.WriteLine($"Activated: OPGID {certificate.OPGID}, certificate {certificate.OPGCertificate.Length} chars; integration enabled: {client.IsOnDemandIntegrationEnabled(settings, ActivationKey, InstanceUri)}, communication enabled: {client.IsOnDemandCommunicationEnabled(settings)}");
-            var environment = client.GetEnvironmentInformation(settings, ActivationKey, InstanceUri);
-            Console.WriteLine($"Environment: {environment.CustomerName}, SAML login at {environment.SamlLoginUrl}");
-
-            var user = client.CreateOrUpdateUser(settings, ActivationKey, InstanceUri, "jdoe", "jdoe@example.com", "John", "Doe", "nl");
-            var users = new ExternalUsers();
-            users.AddUser(new ExternalUser { ExternalId = "jdoe", UserName = "jdoe", EmailAddress = "john.doe@example.com", FirstName = "John", LastName = "Doe" });
-            users.AddUser(new ExternalUser { ExternalId = "asmith", UserName = "asmith", EmailAddress = "asmith@example.com", FirstName = "Ann", LastName = "Smith" });
-            var updated = client.CreateOrUpdateUsers(settings, ActivationKey, InstanceUri, users).ToList();
-            Console.WriteLine($"User jdoe: id {user.OdpUserId} created {user.OdpUserCreated}; batch: {string.Join(", ", updated.Select(u => $"{u.ExternalId} {u.Status.Message}"))}");
-
-            server.RoleGrants["jdoe/C1"] = new List<string> { "960BEF8B-0891-4FD1-A77F-2F3670960EA6.User" };
-            var details = client.GetGalbemexNetCompanyDetails(settings, ActivationKey, InstanceUri, "C1");
-            var roles = client.GetUserCompanyRoles(settings, ActivationKey, InstanceUri, "jdoe", "C1");
-            Console.WriteLine($"C1: AutoReport {companyClient.IsAutoReportCompany(details)}, approval {companyClient.IsApprovalCompany(details)}, MDM {companyClient.IsMdmCompany(details)}, jdoe may use AutoReport: {companyClient.IsUserAuthorizedForAutoReportOnCompany(details, roles)}");
-
-            server.InvoiceApprovers["C1"] = new List<JsonObject> { new JsonObject { ["Id"] = 7, ["FirstName"] = "Ann", ["LastName"] = "Smith", ["EmailAddress"] = "asmith@example.com" } };
-            Console.WriteLine($"Invoice approvers of C1: {string.Join(", ", client.GetInvoiceApprovers(settings, ActivationKey, InstanceUri, "C1").Select(a => a.FirstName + " " + a.LastName))}");
+            try
+            {
+                client.RegisterCompany(settings, Key, Code, new Company { ExternalId = "C1", Name = "First BV", OrganizationNumber = "NL0001", CountryCode = "NL", ActivateAutoReport = true });
+            }
+            catch (OnDemandPlatformException e)
+            {
+                Console.WriteLine($"RegisterCompany refused: {e.Message}");
+            }
+            try
+            {
+                client.ActivateOnDemandIntegration(settings, ActivationKey, InstanceUri, "admin@example.com", "admin-password");
+            }
+            catch (OnDemandPlatformException e)
+            {
+                Console.WriteLine($"ActivateOnDemandIntegration refused: {e.Message}");
+            }
+            Console.WriteLine($"Communication enabled: {client.IsOnDemandCommunicationEnabled(settings)}");
 
             var vat = new VatUploadRequest();
             vat.Header.CountryCode = "NL";
@@ -71,10 +56,10 @@ internal static class Program
 
             const string certificatePassword = "a-certificate-password-of-30-characters";
             var signingCertificate = Convert.ToBase64String(Certificates.CreatePfx("CN=DraneTia", certificatePassword.Substring(0, 30)));
-            var saml = SamlGenerator.GenerateSsoSaml(signingCertificate, certificatePassword, null, ActivationKey, InstanceUri, "jdoe", environment.SamlLoginUrl, "C1");
+            var saml = SamlGenerator.GenerateSsoSaml(signingCertificate, certificatePassword, null, ActivationKey, InstanceUri, "jdoe", server.BaseUrl + "saml", "C1");
             var response = new System.Xml.XmlDocument();
             response.LoadXml(System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(saml)));
-            Console.WriteLine($"SSO SAML response for {environment.SamlLoginUrl}: {saml.Length} chars, signed: {response.GetElementsByTagName("Signature", "http://www.w3.org/2000/09/xmldsig#").Count == 1}");
+            Console.WriteLine($"SSO SAML response: {saml.Length} chars, signed: {response.GetElementsByTagName("Signature", "http://www.w3.org/2000/09/xmldsig#").Count == 1}");
         }
         return 0;
     }

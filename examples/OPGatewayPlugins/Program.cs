@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using System.IO;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
@@ -149,23 +148,18 @@ namespace OPGatewayPlugins
             certificates.CheckOpgVersion();
             Console.WriteLine("Root certificates: " + certificates.GetRootCertificates().Count);
             Console.WriteLine("Session started: " + certificates.StartSession());
-            foreach (var customer in certificates.GetCustomersList())
-                Console.WriteLine("Customer {0} {1}", customer.Id, customer.Name);
-            var credentials = certificates.GetCertificate(0);
-            Console.WriteLine("Certificate for customer {0}: {1} (VCG id {2})", certificates.CustomerId, credentials.PfxCertificate.Subject, credentials.OPGCertKeyPair.OPGID);
+            try
+            {
+                certificates.GetCustomersList();
+            }
+            catch (Galbemex.Services.MGOPGCommon.Shared.Exceptions.IPPException e)
+            {
+                // The licence server refuses every licence key: the installation stops here.
+                Console.WriteLine("Licence key refused: {0} {1}", e.ErrorCode, e.Message);
+            }
             certificates.CloseSession();
             certificates.CloseChannel();
-
-            var tunnels = new TunnelManagerUtility(new ProxyClientContext(new Uri(tunnelManagerUrl)), credentials);
-            Console.WriteLine("Ping TunnelManager: " + tunnels.PingTunnelManager());
-            var tunnel = tunnels.GetTunnelDetails("OPGateway");
-            Console.WriteLine("Tunnel: {0}:{1} remote port {2}", tunnel.SSHHost, tunnel.SSHPort, tunnel.RemoteSSHPort);
-            string config = Path.Combine(Path.GetTempPath(), "opg-ssh-config");
-            tunnels.WriteSshConfigurationFile(config, "opg.key", "known_hosts", tunnel.SSHPort);
-            Console.WriteLine("SSH configuration {0}: {1}", config, File.ReadAllLines(config)[0]);
-            Console.WriteLine("Instances behind the gateway: " + string.Join(",", tunnels.GetOPApplicationInstancesBehindOPG() ?? new string[0]));
-            tunnels.RemoveOPGTunnelData(true);
-            Console.WriteLine("Tunnel data removed; instances now: " + (tunnels.GetOPApplicationInstancesBehindOPG()?.Length ?? 0));
+            Console.WriteLine("Ping TunnelManager: " + new TunnelManagerUtility(new ProxyClientContext(new Uri(tunnelManagerUrl))).PingTunnelManager());
             return 0;
         }
     }

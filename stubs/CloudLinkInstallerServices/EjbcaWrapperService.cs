@@ -1,10 +1,10 @@
 // Stand-in for the EJBCA wrapper SOAP service (the certificate manager of the cloud side, an outside
 // server): it keeps the sessions, customers and certificates it is given and signs certificate
-// requests with its own root certificate (BouncyCastle). Users and customers come from its config.
+// requests with its own root certificate (BouncyCastle). Users come from its config. The customers of a
+// licence key come from the licence server, which is not replaced: every licence key is refused.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Linq;
 using System.ServiceModel;
 using Galbemex.Services.OPGateway.InstallerClients.EJBCARef;
 using Org.BouncyCastle.Asn1.X509;
@@ -23,7 +23,6 @@ namespace CloudLinkInstallerServices
         private readonly AsymmetricCipherKeyPair m_caKeys;
         private readonly X509Certificate m_caCertificate;
         private string m_sessionEmail;
-        private string m_licenseKey;
 
         /// <summary>Certificates issued, by host name (opg id or server name).</summary>
         public readonly Dictionary<string, X509Certificate> Issued = new Dictionary<string, X509Certificate>();
@@ -62,10 +61,6 @@ namespace CloudLinkInstallerServices
             return certificate.GetEncoded();
         }
 
-        private static IEnumerable<CustomerBean> Customers(string licenseKey) =>
-            (ConfigurationManager.AppSettings["Customers." + licenseKey] ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)
-                .Select(c => c.Split(':')).Select(c => new CustomerBean { customerId = long.Parse(c[0]), customerName = c[1] });
-
         public testConnectionResponse testConnection(testConnectionRequest request) =>
             new testConnectionResponse { @return = "EjbcaWrapper " + DateTime.UtcNow.ToString("o") };
 
@@ -94,17 +89,11 @@ namespace CloudLinkInstallerServices
         {
             if (m_sessionEmail == null)
                 throw new FaultException("No session started");
-            m_licenseKey = request.arg0?.licenseKey;
-            return new getCustomerListResponse { @return = Customers(m_licenseKey).ToArray() };
+            throw new FaultException("Licence key " + request.arg0?.licenseKey + " is not valid");
         }
 
-        public getCertificateResponse getCertificate(getCertificateRequest request)
-        {
-            var r = request.certificateRequestWithPKCS10;
-            if (m_sessionEmail == null || !Customers(m_licenseKey).Any(c => c.customerId == r.customerId))
-                throw new FaultException("Unknown customer " + r.customerId);
-            return new getCertificateResponse { @return = new CertificateResponseWithPKCS10 { certificateData = IssueFor(r.opgHostname, r.certificateRequest) } };
-        }
+        public getCertificateResponse getCertificate(getCertificateRequest request) =>
+            throw new FaultException("Unknown customer " + request.certificateRequestWithPKCS10.customerId);
 
         public getVcgServerCertificateResponse getVcgServerCertificate(getVcgServerCertificateRequest request)
         {

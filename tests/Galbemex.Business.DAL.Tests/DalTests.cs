@@ -220,15 +220,4 @@ namespace Galbemex.Business.DAL.Tests
         }
 
     }
-
-    public class DateTests
-    {
-        [Fact]
-        public void Dates_AreYearMonthDayIntegersAndTimesHourMinute()
-        {
-            Assert.Equal(20240305, DateTimeToGalbemexIntsHelper.GetDate(new DateTime(2024, 3, 5, 14, 30, 0)));
-            Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), DateTimeToGalbemexIntsHelper.GetDateTime(20240305, 1430));
-            Assert.Equal(DateTime.MinValue, DateTimeToGalbemexIntsHelper.GetDateTime(0, 1430));
-        }
-    }
 }

@@ -85,7 +85,7 @@ public sealed class UploadManagerTests : IDisposable
         using (var manager = Create())
         {
             await manager.StartNewSession();
-            var metadata = new FileUploadMetadata("vismaxml", "nosuchschema", "1") { FileName = "x.txt", DataType = "text", SchemaVersionUrl = _server.TransactionUrl + "api/formats/vismaxml/schemas/nosuchschema/versions/1" };
+            var metadata = new FileUploadMetadata(EmbeddedResources.SaftFormatId, "nosuchschema", "1") { FileName = "x.txt", DataType = "text", SchemaVersionUrl = _server.TransactionUrl + "api/formats/" + EmbeddedResources.SaftFormatId + "/schemas/nosuchschema/versions/1" };
             await Assert.ThrowsAsync<FileNotFoundException>(() => manager.Upload("data", metadata));
         }
     }

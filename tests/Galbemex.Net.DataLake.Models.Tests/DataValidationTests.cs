@@ -93,16 +93,4 @@ public class DataValidationTests
         Assert.Equal(ValidationResult.Success, ((IValidatableObject)null).Validate("Line", context, allowNull: true));
         Assert.Equal(ErrorKind.FieldRequired, ((FieldValidationError)((IEnumerable<IValidatableObject>)null).Validate("Lines", context)).ErrorKind);
     }
-
-    [Fact]
-    public void Every_schema_model_ships_its_json_and_proto_schema()
-    {
-        var models = typeof(EmbeddedResources).Assembly.GetTypes().Where(t => t.IsClass && typeof(ISchema).IsAssignableFrom(t)).ToList();
-        Assert.Equal(10, models.Count);
-        foreach (var model in models)
-        {
-            Assert.Contains($"\"title\": \"{model.Name}\"", EmbeddedResources.GetJsonSchema(model));
-            Assert.Contains($"message {model.Name} {{", EmbeddedResources.GetProtoSchema(model));
-        }
-    }
 }

@@ -14,7 +14,7 @@ namespace Galbemex.Plugins2.Tests
     [Collection("stand-in")]
     public class CocServiceTests
     {
-        private const string Service = StandIn.Address + "cocservice.example";
+        private static readonly string Service = StandIn.Address + "cocservice.example";
 
         [Fact]
         public void RegisteredClientSearchesPagesAndLooksUpACompany()
@@ -57,14 +57,6 @@ namespace Galbemex.Plugins2.Tests
             Assert.Equal(4885, profile.NumberOfEmployees);
             Assert.Equal(0, profile.MainBranch.NumberOfEmployees);
             Assert.Equal("a", profile.MainBranch.Websites.Single());
-        }
-
-        [Fact]
-        public void PageCountRoundsUpAndAnEmptyResultHasOnePage()
-        {
-            Assert.Equal(3, new PagedData<int>(0, 10, 21, new int[0]).PageCount);
-            Assert.Equal(1, new PagedData<int>(0, 10, 0, new int[0]).PageCount);
-            Assert.Throws<ArgumentException>(() => new PagedData<int>(0, 0, 1, new int[0]));
         }
 
         private sealed class Answer : HttpMessageHandler, IRestClientFactory

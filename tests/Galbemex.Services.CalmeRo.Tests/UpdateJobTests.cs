@@ -104,13 +104,16 @@ namespace Galbemex.Services.CalmeRo.Tests
             return component;
         }
 
-        public static long Count(string sql)
+        /// <summary>Runs a COUNT query whose values are the parameters @p0, @p1, ...</summary>
+        public static long Count(string sql, params object[] values)
         {
             using (var connection = new SQLiteConnection("Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalmeRoTestLogs.db")))
             {
                 connection.Open();
                 var command = connection.CreateCommand();
                 command.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                    command.Parameters.AddWithValue("@p" + i, values[i]);
                 return (long)command.ExecuteScalar();
             }
         }
@@ -147,7 +150,7 @@ namespace Galbemex.Services.CalmeRo.Tests
             DateTime nextRun;
 
             scheduler.RunDueActions();
-            Assert.Equal(1, UpdateServer.Count("SELECT COUNT(*) FROM Error WHERE Message = 'DownloadFailed' AND ReleaseId = 101"));
+            Assert.Equal(1, UpdateServer.Count("SELECT COUNT(*) FROM Error WHERE Message = @p0 AND ReleaseId = @p1", "DownloadFailed", 101));
             Assert.Equal(UpdateServer.BreakAt, manager.Components.Single().InstalledComponent.GetServiceDownloadedSize());
             manager.Settings.GetComponentDownloadSettings(10).GetNextRun(out nextRun);
             Assert.True(nextRun < DateTime.Now);
@@ -155,7 +158,7 @@ namespace Galbemex.Services.CalmeRo.Tests
             scheduler.RunDueActions();
             Assert.Equal(new Version(1, 1, 0, 0), AssemblyName.GetAssemblyName(Path.Combine(UpdateServer.Business, "Plugins", "MyPlugin", "MyPlugin.dll")).Version);
             Assert.Contains("MyPlugin/Plugins.xml", File.ReadAllText(Path.Combine(UpdateServer.Business, "Plugins", "Plugins.xml")));
-            Assert.Equal(2, UpdateServer.Count("SELECT COUNT(*) FROM LogUpdate WHERE ComponentId = 10 AND ReleaseId = 101 AND Type IN ('Download', 'Install')"));
+            Assert.Equal(2, UpdateServer.Count("SELECT COUNT(*) FROM LogUpdate WHERE ComponentId = @p0 AND ReleaseId = @p1 AND Type IN (@p2, @p3)", 10, 101, "Download", "Install"));
             manager.Settings.GetComponentDownloadSettings(10).GetNextRun(out nextRun);
             Assert.True(nextRun > DateTime.Now);
         }

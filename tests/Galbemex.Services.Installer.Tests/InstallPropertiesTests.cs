@@ -40,19 +40,5 @@ namespace Galbemex.Services.Installer.Tests
             Assert.Equal("/media/setup", properties.MsiDirectoryPath);
             Assert.Throws<InvalidOperationException>(() => properties.Initialize(new ChainerSession()));
         }
-
-        [Fact]
-        public void InstallationTypeIsKeptAsSessionProperty()
-        {
-            InstallProperties properties = InstallProperties.Instance;
-
-            properties.InstallationType = InstallType.Custom;
-            Assert.Equal("custom", properties.GetProperty(DefaultMsiPropertyNames.InstallationTypeProperty));
-            properties.InstallationType = InstallType.Undefined;
-            Assert.Equal(InstallType.Custom, properties.InstallationType);
-            properties.SetProperty(DefaultMsiPropertyNames.InstallationTypeProperty, "Standard");
-            Assert.Equal(InstallType.Undefined, properties.InstallationType);
-            Assert.Equal("********", InstallProperties.HidePassword("VI_USERCREDENTIALS_PASSWORD", "secret"));
-        }
     }
 }

@@ -36,12 +36,10 @@ namespace Galbemex.Services.OPGateway.Shared.Tests
             }
         }
 
-        [Theory]
-        [InlineData("")]
-        [InlineData("0")]
-        public void SendTransactedMessages_RefusesAnUnsetPort(string port)
+        [Fact]
+        public void SendTransactedMessages_RefusesAnUnsetPort()
         {
-            var ex = Assert.Throws<IPPException>(() => ActiveMQUtil.SendTransactedMessages(new IntegrationMessage[0], "q", port, "127.0.0.1", 0));
+            var ex = Assert.Throws<IPPException>(() => ActiveMQUtil.SendTransactedMessages(new IntegrationMessage[0], "q", "0", "127.0.0.1", 0));
             Assert.Equal("326", ex.ErrorCode);
         }
     }

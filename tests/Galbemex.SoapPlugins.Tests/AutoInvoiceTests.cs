@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.Linq;
 using System.ServiceModel.Channels;
@@ -54,19 +53,14 @@ namespace Galbemex.SoapPlugins.Tests
         }
 
         [Fact]
-        public void RestProfileIsPostedReadAndARefusalGetsErrorNumberThree()
+        public void RestTokenRequestStopsAtTheLicenceRefusal()
         {
             var errorData = new ErrorData();
-            var tokens = (AutoInvoiceTokens)Rest(errorData, "GetAccessToken", new AutoInvoiceAccessTokenRequest("company-1", "user-key", "eui", "vendor-key", "licence")).GetSource();
-            var posted = (AutoInvoiceProfile)((ResultData)((ArrayList)Rest(errorData, "PostCompanyProfile", tokens.AccessToken,
-                new V1CompanyProfiles("PEPPOL-BIS3") { endpoint_id = "0106:NL123", network = "PEPPOL" }).GetSource()).Cast<ResultData>().Single()).GetSource();
+            Rest(errorData, "GetAccessToken", new AutoInvoiceAccessTokenRequest("company-1", "user-key", "eui", "vendor-key", "licence"));
 
-            var read = (AutoInvoiceProfile)Rest(errorData, "GetCompanyProfile", tokens.AccessToken, posted.id).GetSource();
-            Rest(errorData, "PostCompanyProfile", tokens.AccessToken, new V1CompanyProfiles("PEPPOL-BIS3"));
-
-            Assert.Equal("PEPPOL", read.network);
-            Assert.Equal(3, errorData.ErrorNumber);
-            Assert.Equal("validation_error - Invalid profile (profiles and network are required)", errorData.Message);
+            // A 401 is an AuthenticationException, which the plug-in leaves as an unhandled error.
+            Assert.Equal(ErrorData.UnhandledError, errorData.ErrorNumber);
+            Assert.Equal("invalid_license - The licence is not valid", errorData.Message);
         }
 
         private sealed class UnreadableReplies : IClientMessageFormatter

@@ -1,6 +1,7 @@
 // Stand-in for the AutoInvoice REST API (not rebuilt), used by Galbemex.AutoInvoice's
 // AutoInvoiceClient: the oauth2/token endpoint (below the API's host) is a plain sign-in stand-in
-// (client credentials give a bearer token for that client); the API itself (/v1/..., which the
+// (client credentials give a bearer token for that client) that always refuses a request carrying
+// licence data (401), as the licence check is not replaced; the API itself (/v1/..., which the
 // client addresses from the root) keeps, per company of the token, its network profiles and its
 // Calvivan scan service, and the receivers lookup answers from the profiles of every company.
 using System;
@@ -32,6 +33,12 @@ namespace RemoteServices.Handlers
             if (form["grant_type"] != "client_credentials" || string.IsNullOrEmpty(form["client_id"]) || string.IsNullOrEmpty(form["client_secret"]) || string.IsNullOrEmpty(form["vendor_api_key"]))
             {
                 response.Json(401, new { code = "invalid_client", message = "Client authentication failed" });
+                return;
+            }
+
+            if (!string.IsNullOrEmpty(form["license_data"]))
+            {
+                response.Json(401, new { code = "invalid_license", message = "The licence is not valid" });
                 return;
             }
 

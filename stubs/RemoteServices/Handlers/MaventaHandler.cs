@@ -1,4 +1,4 @@
-// Stand-in for the Maventa SOAP API (rpc/encoded, not rebuilt), used by Galbemex.AutoInvoice's
+// Stand-in for the AutoInvoice SOAP API (rpc/encoded, not rebuilt), used by Galbemex.AutoInvoice's
 // MaventaApiPort: a registered company gets its UUID and user API key; with those keys it creates
 // invoices, adds file attachments to them and reads them back. Replies are SOAP-encoded (a
 // "return" part with xsi:type, arrays as SOAP-ENC:Array), refusals are faults with an "ERROR: " text.

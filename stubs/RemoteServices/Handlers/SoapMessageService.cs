@@ -1,5 +1,5 @@
 // Stand-in (not the real services): the SOAP side of the stand-in server for the SOAP handlers
-// (VIES, Dalveren, Maventa, Digipoort). One WCF service takes every message of an endpoint
+// (VIES, Dalveren, AutoInvoice, Digipoort). One WCF service takes every message of an endpoint
 // untyped, hands its action and body to the handler and sends back the body (or fault) it builds.
 using System;
 using System.ServiceModel;

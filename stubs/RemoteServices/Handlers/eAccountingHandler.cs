@@ -18,9 +18,10 @@ namespace RemoteServices.Handlers
     {
         internal static readonly SignInService SignIn = new SignInService();
 
+        // The host of the plug-in's sign-in address, as its setting gives it by default.
         public string Prefix
         {
-            get { return "identity.vismaonline.com"; }
+            get { return new Uri(Galbemex.eAccounting.eAccountingSettingProvider.GetDefaulteAccountingSetting().AuthAddress).Host; }
         }
 
         public void Handle(ApiRequest request, ApiResponse response)

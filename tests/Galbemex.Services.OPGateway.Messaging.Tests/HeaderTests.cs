@@ -14,14 +14,14 @@ namespace Galbemex.Services.OPGateway.Messaging.Tests
 {
     public class HeaderTests
     {
-        const string Address = "http://127.0.0.1:8391/OPGateway/OPGatewayService";
-
-        static List<Dictionary<string, string>> Call(System.ServiceModel.Description.IEndpointBehavior behavior, int times)
+        // One port a test: Mono's HttpListener may still hold a closed host's prefix.
+        static List<Dictionary<string, string>> Call(System.ServiceModel.Description.IEndpointBehavior behavior, int times, int port)
         {
+            var address = "http://127.0.0.1:" + port + "/OPGateway/OPGatewayService";
             var gateway = new LocalGateway();
-            using (LocalGateway.Start(gateway, Address))
+            using (LocalGateway.Start(gateway, address))
             {
-                var client = new OPGatewayServiceClient(new BasicHttpBinding(), new EndpointAddress(Address));
+                var client = new OPGatewayServiceClient(new BasicHttpBinding(), new EndpointAddress(address));
                 client.Endpoint.Behaviors.Add(behavior);
                 for (int i = 0; i < times; i++)
                     client.GetOPGInfo(new OPGInfoRequest());
@@ -32,7 +32,7 @@ namespace Galbemex.Services.OPGateway.Messaging.Tests
         [Fact]
         public void OpPluginBehaviorSendsContextHeadersAndReturnsCookie()
         {
-            var calls = Call(new IPPOPPluginBehavior(new IntegrationContext("ERP", 42, "Accounting", "Invoices", "1.0")), 2);
+            var calls = Call(new IPPOPPluginBehavior(new IntegrationContext("ERP", 42, "Accounting", "Invoices", "1.0")), 2, 8391);
 
             Assert.Equal("ERP", calls[0]["ipp-application-type"]);
             Assert.Equal("42", calls[0]["ipp-company-id"]);
@@ -48,7 +48,7 @@ namespace Galbemex.Services.OPGateway.Messaging.Tests
         {
             var companies = new List<ODCompany> { new ODCompany("5566778899", "SE"), new ODCompany(77), new ODCompany("tenant-1") };
 
-            var calls = Call(new IPPOPPluginBehavior(new IntegrationContextMultipleCompanies("ERP", companies, "Accounting", "1.0")), 1);
+            var calls = Call(new IPPOPPluginBehavior(new IntegrationContextMultipleCompanies("ERP", companies, "Accounting", "1.0")), 1, 8387);
 
             Assert.Equal("SE;5566778899,77,tenant-1", calls[0]["ipp-company-details-list"]);
             Assert.False(calls[0].ContainsKey("ipp-company-id"));
@@ -60,7 +60,7 @@ namespace Galbemex.Services.OPGateway.Messaging.Tests
             var certificate = Program.CreateCertificate("CN=Test client");
             byte[] signed = SecurityUtil.SignStringBouncyCastle(certificate, Encoding.UTF8.GetBytes("ERPCustomer"));
 
-            var call = Call(new IPPInterODGBehavior(new Mr.ODGIntegrationContext("ERPCustomer", "ERP", "Accounting", 42, "Invoices", "1.0"), certificate, signed), 1)[0];
+            var call = Call(new IPPInterODGBehavior(new Mr.ODGIntegrationContext("ERPCustomer", "ERP", "Accounting", 42, "Invoices", "1.0"), certificate, signed), 1, 8388)[0];
 
             Assert.Equal(Convert.ToBase64String(certificate.RawData), call["ipp-cetificate"]);
             Assert.True(Program.SignatureValid(call["ipp-cetificate"], call["ipp-signature"], call["ipp-app-type-of-customer"]));

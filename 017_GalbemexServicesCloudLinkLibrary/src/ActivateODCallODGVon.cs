@@ -12,7 +12,7 @@ namespace Galbemex.Services.CloudLink.Library
     /// <summary>
     /// Activation by token only, with no user, password or licence.
     /// </summary>
-    class ActivateODCallODGVon : CallODG<UploadOPCertificateForPlatformRequest, OPGActivateODIntegrationVonRequest>
+    class ActivateODCallODGVon : CallOdg<UploadOPCertificateForPlatformRequest, OPGActivateODIntegrationVonRequest>
     {
         public OPGActivateODIntegrationVonRequest OPGRequest;
 
@@ -35,7 +35,7 @@ namespace Galbemex.Services.CloudLink.Library
             CheckValid.OPGCheckNullOrEmpty(OPGRequest.Token, "Token");
 
             // Error 318 while startup has not yet supplied a tunnel id or certificate.
-            if (String.IsNullOrEmpty(OPGSettings.TunnelID) || OPGSettings.CertBytes == null)
+            if (String.IsNullOrEmpty(OpgSettings.TunnelID) || OpgSettings.Credentials == null)
             {
                 throw new IPPException("318", "Galbemex On Premises Gateway is still initializing. Service is working OK. Please try again later.");
             }
@@ -43,14 +43,15 @@ namespace Galbemex.Services.CloudLink.Library
             return new UploadOPCertificateForPlatformRequest
                        {
                            token = OPGRequest.Token,
-                           dynamicTunnelId = OPGSettings.TunnelID,
-                           opCertificate = OPGSettings.CertBytes
+                           dynamicTunnelId = OpgSettings.TunnelID,
+                           opCertificate = OpgSettings.Credentials.Base64PublicCertificate
                        };
         }
 
-        public override void SendCallToODG()
+        public override System.Threading.Tasks.Task SendCallToODG()
         {
             CallActivate(true);
+            return System.Threading.Tasks.Task.CompletedTask;
         }
 
         private void CallActivate(bool checkDynTunnel)
@@ -69,7 +70,7 @@ namespace Galbemex.Services.CloudLink.Library
                 }
                 catch (Exception ex)
                 {
-                    OPGSettings.Logger.Log(LogLevel.Debug, String.Empty, ex); // if any exception just use ipp generic already set above
+                    OpgSettings.Logger.Log(LogLevel.Debug, String.Empty, ex); // if any exception just use ipp generic already set above
                 }
                 if (checkDynTunnel)
                 {
@@ -77,8 +78,8 @@ namespace Galbemex.Services.CloudLink.Library
                     {
                         // One refresh on a stale tunnel (520); the new id also updates the global
                         // setting.
-                        OPGSettings.TunnelID = ODGClient.getDynamicTunnelId(OPGSettings.GetDynTunnelIDRequest).dynamicTunnelId;
-                        Request.dynamicTunnelId = OPGSettings.TunnelID;
+                        OpgSettings.TunnelID = ODGClient.getDynamicTunnelId(OpgSettings.GetDynTunnelIDRequest).dynamicTunnelId;
+                        Request.dynamicTunnelId = OpgSettings.TunnelID;
                         // Passing false means a second failure is thrown as is.
                         CallActivate(false);
                     }
@@ -106,7 +107,7 @@ namespace Galbemex.Services.CloudLink.Library
 
         public override void CheckBeforeCall()
         {
-            if (OPGSettings.IsLocalInstall)
+            if (OpgSettings.IsLocalInstall)
             {
                 Common.CheckLocalCall();
             }

@@ -13,7 +13,7 @@ namespace Galbemex.Services.CloudLink.Library
     /// <summary>
     /// Same flow as the integration activation but with an asset URI and no licence key.
     /// </summary>
-    internal class AssetActivateODCallODG : CallODG<UploadOPCertificateForAssetRequest, OPGAssetActivateODIntegrationRequest>
+    internal class AssetActivateODCallODG : CallOdg<UploadOPCertificateForAssetRequest, OPGAssetActivateODIntegrationRequest>
     {
         public OPGAssetActivateODIntegrationRequest OPGRequest;
 
@@ -41,7 +41,7 @@ namespace Galbemex.Services.CloudLink.Library
 
             // The certificate must be loaded as well as the tunnel id, because this upload sends
             // it.
-            if (String.IsNullOrEmpty(OPGSettings.TunnelID) || OPGSettings.CertBytes == null)
+            if (String.IsNullOrEmpty(OpgSettings.TunnelID) || OpgSettings.Credentials == null)
             {
                 throw new IPPException("318", "Galbemex On Premises Gateway is still initializing. Service is working OK. Please try again later.");
             }
@@ -51,14 +51,15 @@ namespace Galbemex.Services.CloudLink.Library
                            userName = OPGRequest.UserName,
                            password = OPGRequest.Password,
                            applicationInsanceAssetURI = OPGRequest.AssetApplicationInstanceUri,
-                           dynamicTunnelId = OPGSettings.TunnelID,
-                           opCertificate = OPGSettings.CertBytes
+                           dynamicTunnelId = OpgSettings.TunnelID,
+                           opCertificate = OpgSettings.Credentials.Base64PublicCertificate
                        };
         }
 
-        public override void SendCallToODG()
+        public override System.Threading.Tasks.Task SendCallToODG()
         {
             CallActivate(true);
+            return System.Threading.Tasks.Task.CompletedTask;
         }
 
         private void CallActivate(bool checkDynTunnel)
@@ -78,7 +79,7 @@ namespace Galbemex.Services.CloudLink.Library
                 }
                 catch (Exception ex)
                 {
-                    OPGSettings.Logger.Log(LogLevel.Debug, String.Empty, ex); // if any exception just use ipp generic already set above
+                    OpgSettings.Logger.Log(LogLevel.Debug, String.Empty, ex); // if any exception just use ipp generic already set above
                 }
                 if (checkDynTunnel)
                 {
@@ -86,8 +87,8 @@ namespace Galbemex.Services.CloudLink.Library
                     {
                         // A stale tunnel (520) gets one refresh and retry; the new id is also kept
                         // for later calls.
-                        OPGSettings.TunnelID = ODGClient.getDynamicTunnelId(OPGSettings.GetDynTunnelIDRequest).dynamicTunnelId;
-                        Request.dynamicTunnelId = OPGSettings.TunnelID;
+                        OpgSettings.TunnelID = ODGClient.getDynamicTunnelId(OpgSettings.GetDynTunnelIDRequest).dynamicTunnelId;
+                        Request.dynamicTunnelId = OpgSettings.TunnelID;
                         // With false, any fault on the retry is thrown, so there is never a second
                         // refresh.
                         CallActivate(false);
@@ -116,7 +117,7 @@ namespace Galbemex.Services.CloudLink.Library
 
         public override void CheckBeforeCall()
         {
-            if (OPGSettings.IsLocalInstall)
+            if (OpgSettings.IsLocalInstall)
             {
                 Common.CheckLocalCall();
             }

@@ -5,7 +5,6 @@ using System.Text;
 using Galbemex.Services.CloudLink.Library.ODGRef;
 using Galbemex.Services.MGOPGCommon.Shared;
 using Galbemex.Services.MGOPGCommon.Shared.Exceptions;
-using Galbemex.Services.MGOPGCommon.Shared.ProxyReference.OPIntegration;
 using System.Net.Sockets;
 
 namespace Galbemex.Services.CloudLink.Library

@@ -103,7 +103,7 @@ namespace Galbemex.Services.CloudLink.Library
 
                 if (clientcert)
                 {
-                    webrequest.ClientCertificates.Add(new X509Certificate(OpgSettings.Credentials.Base64PublicCertificate));
+                    webrequest.ClientCertificates.Add(new System.Security.Cryptography.X509Certificates.X509Certificate(OpgSettings.Credentials.Base64PublicCertificate));
                 }
 
                 using (HttpWebResponse webResponse = (HttpWebResponse)webrequest.GetResponse())

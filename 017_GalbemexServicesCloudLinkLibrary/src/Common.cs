@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -44,6 +45,23 @@ namespace Galbemex.Services.CloudLink.Library
                 OpgSettings.Logger.Log(LogLevel.Trace, string.Format("Call address: {0}", clientEndpoint.Address));
 
                 throw new IPPException("323", String.Format("Call not local. Galbemex Cloud Gateway was installed to work only with On Premises applications running on the same machine."));
+            }
+        }
+
+        /// <summary>
+        /// An instance name becomes part of the service address, the queue names and the instance
+        /// folder, so it must be letters and digits only.
+        /// </summary>
+        public static void CheckInstanceName(string instanceName)
+        {
+            if (string.IsNullOrEmpty(instanceName))
+            {
+                throw new IPPException("324", "instanceName is null or empty.");
+            }
+
+            if (!instanceName.All(char.IsLetterOrDigit))
+            {
+                throw new IPPException("326", "instanceName has an invalid value.");
             }
         }
 
@@ -112,6 +130,13 @@ namespace Galbemex.Services.CloudLink.Library
             {
                 OpgSettings.Logger.Log(string.Empty, e);
             }
+        }
+
+        public static ODGRef.OnDemandGatewayClient CreateOdgClient(TimeSpan sendTimeout)
+        {
+            var odg = CreateOdgClient();
+            odg.Endpoint.Binding.SendTimeout = sendTimeout;
+            return odg;
         }
 
         public static ODGRef.OnDemandGatewayClient CreateOdgClient()
@@ -239,13 +264,13 @@ namespace Galbemex.Services.CloudLink.Library
 
         /// <summary>
         /// The checks are joined with &amp;&amp;, so they stop at the first failure: the cluster
-        /// host, then the local tunnel port, then the update host on 443.
+        /// host, then the local tunnel port, then the update host on 443 (the UpdateHost setting).
         /// </summary>
         public static bool TestConnection()
         {
             return CheckConnection(OpgSettings.SSHTunnelOPG.SshClusterHost, OpgSettings.SSHTunnelOPG.SshClusterPort, true)
                 && CheckConnection("localhost", OpgSettings.SSHTunnelOPG.SshLocalPort, true)
-                && CheckConnection("gateway-update.example", 443, true);
+                && CheckConnection(System.Configuration.ConfigurationManager.AppSettings["UpdateHost"] ?? "gateway-update.example", 443, true);
         }
 
         public static void ThrowIppExceptionSendODMsg(string callDetails, IPPException ippException)
@@ -371,7 +396,7 @@ namespace Galbemex.Services.CloudLink.Library
             throw new Galbemex.Services.MGOPGCommon.Shared.Exceptions.IPPException(excode, exmsg);
         }
 
-        public static bool CheckConnection(string hostName, int portNumber, bool logInfo)
+        public static bool CheckConnection(string hostName, int portNumber, bool logInfo = false)
         {
             bool result;
             var logger = logInfo ? OpgSettings.Logger : null;

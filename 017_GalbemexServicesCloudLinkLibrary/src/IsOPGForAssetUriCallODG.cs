@@ -12,7 +12,7 @@ namespace Galbemex.Services.CloudLink.Library
     /// <summary>
     /// Asks the cloud whether this gateway serves the asset URI; the answer goes into Response.
     /// </summary>
-    class IsOPGForAssetUriCallODG : CallODGHasResponse<UserAndAssetRequest, OPGIsOfAssetUriRequest, bool>
+    class IsOPGForAssetUriCallODG : CallOdgHasResponse<UserAndAssetRequest, OPGIsOfAssetUriRequest, bool>
     {
         public OPGIsOfAssetUriRequest OPGRequest;
 
@@ -37,7 +37,7 @@ namespace Galbemex.Services.CloudLink.Library
             CheckValid.OPGCheckNullOrEmpty(OPGRequest.AssetApplicationInstanceUri, "AssetApplicationInstanceUri");
 
             // Validation sends no certificate, so only the tunnel id has to be ready.
-            if (String.IsNullOrEmpty(OPGSettings.TunnelID))
+            if (String.IsNullOrEmpty(OpgSettings.TunnelID))
             {
                 throw new IPPException("318", "Galbemex On Premises Gateway is still initializing. Service is working OK. Please try again later.");
             }
@@ -47,14 +47,15 @@ namespace Galbemex.Services.CloudLink.Library
                            userName = OPGRequest.UserName,
                            password = OPGRequest.Password,
                            applicaitonInstanceAssetURI = OPGRequest.AssetApplicationInstanceUri,
-                           dynamicTunnelId = OPGSettings.TunnelID
+                           dynamicTunnelId = OpgSettings.TunnelID
                        };
         }
 
-        public override void SendCallToODG()
+        public override System.Threading.Tasks.Task SendCallToODG()
         {
             // Response is set only on success; an exception leaves it at its default value.
             Response = CallActivate(true);
+            return System.Threading.Tasks.Task.CompletedTask;
         }
 
         private bool CallActivate(bool checkDynTunnel)
@@ -73,7 +74,7 @@ namespace Galbemex.Services.CloudLink.Library
                 }
                 catch (Exception ex)
                 {
-                    OPGSettings.Logger.Log(LogLevel.Debug, String.Empty, ex); // if any exception just use ipp generic already set above
+                    OpgSettings.Logger.Log(LogLevel.Debug, String.Empty, ex); // if any exception just use ipp generic already set above
                 }
                 if (checkDynTunnel)
                 {
@@ -81,8 +82,8 @@ namespace Galbemex.Services.CloudLink.Library
                     {
                         // A stale tunnel (520) triggers one refresh and retry; the new id is
                         // stored for all later calls.
-                        OPGSettings.TunnelID = ODGClient.getDynamicTunnelId(OPGSettings.GetDynTunnelIDRequest).dynamicTunnelId;
-                        Request.dynamicTunnelId = OPGSettings.TunnelID;
+                        OpgSettings.TunnelID = ODGClient.getDynamicTunnelId(OpgSettings.GetDynTunnelIDRequest).dynamicTunnelId;
+                        Request.dynamicTunnelId = OpgSettings.TunnelID;
                         return CallActivate(false);
                     }
                     // Any other error code is thrown without a retry.
@@ -104,7 +105,7 @@ namespace Galbemex.Services.CloudLink.Library
 
         public override void CheckBeforeCall()
         {
-            if (OPGSettings.IsLocalInstall)
+            if (OpgSettings.IsLocalInstall)
             {
                 Common.CheckLocalCall();
             }

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Galbemex.Services.CloudLink.Library.ODGRef;
 using Galbemex.Services.MGOPGCommon.Shared;
 using Galbemex.Services.OPGateway.Shared;
-using Galbemex.Services.OPGateway.Shared.VML.ObjectHandling;
 
 namespace Galbemex.Services.CloudLink.Library
 {

@@ -2,7 +2,6 @@ using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.Security.Cryptography;
 using Galbemex.Services.OPGateway.Shared;
-using Galbemex.Services.OPGateway.Utils.Common;
 using System.Security.Cryptography.X509Certificates;
 using Galbemex.Services.CloudLink.Library.ODGRef;
 using Galbemex.Services.CloudLink.Library;
@@ -19,7 +18,7 @@ namespace Galbemex.Services.CloudLink.Library
             // The activation request is handed through unchanged to the generic caller, which
             // pairs it with a certificate upload request type and the call-specific
             // ActivateODCallODGVon strategy.
-            new GenericCallODG<OPGActivateODIntegrationVonRequest, UploadOPCertificateForPlatformRequest>(requestActivateODIntegration, new ActivateODCallODGVon()).Activate();
+            new GenericCallOdg<OPGActivateODIntegrationVonRequest, UploadOPCertificateForPlatformRequest>(requestActivateODIntegration, new ActivateODCallODGVon()).Activate().GetAwaiter().GetResult();
         }
     }
 }

@@ -26,6 +26,18 @@ namespace Galbemex.Services.CloudLink.Library
             return await cObj.ActivateWithReturn();
         }
 
+        public async Task AssetActivateODIntegration(OPGAssetActivateODIntegrationRequest requestAssetActivateODIntegration)
+        {
+            var cObj = new GenericCallOdg<OPGAssetActivateODIntegrationRequest, UploadOPCertificateForAssetRequest>(requestAssetActivateODIntegration, new AssetActivateODCallODG());
+            await cObj.Activate();
+        }
+
+        public async Task<bool> IsOPGForAsset(OPGIsOfAssetUriRequest requestIsOfAssetUri)
+        {
+            var cObj = new GenericCallOdgWithReturn<OPGIsOfAssetUriRequest, UserAndAssetRequest, bool>(requestIsOfAssetUri, new IsOPGForAssetUriCallODG());
+            return await cObj.ActivateWithReturn();
+        }
+
         public OPGCertificateResponse GetCertificate()
         {
             try

@@ -10,8 +10,6 @@ using Galbemex.Services.CloudLink.Library.ODGRef;
 using Galbemex.Services.MGOPGCommon.Shared;
 using Galbemex.Services.MGOPGCommon.Shared.Utilities;
 using Galbemex.Services.OPGateway.Shared;
-using Galbemex.Services.OPGateway.Shared.Errors;
-using Galbemex.Services.OPGateway.Shared.VML.ObjectHandling.Extensions;
 using Galbemex.Services.OPGateway.Utils;
 
 namespace Galbemex.Services.CloudLink.Library
@@ -204,25 +202,31 @@ namespace Galbemex.Services.CloudLink.Library
             SetsCheckForRootCert();
             SetsCheckForServerCert();
 
-            // Both clients share one handler with cookies off, so no session state carries over
-            // between cloud calls.
-            var handler = new HttpClientHandler
-            { UseCookies = false };
+            CreateSoapHttpClient();
 
-            // The SOAP client sends relative paths to the local end of the SSH tunnel, so the
-            // tunnel port must be set before this point.
-            SoapHttpClient = new HttpClient(handler)
+            RestHttpClient = new HttpClient(Handler)
+            {
+                Timeout = RequestTimeout,
+            };
+            RestHttpClient.DefaultRequestHeaders.Accept.Clear();            
+        }
+
+        // Both clients share one handler with cookies off, so no session state carries over
+        // between cloud calls.
+        private static readonly HttpClientHandler Handler = new HttpClientHandler { UseCookies = false };
+
+        /// <summary>
+        /// The SOAP client sends relative paths to the local end of the SSH tunnel, so it is made
+        /// again when the tunnel moves to another local port.
+        /// </summary>
+        public static void CreateSoapHttpClient()
+        {
+            SoapHttpClient = new HttpClient(Handler, false)
             {
                 Timeout = RequestTimeout,
                 BaseAddress = CreateODGProxyUri()
             };
             SoapHttpClient.DefaultRequestHeaders.Accept.Clear();
-
-            RestHttpClient = new HttpClient(handler)
-            {
-                Timeout = RequestTimeout,
-            };
-            RestHttpClient.DefaultRequestHeaders.Accept.Clear();            
         }
 
         private static void SetsCheckForServerCert()
@@ -267,7 +271,7 @@ namespace Galbemex.Services.CloudLink.Library
             // The server certificate is used if there is one, otherwise the client one. An issuer
             // that expires within 180 days marks the root certificate for renewal; for example 120
             // days left gives false.
-            if ((Credentials.ServerPfxCertificate ?? Credentials.PfxCertificate).GetIssuer().NotAfter.Date - DateTime.Now.Date <= TimeSpan.FromDays(180))
+            if (CertificatesClass.GetIssuer(Credentials.ServerPfxCertificate ?? Credentials.PfxCertificate).NotAfter.Date - DateTime.Now.Date <= TimeSpan.FromDays(180))
             {
                 GotRootCertificate = false;
 

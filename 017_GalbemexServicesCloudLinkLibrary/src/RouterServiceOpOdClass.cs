@@ -28,6 +28,8 @@ namespace Galbemex.Services.CloudLink.Library
     public class RouterServiceOpOdClass : IRouterServiceOPOD
     {
         private static readonly string HTTP_HEADER_ACCEPT_ENCODING = "Accept-Encoding";
+        // The namespace of AddressingVersion.None (AddressingVersion.Namespace is not public).
+        internal const string AddressingNoneNamespace = "http://schemas.microsoft.com/ws/2005/05/addressing/none";
 
         /// <summary>
         /// Collects the headers, query values and sent body of this call. It is passed with every
@@ -155,8 +157,8 @@ namespace Galbemex.Services.CloudLink.Library
             if (m_requestMessage.Headers.MessageVersion.Addressing ==
                 AddressingVersion.None)
             {
-                m_requestMessage.Headers.RemoveAll("To", AddressingVersion.None.Namespace);
-                m_requestMessage.Headers.RemoveAll("Action", AddressingVersion.None.Namespace);
+                m_requestMessage.Headers.RemoveAll("To", AddressingNoneNamespace);
+                m_requestMessage.Headers.RemoveAll("Action", AddressingNoneNamespace);
             }
 
             TransformMessageToBytes();

@@ -343,7 +343,7 @@ namespace Galbemex.Services.CloudLink.Library
             return checkConnection;
         }
 
-        public override void SaveMigrationData(string sshClusterHost, int sshClusterPort, int sshRemotePort)
+        public void SaveMigrationData(string sshClusterHost, int sshClusterPort, int sshRemotePort)
         {
             // Only the Port line of the live config is rewritten; host and remote port are not
             // saved, and the new port takes effect only the next time the tunnel starts.

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Text;
 using System.Threading.Tasks;
 using Galbemex.Services.CloudLink.Library.ODGRef;
-using Galbemex.Services.CloudLink.Library.Odg;
 using Galbemex.Services.MGOPGCommon.Shared;
 using Galbemex.Services.MGOPGCommon.Shared.Exceptions;
 using Galbemex.Services.OPGateway.Shared;

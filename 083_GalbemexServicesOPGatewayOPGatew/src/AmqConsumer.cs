@@ -4,7 +4,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
     using Apache.NMS;
     using Log = Core.Diagnostics.Log;
     using Shared;
-    using Messaging = MGOPGCommon.Shared.Messaging;
+    using MessageHeaderPropertyNames = MGOPGCommon.Shared.Messaging.MessageHeaderPropertyNames;
     using MGOPGCommon.Shared.Exceptions;
     using CloudLink.Library;
 
@@ -49,8 +49,8 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
         {
             m_connection = m_factory.CreateConnection();
 
-            // Transactional mode ties acknowledgement and Recover to the session, so a message not
-            // acknowledged is redelivered.
+            // Transactional mode ties acknowledgement to the session's commit, so a message not
+            // committed is redelivered.
             m_connection.AcknowledgementMode = AcknowledgementMode.Transactional;
             // -1 means unlimited redelivery: a message that keeps failing is retried indefinitely,
             // once a minute because of the waits in OnMessage.
@@ -139,26 +139,28 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                     throw ippEx;
                 }
 
-                // Acknowledge is reached only after the gateway send succeeds; any exception skips
-                // it and the message is redelivered.
+                // The session is transacted: the commit, reached only after the gateway send
+                // succeeds, takes the message off the queue; any exception rolls it back and the
+                // message is redelivered.
                 await new SendOpOdMessage(integrationMessage).SendMessageToOdg(messageContext.MessageID);
 
                 receivedMsg.Acknowledge();
+                m_session.Commit();
                 OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Debug, "AMQ ack for message {0}", messId);
             }
             catch (IPPException ippex1)
             {
                 OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Debug, "AMQ error for message {0}{1}{2}", messId, Environment.NewLine, ippex1);
-                // Recover returns unacknowledged messages to the queue; the one minute sleep then
-                // blocks this delivery thread to slow retries.
-                m_session.Recover();
+                // Rollback returns the message to the queue; the one minute sleep then blocks this
+                // delivery thread to slow retries.
+                m_session.Rollback();
                 System.Threading.Thread.Sleep(new TimeSpan(0, 1, 0));
             }
             catch (NMSException e)
             {
                 var ippEx = new IPPException("345", "ActiveMQ error. Please see ExceptionDetails for more information.", e.ToString());
                 OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Error, "AMQ error for message {0}{1}{2}", messId, Environment.NewLine, ippEx);
-                m_session.Recover();
+                m_session.Rollback();
                 // Only broker errors attempt to restart the broker service before the wait.
                 TryRecoverActiveMQ();
                 System.Threading.Thread.Sleep(new TimeSpan(0, 1, 0));
@@ -166,7 +168,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             catch (Exception e)
             {
                 OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Error, "Error for message {0}{1}{2}", messId, Environment.NewLine, e);
-                m_session.Recover();
+                m_session.Rollback();
                 System.Threading.Thread.Sleep(new TimeSpan(0, 1, 0));
             }
         }
@@ -211,7 +213,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             // the collection stays null when there are none.
             foreach (string key in receivedMsg.Properties.Keys)
             {
-                if (!Messaging.MessageHeaderPropertyNames.MessageHeaderContains(key))
+                if (!MessageHeaderPropertyNames.MessageHeaderContains(key))
                 {
                     if (messageContext.ApplicationDefinedProperties == null)
                     {

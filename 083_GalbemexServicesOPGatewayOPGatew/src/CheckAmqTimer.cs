@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using Galbemex.Core.Diagnostics;
+using Log = Galbemex.Core.Diagnostics.Log;
 using Galbemex.Services.CloudLink.Library;
 using Galbemex.Services.OPGateway.Shared;
 using Galbemex.Services.OPGateway.OPGatewayService;
@@ -25,7 +26,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             m_activeMQService = new ActiveMQUtilService(OpgServiceSettings.OPGServiceLogger);
         }
 
-        public override void ExecuteTask()
+        public override System.Threading.Tasks.Task ExecuteTask()
         {
             #region check AMQ service status and try to start it if needed
 
@@ -41,6 +42,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                 OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Warning, "Check ActiveMQ status error: {0}", ex);
             }
             TryListenToAMQQueue();
+            return System.Threading.Tasks.Task.CompletedTask;
 
             #endregion
         }
@@ -113,7 +115,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
         /// <summary>
         /// Runs one check before the timer starts so the broker and consumers come up immediately.
         /// </summary>
-        public override void BeforeStartTimer() { ExecuteTask(); }
+        public override System.Threading.Tasks.Task BeforeStartTimer() => ExecuteTask();
 
         /// <summary>
         /// Start listening to ActiveMQ

@@ -27,8 +27,5 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
 
         [Option("proxyPassword")]
         public string ProxyPassword { get; set; }
-
-        [ParserState]
-        public IParserState LastParserState { get; set; }
     }
 }

@@ -5,6 +5,8 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
     using Core.Utilities;
     using MGOPGCommon.Shared.Exceptions;
     using System;
+    using System.Collections.Generic;
+    using System.Linq;
     using System.Globalization;
     using System.ServiceModel;
     using System.Threading.Tasks;
@@ -28,6 +30,11 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
         private ODGRef.OnDemandGatewayClient m_odgClient;
         private ODGRef.DataResponse m_respOD;
         private bool m_isProvisioningCalled;
+        private readonly List<IMessagingBroker> m_brokers;
+        private const string REGISTER_QUEUE_METHOD = "registerQueue";
+        private const string DEREGISTER_QUEUE_METHOD = "deregisterQueue";
+        private const string REGISTER_MESSAGETYPE_QUEUE = "registerMessageTypeQueue";
+        private const string DEREGISTER_MESSAGETYPE_QUEUE = "deregisterMessageTypeQueue";
 
         private bool m_logEncrypted;
         private OdgIntegrationContext m_ODGIntContext;
@@ -49,9 +56,17 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             }
         }
 
-        public InvokeOpOdOldFlow(ODDataRequest request)
+        public InvokeOpOdOldFlow(ODDataRequest request) : this(request, new List<IMessagingBroker> { new MsmqMessagingBroker() })
+        {
+        }
+
+        /// <summary>
+        /// The brokers are asked in order which one serves the queue a registration names.
+        /// </summary>
+        public InvokeOpOdOldFlow(ODDataRequest request, List<IMessagingBroker> brokers)
         {
             m_request = request;
+            m_brokers = brokers;
         }
 
         public async Task<DataResponse> InvokeOD()
@@ -92,6 +107,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                 var parametersForLog = Common.ResponseForLog(m_request.Parameters, m_logEncrypted, OpgSettings.LogOPSentData || m_isProvisioningCalled);
                 m_callDetails += string.Format(CultureInfo.InvariantCulture, "Parameters: {0}", parametersForLog);
 
+                CheckMSMQOrAMQInstalledAtRegisterQueue();
                 Common.CheckIfMigrationOrTestingConnection();
                 RecordTime("VCG InvokeOD till invokeOD");
 
@@ -111,7 +127,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                     throw new IPPException("311", "RequestId is not equal to ResponseId.");
                 }
 
-                resp = TreatInvokeODResponse();
+                resp = await TreatInvokeODResponse();
             }
             catch (FaultException faultEx)
             {
@@ -189,20 +205,20 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
         /// </summary>
         private void RecordTime(string message)
         {
-            if (!OpgServiceSettings.OPGServiceLogger.CheckLogLevel(Log.Level.DebugVerbose))
+            if (!OpgServiceSettings.OPGServiceLogger.CheckLogLevel(Log.Level.Verbose))
             {
                 return;
             }
 
             Timer.Stop();
-            OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.DebugVerbose,
+            OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Verbose,
                 "{1} {0}ms",
                 Timer.Duration, message);
         }
 
         private void StartTimerDebug()
         {
-            if (!OpgServiceSettings.OPGServiceLogger.CheckLogLevel(Log.Level.DebugVerbose))
+            if (!OpgServiceSettings.OPGServiceLogger.CheckLogLevel(Log.Level.Verbose))
             {
                 return;
             }
@@ -228,7 +244,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
         /// An empty or null ExceptionMsg means success; otherwise the remote error is rethrown as
         /// data via CheckExpiredDynTunnelId.
         /// </summary>
-        private DataResponse TreatInvokeODResponse()
+        private async Task<DataResponse> TreatInvokeODResponse()
         {
             DataResponse resp;
             if (string.IsNullOrEmpty(m_respOD.ExceptionMsg))
@@ -238,6 +254,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                     "ODG Response: {1}{0}", responseForLog, Environment.NewLine);
                 // new Guid throws FormatException if ResponseID is not a GUID; it was already
                 // checked equal to the request ID string.
+                await GetRegisteredOPServicesOrQueues();
                 resp = new DataResponse(new Guid(m_respOD.ResponseID), m_respOD.Response, "");
             }
             else
@@ -326,6 +343,37 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
         /// Sets the provisioning flag and, for services with a configured info message, records
         /// that message once in OPGInfoMessages.
         /// </summary>
+        /// <summary>
+        /// A provisioning call that adds or removes a queue changes the queues registered for this
+        /// gateway: they are read again.
+        /// </summary>
+        private async Task GetRegisteredOPServicesOrQueues()
+        {
+            if (m_isProvisioningCalled && (m_request.MethodName == REGISTER_QUEUE_METHOD || m_request.MethodName == DEREGISTER_QUEUE_METHOD
+                || m_request.MethodName == REGISTER_MESSAGETYPE_QUEUE || m_request.MethodName == DEREGISTER_MESSAGETYPE_QUEUE))
+            {
+                await Common.GetOPQueues();
+            }
+        }
+
+        /// <summary>
+        /// A queue registration needs a working broker for the queue it names (326 when no broker
+        /// knows the queue); deregistering needs none.
+        /// </summary>
+        private void CheckMSMQOrAMQInstalledAtRegisterQueue()
+        {
+            if (m_isProvisioningCalled && (m_request.MethodName == REGISTER_QUEUE_METHOD || m_request.MethodName == REGISTER_MESSAGETYPE_QUEUE))
+            {
+                var broker = m_brokers.FirstOrDefault(b => b.CheckBrokerInRequest(m_request.Parameters));
+                if (broker == null)
+                {
+                    throw new IPPException("326", "QueueName has an invalid value.");
+                }
+
+                broker.CheckBrokerStatus();
+            }
+        }
+
         private void IsIPProvisioningServiceCalled()
         {
             m_isProvisioningCalled = m_request.ApplicationType == OpgSettings.ApplicationTypeIPProvisioning &&

@@ -13,7 +13,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
     /// <summary>
     /// An implementation of the ILibLogger interface.
     /// </summary>
-    public class OPGLogger : ILibLogger
+    public class OpgLogger : ILibLogger
     {
         private string m_instanceName;
         public Logger LoggerOpg { get; set; }
@@ -22,7 +22,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
         /// Any failure here is swallowed and LoggerOpg stays null, so a later logging call would
         /// throw NullReferenceException.
         /// </summary>
-        public OPGLogger(string instanceName)
+        public OpgLogger(string instanceName)
         {
             try
             {
@@ -50,7 +50,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             string resource = Resource1.LoggerConfig;
             // The embedded template is filled in by plain text replacement before it is parsed as
             // XML.
-            string loggerConfig = resource.Replace("{logfolderpath}", logFolderPath).Replace("{loglevel}", logLevel.ToString());
+            string loggerConfig = resource.Replace("{logfolderpath}", logFolderPath).Replace("{loglevel}", ((Galbemex.Core.Diagnostics.Log.Level)(int)logLevel).ToString());
 
             var doc = new XmlDocument();
             doc.Load(new StringReader(loggerConfig));
@@ -74,7 +74,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             {
                 // Named instances read their config from their own directory rather than from the
                 // executable's folder.
-                instanceDirectory = OPGServiceCommon.GetInstanceDirectoryByInstanceName(executingAssemblyPath, m_instanceName);
+                instanceDirectory = OpgServiceCommon.GetInstanceDirectoryByInstanceName(executingAssemblyPath, m_instanceName);
             }
 
             Console.WriteLine(instanceDirectory);
@@ -193,9 +193,8 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
         /// and data to log.</remarks>
         public void Log(LogLevel logLevel, string data)
         {
-            // Converts by enum name, so every LogLevel name must also exist in Level, or
-            // Enum.Parse throws ArgumentException.
-            Galbemex.Core.Diagnostics.Log.Level libLogLevel = (Galbemex.Core.Diagnostics.Log.Level)Enum.Parse(typeof(Galbemex.Core.Diagnostics.Log.Level), logLevel.ToString());
+            // Converts by value: both enums give each level the same number.
+            Galbemex.Core.Diagnostics.Log.Level libLogLevel = (Galbemex.Core.Diagnostics.Log.Level)(int)logLevel;
             if (LoggerOpg.IsEnabledForLevel(libLogLevel))
             {
                 LoggerOpg.Log(libLogLevel, data);
@@ -212,7 +211,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
         /// and data to log and exceptions to be logged in specified format.</remarks>
         public void Log(LogLevel logLevel, string data, Exception ex)
         {
-            Galbemex.Core.Diagnostics.Log.Level libLogLevel = (Galbemex.Core.Diagnostics.Log.Level)Enum.Parse(typeof(Galbemex.Core.Diagnostics.Log.Level), logLevel.ToString());
+            Galbemex.Core.Diagnostics.Log.Level libLogLevel = (Galbemex.Core.Diagnostics.Log.Level)(int)logLevel;
             if (LoggerOpg.IsEnabledForLevel(libLogLevel))
             {
                 LoggerOpg.Log(libLogLevel, data, null, ex);

@@ -11,6 +11,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
     using System.Security.Principal;
     using System.Threading;
     using Galbemex.Core.Diagnostics;
+    using Log = Galbemex.Core.Diagnostics.Log;
     using Galbemex.Services.MGOPGCommon.Shared;
     using Galbemex.Services.MGOPGCommon.Shared.Exceptions;
     using Galbemex.Services.OPGateway.Shared;
@@ -19,12 +20,12 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
     /// <summary>
     /// Generic OPG service  methods
     /// </summary>
-    public class OPGServiceCommon
+    public class OpgServiceCommon
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="OPGServiceCommon"/> class.
         /// </summary>
-        protected OPGServiceCommon()
+        protected OpgServiceCommon()
         {
         }
 
@@ -64,7 +65,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                     Thread.Sleep(new TimeSpan(0, 0, 5));
                     var opgInstancesList = new OPGInstancesList(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName))
                     {
-                        Logger = OPGServiceSettings.OPGServiceLogger
+                        Logger = OpgServiceSettings.OPGServiceLogger
                     };
                     // The running process is expected to be in the list already, so one entry for
                     // this name is normal. A duplicate means more than one entry.
@@ -74,7 +75,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
 
                     foreach (var instance in instances)
                     {
-                        OPGServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Info, "{0}  {1}  {2}", instance.InstName, instance.ProcessID, instance.Started);
+                        OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Info, "{0}  {1}  {2}", instance.InstName, instance.ProcessID, instance.Started);
                     }
 
                     // The Exists test is redundant with the count, which alone decides: two or
@@ -92,7 +93,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             }
             catch (Exception ex)
             {
-                OPGServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Info, "Check if OPG started exception: {0}", ex);
+                OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Info, "Check if OPG started exception: {0}", ex);
             }
         }
 
@@ -107,7 +108,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                 // The identity is disposed on leaving the using block, so it must not escape it.
                 using (WindowsIdentity windowsIdentity = WindowsIdentity.GetCurrent())
                 {
-                    OPGServiceSettings.OPGServiceLogger.LogOpg(
+                    OpgServiceSettings.OPGServiceLogger.LogOpg(
                         Log.Level.Info, 
                         "OPG user: {0}",
                         windowsIdentity.User.Translate(typeof(NTAccount)));
@@ -127,7 +128,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             }
             catch (Exception ex)
             {
-                OPGServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Fatal, "Check OPG user account exception{0}{1}", Environment.NewLine, ex);
+                OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Fatal, "Check OPG user account exception{0}{1}", Environment.NewLine, ex);
             }
 
             // Reached only after an exception, so any failure in the check reads as "not admin".
@@ -141,9 +142,9 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
         public static Process GetOPGParentProcess()
         {
             Process process = Process.GetCurrentProcess();
-            OPGServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Info, "OPG process ID: {0}", process.Id);
+            OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Info, "OPG process ID: {0}", process.Id);
             int parentProcessID = ProcessUtil.GetParentProcess(process.Id);
-            OPGServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Info, "Parent process ID for {0} is {1}", process.Id, parentProcessID);
+            OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Info, "Parent process ID for {0} is {1}", process.Id, parentProcessID);
             // A parent id of 0 is treated as "no parent" and gives null instead of a lookup that
             // would throw.
             if (parentProcessID == 0)
@@ -153,7 +154,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
 
             // This throws if the parent has exited between the lookup and this call.
             Process parentProcess = Process.GetProcessById(parentProcessID);
-            OPGServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Info, "Parent process name is {0}", parentProcess.ProcessName);
+            OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Info, "Parent process name is {0}", parentProcess.ProcessName);
             return parentProcess;
         }
     }

@@ -12,6 +12,7 @@ using Galbemex.Services.MGOPGCommon.Shared.Utilities;
 using Galbemex.Services.OPGateway.Shared;
 using Galbemex.Services.OPGateway.Utils;
 using Galbemex.Services.CloudLink.Library;
+using Galbemex.Services.OPGateway.OPGatewayService.OPGStartup;
 
 namespace Galbemex.Services.OPGateway.OPGatewayService
 {
@@ -192,7 +193,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             }
             else if (sshClient.Contains("stnlc.exe"))
             {
-                SSHTunnelDetails = new ZennoniaTunnelOpgStart(sshClient, sshHost, openSshPortPath, Convert.ToInt32(sshPort), Convert.ToInt32(remotePort), ProxySettings, sshCustomParams)
+                SSHTunnelDetails = new ZennoniaTunnelOpgStart(sshClient, sshHost, openSshPortPath, Convert.ToInt32(sshPort), Convert.ToInt32(remotePort), ProxySettings)
                 {
                     Logger = OPGServiceLogger,
                     UpdateSSHInfo = new OpgUpdateSshInfo()

@@ -99,7 +99,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                     with.IgnoreUnknownArguments = true;
                 }))
                 {
-                    parser.ParseArguments(args, extraSsh);
+                    parser.ParseArguments(() => extraSsh, args);
                 }
             }
 

@@ -29,7 +29,7 @@ namespace Galbemex.Services.OPGateway.Shared
         /// UriTemplate "*" and Method "*" take every path and verb under the endpoint, so this
         /// contract must own the whole address.
         /// </summary>
-        [OperationContract(Action = "*", ReplyAction = "*", Name = "*")]
+        [OperationContract(Action = "*", ReplyAction = "*")]
         [WebInvoke(Method = "*", UriTemplate = "*")]
         Task<Message> RouteODOPREST(Message requestMessage);
     }

@@ -28,7 +28,7 @@ namespace Galbemex.Services.OPGateway.Shared
         /// Name "*" avoids a clash with the catch-all dispatch; every verb and path reaches this
         /// single method.
         /// </summary>
-        [OperationContract(Action = "*", ReplyAction = "*", Name = "*")]
+        [OperationContract(Action = "*", ReplyAction = "*")]
         [WebInvoke(Method = "*", UriTemplate = "*")]
         Task<Message> RouteOPODREST(Message requestMessage);
     }

@@ -3,6 +3,9 @@
 namespace Galbemex.Services.CloudLink.Library.ODGRef {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    // The Task-returning calls run the synchronous operation: WCF on Mono does not read a message
+    // contract returned through Task<T>. Its client makes its channel unsafely when two threads ask
+    // at once, hence the lock.
     public class OnDemandGatewayClient : System.ServiceModel.ClientBase<Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway>, Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway {
         
         public OnDemandGatewayClient() {
@@ -38,7 +41,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getEventsResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.getEventsAsync(Galbemex.Services.CloudLink.Library.ODGRef.getEventsRequest request) {
-            return base.Channel.getEventsAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.getEvents(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getEventsResponse> getEventsAsync(Galbemex.Services.CloudLink.Library.ODGRef.GatewayEventRequest arg0) {
@@ -61,7 +64,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getRegisteredOPServicesResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.getRegisteredOPServicesAsync(Galbemex.Services.CloudLink.Library.ODGRef.getRegisteredOPServicesRequest request) {
-            return base.Channel.getRegisteredOPServicesAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.getRegisteredOPServices(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getRegisteredOPServicesResponse> getRegisteredOPServicesAsync(Galbemex.Services.CloudLink.Library.ODGRef.GetOPServicesRequest arg0) {
@@ -84,7 +87,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getRegisteredOPQueuesResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.getRegisteredOPQueuesAsync(Galbemex.Services.CloudLink.Library.ODGRef.getRegisteredOPQueuesRequest request) {
-            return base.Channel.getRegisteredOPQueuesAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.getRegisteredOPQueues(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getRegisteredOPQueuesResponse> getRegisteredOPQueuesAsync(Galbemex.Services.CloudLink.Library.ODGRef.GetOPQueuesRequest arg0) {
@@ -107,7 +110,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.invokeODResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.invokeODAsync(Galbemex.Services.CloudLink.Library.ODGRef.invokeODRequest request) {
-            return base.Channel.invokeODAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.invokeOD(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.invokeODResponse> invokeODAsync(Galbemex.Services.CloudLink.Library.ODGRef.ODDataRequest ODDataRequest) {
@@ -130,7 +133,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.validateLicenseResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.validateLicenseAsync(Galbemex.Services.CloudLink.Library.ODGRef.validateLicenseRequest request) {
-            return base.Channel.validateLicenseAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.validateLicense(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.validateLicenseResponse> validateLicenseAsync(Galbemex.Services.CloudLink.Library.ODGRef.UserAndLicenseRequest arg0) {
@@ -153,7 +156,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.validateAssetResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.validateAssetAsync(Galbemex.Services.CloudLink.Library.ODGRef.validateAssetRequest request) {
-            return base.Channel.validateAssetAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.validateAsset(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.validateAssetResponse> validateAssetAsync(Galbemex.Services.CloudLink.Library.ODGRef.UserAndAssetRequest arg0) {
@@ -176,7 +179,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.uplodCertificateResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.uplodCertificateAsync(Galbemex.Services.CloudLink.Library.ODGRef.uplodCertificateRequest request) {
-            return base.Channel.uplodCertificateAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.uplodCertificate(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.uplodCertificateResponse> uplodCertificateAsync(Galbemex.Services.CloudLink.Library.ODGRef.UploadOPCertificateRequest arg0) {
@@ -199,7 +202,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.uplodCertificateForAssetResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.uplodCertificateForAssetAsync(Galbemex.Services.CloudLink.Library.ODGRef.uplodCertificateForAssetRequest request) {
-            return base.Channel.uplodCertificateForAssetAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.uplodCertificateForAsset(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.uplodCertificateForAssetResponse> uplodCertificateForAssetAsync(Galbemex.Services.CloudLink.Library.ODGRef.UploadOPCertificateForAssetRequest arg0) {
@@ -222,7 +225,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.uplodCertificateForPlatformResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.uplodCertificateForPlatformAsync(Galbemex.Services.CloudLink.Library.ODGRef.uplodCertificateForPlatformRequest request) {
-            return base.Channel.uplodCertificateForPlatformAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.uplodCertificateForPlatform(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.uplodCertificateForPlatformResponse> uplodCertificateForPlatformAsync(Galbemex.Services.CloudLink.Library.ODGRef.UploadOPCertificateForPlatformRequest arg0) {
@@ -245,7 +248,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getDynamicTunnelIdResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.getDynamicTunnelIdAsync(Galbemex.Services.CloudLink.Library.ODGRef.getDynamicTunnelIdRequest request) {
-            return base.Channel.getDynamicTunnelIdAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.getDynamicTunnelId(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getDynamicTunnelIdResponse> getDynamicTunnelIdAsync(Galbemex.Services.CloudLink.Library.ODGRef.GetDynamicTunnelRequest getDynamicTunnelRequest) {
@@ -268,7 +271,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.postMessageResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.postMessageAsync(Galbemex.Services.CloudLink.Library.ODGRef.postMessageRequest request) {
-            return base.Channel.postMessageAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.postMessage(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.postMessageResponse> postMessageAsync(Galbemex.Services.CloudLink.Library.ODGRef.OPPostMessageRequest OPPostMessageRequest) {
@@ -291,7 +294,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getOpMessageIntoRelocatedQueueResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.getOpMessageIntoRelocatedQueueAsync(Galbemex.Services.CloudLink.Library.ODGRef.getOpMessageIntoRelocatedQueueRequest request) {
-            return base.Channel.getOpMessageIntoRelocatedQueueAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.getOpMessageIntoRelocatedQueue(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getOpMessageIntoRelocatedQueueResponse> getOpMessageIntoRelocatedQueueAsync(Galbemex.Services.CloudLink.Library.ODGRef.OpRelocatedQueues arg0) {
@@ -314,7 +317,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getProvisioningContextResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.getProvisioningContextAsync(Galbemex.Services.CloudLink.Library.ODGRef.getProvisioningContextRequest request) {
-            return base.Channel.getProvisioningContextAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.getProvisioningContext(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getProvisioningContextResponse> getProvisioningContextAsync(Galbemex.Services.CloudLink.Library.ODGRef.ProvisioningContextRequest arg0) {
@@ -337,7 +340,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getOdpProvisioningContextResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.getOdpProvisioningContextAsync(Galbemex.Services.CloudLink.Library.ODGRef.getOdpProvisioningContextRequest request) {
-            return base.Channel.getOdpProvisioningContextAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.getOdpProvisioningContext(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.getOdpProvisioningContextResponse> getOdpProvisioningContextAsync(Galbemex.Services.CloudLink.Library.ODGRef.OdpProvisioningContextRequest arg0) {
@@ -360,7 +363,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.testConnectionResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.testConnectionAsync(Galbemex.Services.CloudLink.Library.ODGRef.testConnectionRequest request) {
-            return base.Channel.testConnectionAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.testConnection(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.testConnectionResponse> testConnectionAsync(string arg0) {
@@ -383,7 +386,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.updateOpgInfoResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.updateOpgInfoAsync(Galbemex.Services.CloudLink.Library.ODGRef.updateOpgInfoRequest request) {
-            return base.Channel.updateOpgInfoAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.updateOpgInfo(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.updateOpgInfoResponse> updateOpgInfoAsync(Galbemex.Services.CloudLink.Library.ODGRef.OpgInfoRequest arg0) {
@@ -406,7 +409,7 @@ namespace Galbemex.Services.CloudLink.Library.ODGRef {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.postMessageBytesResponse> Galbemex.Services.CloudLink.Library.ODGRef.OnDemandGateway.postMessageBytesAsync(Galbemex.Services.CloudLink.Library.ODGRef.postMessageBytesRequest request) {
-            return base.Channel.postMessageBytesAsync(request);
+            OnDemandGateway channel; lock (this) { channel = base.Channel; } return System.Threading.Tasks.Task.Run(() => channel.postMessageBytes(request));
         }
         
         public System.Threading.Tasks.Task<Galbemex.Services.CloudLink.Library.ODGRef.postMessageBytesResponse> postMessageBytesAsync(Galbemex.Services.CloudLink.Library.ODGRef.OPPostMessageBytesRequest OPPostMessageBytesRequest) {

@@ -4,6 +4,7 @@ using System.Threading;
 using Apache.NMS;
 using Galbemex.Core;
 using Galbemex.Core.Diagnostics;
+using Log = Galbemex.Core.Diagnostics.Log;
 using Galbemex.Services.CloudLink.Library;
 using Galbemex.Services.MGOPGCommon.Shared.Exceptions;
 using Galbemex.Services.OPGateway.OPGatewayService.MultiInstance;

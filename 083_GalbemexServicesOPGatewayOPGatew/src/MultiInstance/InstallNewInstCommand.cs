@@ -60,7 +60,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService.MultiInstance
 
             m_installData = new NewInstallData()
             {
-                Properties = new DiagProperties(),
+                Properties = new Properties(),
                 WixFolder = m_opgExeDir,
                 UserEmail = m_user,
                 UserPassword = m_pass,
@@ -85,7 +85,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService.MultiInstance
             // before deleting the tunnel.
             m_uninstallData = new UninstallData()
             {
-                Properties = new DiagProperties(),
+                Properties = new Properties(),
             };
             if (connectionSettings != null)
             {
@@ -219,7 +219,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService.MultiInstance
             {
                 // For external installs the proxy settings are re-read from the main installation,
                 // replacing those passed in.
-                this.m_connectionSettings = Galbemex.Services.OPGateway.Utils.HttpProxyHelper.ReadProxyValues(this.m_opgExeDir);
+                this.m_connectionSettings = Galbemex.Services.OPGateway.Shared.HttpProxyHelper.ReadProxyValues(this.m_opgExeDir);
             }
             OpgCredentials opgCredentials = new OpgCredentials(m_installData.Properties.GetProperty("OPGID"),
                 Path.Combine(this.m_instanceFolder, "OpenSSH\\bin\\id_rsa1"), StoreName.My, StoreLocation.LocalMachine);

@@ -69,11 +69,5 @@ namespace Galbemex.Services.OPGateway.OPGatewayService.MultiInstance
         [Option("pfxServerCertPass")]
         public string PfxServerCertPass { get; set; }
 
-        /// <summary>
-        /// Filled by the parser with the errors from the last parse, which lets callers report bad
-        /// arguments.
-        /// </summary>
-        [ParserState]
-        public IParserState LastParserState { get; set; }
     }
 }

@@ -30,7 +30,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService.MultiInstance
             // Sends the shared installer logging to this instance's log.
             GlobalDataStore.Instance.Log = m_logger;
 
-            m_uninstallData = new UninstallData {Properties = new DiagProperties()};
+            m_uninstallData = new UninstallData {Properties = new Properties()};
         }
 
         public void Execute()

@@ -30,7 +30,7 @@ using Galbemex.Services.OPGateway.InstallerClients.EJBCARef;
 using Galbemex.Services.OPGateway.InstallerClients.TunnelManagerRef;
 using Galbemex.Services.OPGateway.OPIPPPlugin;
 using Galbemex.Services.OPGateway.Shared;
-using Galbemex.Services.OPGateway.Shared.Utilities;
+using Galbemex.Services.OPGateway.Utils;
 using Apache.NMS;
 using Microsoft.Win32;
 
@@ -2249,7 +2249,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
                         {
                             // encoded part
                             var encodedPart = part.Trim(new char[] { ']', '[' });
-                            sb.Append(Galbemex.Services.MGOPGCommon.Shared.Utilities.SecurityUtil.DecryptText(kp.PrivateKey, encodedPart));
+                            sb.Append(EncryptUtility.DecryptText(kp.PrivateKey, encodedPart));
                         }
                         else
                         {
@@ -2499,7 +2499,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
                         if (File.Exists(certFilepath) && customerId.Length >= 30)
                         {
                             var kp = SecurityUtil.GetKeyPair(certFilepath, customerId.Substring(0, 30));
-                            m_connectionSettings.PasswordEncrypted = SecurityUtil.EncryptText(kp.PublicKey, m_connectionSettings.Password);
+                            m_connectionSettings.PasswordEncrypted = EncryptUtility.EncryptText(kp.PublicKey, m_connectionSettings.Password);
                         }
                     }
 

@@ -742,7 +742,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
       }
     }
     
-    public void DownloadOPG(string zipPath, DownloadProgressChangedEventHandler downloadProgressCallback, AsyncCompletedEventHandler downloadCompleted)
+    public void DownloadOPG(string zipPath, System.Net.DownloadProgressChangedEventHandler downloadProgressCallback, AsyncCompletedEventHandler downloadCompleted)
     {
       using (var client = new System.Net.WebClient())
       {

@@ -24,6 +24,7 @@ using Galbemex.Services.OPGateway.Shared;
 using Com.Galbemex.Odp.Ws.Rest.Opintegration.Dto;
 using Com.Galbemex.Odp.Ws.Rest.Opintegration.Dto.Opregistration;
 using Com.Galbemex.Odp.Ws.Rest.Exception;
+using Company = Com.Galbemex.Odp.Ws.Rest.Opintegration.Dto.Company;
 namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
 {
     public partial class ODPDataCheck : UserControl

@@ -305,7 +305,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
         /// Same state mapping as the admin tab, for the two buttons only. Equals throws if the
         /// status is null.
         /// </summary>
-        public static void ControlAMQButtons(CheckMachineNew checkMachineNew)
+        public static void ControlAMQButtons(CheckMachine checkMachineNew)
         {
             ActiveMQUtilService amqService = new ActiveMQUtilService();
             String amqStatus = amqService.CheckActiveMQ();

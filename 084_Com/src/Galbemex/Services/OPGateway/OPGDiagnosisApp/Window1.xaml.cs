@@ -262,7 +262,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
         {
             // This tab wraps its control in a ScrollViewer. Both casts throw if that layout
             // changes.
-            var checkMachineNew = (CheckMachineNew)((ScrollViewer)tabItem.Content).Content;
+            var checkMachineNew = (CheckMachine)((ScrollViewer)tabItem.Content).Content;
             checkMachineNew.VI_btnGetVCGServerCert.IsEnabled = false;
             checkMachineNew.InstallVUBtn.IsEnabled = false;
             if (!CheckMachineUtility.IsOPGServiceInstalled())

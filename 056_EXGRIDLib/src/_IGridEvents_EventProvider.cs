@@ -2268,10 +2268,28 @@ namespace EXGRIDLib {
         /// Runs the finalization logic right away.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            ReleaseConnectionPoint();
             // Tells the GC not to call the finalizer for this object afterwards, so that work is
             // not repeated.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The finalization logic: unadvises every helper still connected and releases the
+        /// connection point, as the last remove does.
+        /// </summary>
+        private void ReleaseConnectionPoint() {
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    return;
+                }
+                foreach (_IGridEvents_SinkHelper helper in m_aEventSinkHelpers) {
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
     }
 }

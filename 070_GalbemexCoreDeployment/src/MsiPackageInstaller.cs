@@ -5,7 +5,7 @@ using System.IO;
 using Galbemex.Core.Deployment.Msi;
 using Galbemex.Core.Text;
 using Galbemex.Core.Configuration;
-using Installer = Galbemex.Core.Deployment.Msi.Installer;
+using MsiInstaller = Galbemex.Core.Deployment.Msi.Installer;
 using Galbemex.Core.IO;
 using Galbemex.Core.Diagnostics.Log;
 
@@ -54,7 +54,7 @@ namespace Galbemex.Core.Deployment
 				if (m_msiProductCode == null)
 				{
 					String fileSource = this.InstallationPackage.FileSource;
-					fileSource = Installer.GetSetupDataPath(fileSource);
+					fileSource = MsiInstaller.GetSetupDataPath(fileSource);
 					if (string.IsNullOrEmpty(fileSource) || !File.Exists(fileSource))
 						return null;
 					m_msiProductCode = Database.GetProductCode(fileSource);
@@ -80,7 +80,7 @@ namespace Galbemex.Core.Deployment
 			String msiPath = this.InstallationPackage.FileSource;
 			InstallationPropertyCollection properties = this.InstallationPackage.InstallationProperties;
 
-			msiPath=Installer.GetSetupDataPath(msiPath);
+			msiPath=MsiInstaller.GetSetupDataPath(msiPath);
 			if (string.IsNullOrEmpty(msiPath))
 				return false;
 
@@ -116,7 +116,7 @@ namespace Galbemex.Core.Deployment
 				try
 				{
 					msiPath = Path.GetFullPath(msiPath);
-					Installer.InstallProduct(msiPath, args);
+					MsiInstaller.InstallProduct(msiPath, args);
 				}
 				catch (Exception exc)
 				{
@@ -155,7 +155,7 @@ namespace Galbemex.Core.Deployment
 			bool ok = false;
 			ExecuteUiDelegate doUninstall = delegate()
 			{
-				Installer.ConfigureProductEx(MsiProductCode, 0,InstallState.Absent, "");
+				MsiInstaller.ConfigureProductEx(MsiProductCode, 0,InstallState.Absent, "");
 			};
 
 			try
@@ -176,7 +176,7 @@ namespace Galbemex.Core.Deployment
 			string code=MsiProductCode;
 			if (string.IsNullOrEmpty(code))
 				return false;
-			return Installer.IsInstalled(code);
+			return MsiInstaller.IsInstalled(code);
 		}
 
 		public override bool Cancel()
@@ -431,7 +431,7 @@ namespace Galbemex.Core.Deployment
 			InstallProgressState m_progress;
 			string m_lastMessage;
 			State m_currentState;
-			Installer.UIHandlerDelegate m_oldHandler;
+			MsiInstaller.UIHandlerDelegate m_oldHandler;
 			MsiInstallUILevel m_oldUiLevel;
 			string m_msiLogPath;
 			Galbemex.Core.Diagnostics.Log.Logger m_log = Galbemex.Core.Diagnostics.Log.LogManager.GetLogger("MsiPackageInstaller.Job");
@@ -602,9 +602,9 @@ namespace Galbemex.Core.Deployment
 				// With internal UI set to None the installer shows no dialogs. The filter -1
 				// routes every message kind to MainUIHandler. Both settings are restored in the
 				// finally block.
-				m_oldUiLevel = Installer.SetInternalUI(MsiInstallUILevel.None, ref context);
-				Installer.UIHandlerDelegate myHandler = MainUIHandler;
-				m_oldHandler = Installer.SetExternalUI(myHandler, -1, IntPtr.Zero);
+				m_oldUiLevel = MsiInstaller.SetInternalUI(MsiInstallUILevel.None, ref context);
+				MsiInstaller.UIHandlerDelegate myHandler = MainUIHandler;
+				m_oldHandler = MsiInstaller.SetExternalUI(myHandler, -1, IntPtr.Zero);
 
 				// Open general log
 				string logPath1 = "MsiLog" + DateTime.Now.ToString("yyMMddHHmmss") + ".log";
@@ -612,7 +612,7 @@ namespace Galbemex.Core.Deployment
 				if (!Directory.Exists(logFolder))
 					Directory.CreateDirectory(logFolder);
 				m_msiLogPath = logFolder + '\\' + logPath1;
-				Installer.EnableLog(InstallLogMode.ExtraDebug,
+				MsiInstaller.EnableLog(InstallLogMode.ExtraDebug,
 					m_msiLogPath,
 					InstallLogAttributes.None);
 
@@ -630,8 +630,8 @@ namespace Galbemex.Core.Deployment
 				}
 				finally
 				{
-					Installer.SetExternalUI(m_oldHandler, 0, IntPtr.Zero);
-					Installer.SetInternalUI(m_oldUiLevel, ref context);
+					MsiInstaller.SetExternalUI(m_oldHandler, 0, IntPtr.Zero);
+					MsiInstaller.SetInternalUI(m_oldUiLevel, ref context);
 					// The state is set only after the previous handler and UI level are back, so a
 					// succeeded job always has its handlers restored.
 					m_currentState = resultMessage;

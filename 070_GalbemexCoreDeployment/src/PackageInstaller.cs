@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Galbemex.Core.Baseline;
+using Galbemex.Core;
 using Galbemex.Core.Diagnostics.Log;
 
 namespace Galbemex.Core.Deployment
@@ -301,17 +301,8 @@ namespace Galbemex.Core.Deployment
 			}
 
 			// Package is completed: Inform observer
-			SignalProgressTypeStop(false);
-			if (continueOnChildError) return false;
-			try 
-			{
-				DoUninstall();
-			}
-			catch (Exception e)
-			{
-				ApplicationMonitor.DiscardException("Rollback failed", e);
-			}
-			return false;
+			SignalProgressTypeStop(true);
+			return true;
 		}
 
 		public bool Uninstall()

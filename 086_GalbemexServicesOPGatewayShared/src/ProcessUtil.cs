@@ -5,13 +5,14 @@ using System.IO;
 using System.Linq;
 using System.Management;
 using System.Runtime.InteropServices;
+using System.Text;
 
 namespace Galbemex.Services.OPGateway.Shared
 {
 	/// <summary>
 	/// Runs commands and programs and walks the process tree. Commands go through the command
-	/// interpreter (cmd.exe on Windows, /bin/sh elsewhere); as on Windows, a program next to this
-	/// application is found before one on the PATH.
+	/// interpreter on Windows (cmd.exe); elsewhere the command's program is started with the words
+	/// cmd.exe would hand it, and as on Windows, a program next to this application is found first.
 	/// </summary>
 	public static class ProcessUtil
 	{
@@ -137,16 +138,68 @@ namespace Galbemex.Services.OPGateway.Shared
 
 		private static ProcessStartInfo CommandStartInfo(string command, bool redirect)
 		{
-			var info = IsWindows
-				? new ProcessStartInfo("cmd.exe", "/c " + command)
-				: new ProcessStartInfo("/bin/sh") { Arguments = "-c \"" + command.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("$", "\\$").Replace("`", "\\`") + "\"" };
+			ProcessStartInfo info;
+			if (IsWindows)
+				info = new ProcessStartInfo("cmd.exe", "/c " + command);
+			else
+			{
+				// No shell: the program gets the words of the command line as cmd.exe hands them on,
+				// each quoted for Mono's own splitting of Arguments.
+				List<string> words = SplitCommandLine(command);
+				string beside = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, words[0]);
+				info = new ProcessStartInfo(File.Exists(beside) ? beside : words[0], string.Join(" ", words.Skip(1).Select(word =>
+					"\"" + word.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("$", "\\$").Replace("`", "\\`") + "\"")));
+			}
 			info.UseShellExecute = false;
 			info.CreateNoWindow = true;
 			info.RedirectStandardOutput = redirect;
 			info.RedirectStandardError = redirect;
-			if (!IsWindows)
-				info.EnvironmentVariables["PATH"] = AppDomain.CurrentDomain.BaseDirectory + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH");
 			return info;
+		}
+
+		/// <summary>
+		/// The words of a Windows command line: blanks outside quotes part them; 2n backslashes before a
+		/// quote give n and the quote opens or closes quoting, 2n+1 give n and a plain quote.
+		/// </summary>
+		private static List<string> SplitCommandLine(string command)
+		{
+			var words = new List<string>();
+			var word = new StringBuilder();
+			bool quoted = false, inWord = false;
+			for (int i = 0; i < command.Length; i++)
+			{
+				char c = command[i];
+				if ((c == ' ' || c == '\t') && !quoted)
+				{
+					if (inWord)
+						words.Add(word.ToString());
+					word.Clear();
+					inWord = false;
+					continue;
+				}
+				inWord = true;
+				if (c == '\\')
+				{
+					int count = 0;
+					for (; i < command.Length && command[i] == '\\'; i++)
+						count++;
+					bool beforeQuote = i < command.Length && command[i] == '"';
+					word.Append('\\', beforeQuote ? count / 2 : count);
+					if (beforeQuote && count % 2 == 1)
+						word.Append('"');
+					else if (beforeQuote)
+						quoted = !quoted;
+					else
+						i--;
+				}
+				else if (c == '"')
+					quoted = !quoted;
+				else
+					word.Append(c);
+			}
+			if (inWord)
+				words.Add(word.ToString());
+			return words;
 		}
 	}
 }

@@ -65,9 +65,20 @@ namespace PluginHost
             client.Settings = builder.BuildConnectionSettings();
 
             string methodName = positional[1];
-            object[] arguments = ReadArguments(client, methodName, positional.Skip(2).ToArray());
             var errorData = new ErrorData();
-            ResultData result = client.Invoke(methodName, arguments, errorData);
+            ResultData result = null;
+            try
+            {
+                object[] arguments = ReadArguments(client, methodName, positional.Skip(2).ToArray());
+                result = client.Invoke(methodName, arguments, errorData);
+            }
+            catch (ArgumentException ex)
+            {
+                // A request's own check of its fields, made while its JSON is read.
+                errorData.ErrorNumber = ErrorData.UnhandledError;
+                errorData.Message = ex.Message;
+                errorData.Details = ex.ToString();
+            }
             if (errorData.ErrorNumber != 0)
             {
                 Console.WriteLine("ErrorNumber: {0}", errorData.ErrorNumber);

@@ -17,7 +17,7 @@ using Org.BouncyCastle.X509;
 
 namespace CloudLinkInstallerServices
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, IncludeExceptionDetailInFaults = true)]
     public class EjbcaWrapperService : EjbcaWrapper
     {
         private readonly AsymmetricCipherKeyPair m_caKeys;

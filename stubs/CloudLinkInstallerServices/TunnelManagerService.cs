@@ -11,7 +11,7 @@ using Galbemex.Services.OPGateway.InstallerClients.TunnelManagerRef;
 
 namespace CloudLinkInstallerServices
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, IncludeExceptionDetailInFaults = true)]
     public class TunnelManagerService : TunnelManager
     {
         public readonly Dictionary<string, tunnelInfoResponse> Tunnels = new Dictionary<string, tunnelInfoResponse>();

@@ -27,5 +27,14 @@ namespace Galbemex.Services.OPGateway.Shared.Tests
         [Fact]
         public void Uninstall_RefusesAnArgumentWithACommandSeparator() =>
             Assert.Equal("[/X{35BBE9AA-A9FB-4E7B-91BE-3382321DE7F9}]", RunUninstall("SAVEOPGDATA=1 & del *"));
+
+        [Fact]
+        public void Uninstall_HandsShellCharactersToMsiexecAsText()
+        {
+            string marker = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Assert.Equal($"[/X{{35BBE9AA-A9FB-4E7B-91BE-3382321DE7F9}}][SAVEOPGDATA=7;][touch][{marker};][$(touch][{marker})][`touch][{marker}`]",
+                RunUninstall($"SAVEOPGDATA=7; touch {marker}; $(touch {marker}) `touch {marker}`"));
+            Assert.False(File.Exists(marker));
+        }
     }
 }

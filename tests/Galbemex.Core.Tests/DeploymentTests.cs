@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using System.IO;
+using Galbemex.Core.Deployment;
+using Xunit;
+
+namespace GalbemexCore.Tests
+{
+    public class DeploymentTests
+    {
+        private static void AddProperty(InstallationPackage package, string name, string value)
+        {
+            InstallationProperty property = new InstallationProperty();
+            property.UniqueName = name;
+            property.Value = value;
+            package.InstallationProperties.Add(property);
+        }
+
+        [Fact]
+        public void ExePackageInstallerRunsTheSetupWithItsArgumentsAndReportsItsProgress()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "payload");
+            InstallationPackage package = new InstallationPackage();
+            package.Name = "ExampleApp";
+            package.FileSource = "DeploymentExample.exe";
+            AddProperty(package, "INSTALLDIR", folder);
+            AddProperty(package, "EXE.TARGET", "$(INSTALLDIR)/app dir");
+            AddProperty(package, "EXE.@1", file);
+            AddProperty(package, "OTHER", "not an argument");
+            List<string> progress = new List<string>();
+
+            bool installed;
+            using (ExePackageInstaller installer = new ExePackageInstaller(package))
+            {
+                installer.ProgressEvent += delegate(InstallationPackage source, InstallProgressEventArgs info)
+                {
+                    lock (progress) progress.Add(info.ToString());
+                };
+                installed = installer.Install(false);
+                Assert.Equal(PackageInstaller.StateName.CompletedSuccess, installer.State);
+            }
+
+            Assert.True(installed);
+            Assert.Equal("payload", File.ReadAllText(Path.Combine(folder, "app dir", Path.GetFileName(file))));
+            Assert.Equal("ExampleApp InstallationStarted", progress[0]);
+            Assert.Contains("ExampleApp 50% copying " + Path.GetFileName(file), progress);
+            Assert.Equal("ExampleApp InstallationEnded", progress[progress.Count - 1]);
+        }
+    }
+}

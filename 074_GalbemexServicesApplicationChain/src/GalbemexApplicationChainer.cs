@@ -61,10 +61,16 @@ namespace Galbemex.Services.ApplicationChainer
             }
         }
 
-        /// <summary>Fills the pages: package selection, confirmation, progress and finish.</summary>
+        /// <summary>
+        /// Fills the pages: change/repair/uninstall (an installed chain), package selection (not on a
+        /// repair or an uninstall, whose actions that page has set), the components with their
+        /// installed versions (a newer version installed), confirmation, progress and finish.
+        /// </summary>
         protected virtual void SetPageSequence(IPageSequenceDefinition pageSequence)
         {
-            pageSequence.PagesBeforeProgress.Add(new PackageSelectionPage(m_components));
+            pageSequence.PagesBeforeProgress.Add(new ChangeUninstallPage(m_components) { PageDisplayStrategy = new AnyPackageInstalledDisplayStrategy(m_components) });
+            pageSequence.PagesBeforeProgress.Add(new PackageSelectionPage(m_components) { PageDisplayStrategy = new AllDisplayStrategies(new NotUninstallDisplayStrategy(), new NotRepairDisplayStrategy()) });
+            pageSequence.PagesBeforeProgress.Add(new ComponentsSelection(m_components) { PageDisplayStrategy = new NewVersionOfAnyPackageInstalledDisplayStrategy(m_components) });
             pageSequence.PagesBeforeProgress.Add(new ConfirmationPage(m_components));
             pageSequence.ProgressPage = new ChainerProgressPage(m_components);
             pageSequence.PagesAfterProgress.Add(new FinishPage(m_components));
@@ -166,6 +172,22 @@ namespace Galbemex.Services.ApplicationChainer
                         break;
                     }
                 }
+            }
+        }
+
+        /// <summary>Shows a page only when every one of its strategies shows it.</summary>
+        private class AllDisplayStrategies : IPageDisplayStrategy
+        {
+            private readonly IPageDisplayStrategy[] m_strategies;
+
+            public AllDisplayStrategies(params IPageDisplayStrategy[] strategies)
+            {
+                m_strategies = strategies;
+            }
+
+            public bool ShouldPageBeDisplayed()
+            {
+                return m_strategies.All(strategy => strategy.ShouldPageBeDisplayed());
             }
         }
 

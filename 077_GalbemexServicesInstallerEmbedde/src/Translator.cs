@@ -14,6 +14,9 @@ using Galbemex.Core.Diagnostics.Log;
 using Galbemex.Core.Globalization;
 using ResourceManager = Galbemex.Core.Globalization.ResourceManager;
 
+// Translator reads the installer's texts from this assembly (resources/language.xml).
+[assembly: Localizable(true)]
+
 namespace Galbemex.Services.Installer.EmbeddedUI.Base
 {
     /// <summary>

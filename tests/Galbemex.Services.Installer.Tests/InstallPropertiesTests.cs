@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using Galbemex.Services.ApplicationChainer;
 using Galbemex.Services.Installer.EmbeddedUI.Base;
@@ -39,6 +40,21 @@ namespace Galbemex.Services.Installer.Tests
             Assert.Equal("SECRET;VI_USERCREDENTIALS_PASSWORD", properties.GetProperty(DefaultMsiPropertyNames.HiddenPropertiesPropertyName));
             Assert.Equal("/media/setup", properties.MsiDirectoryPath);
             Assert.Throws<InvalidOperationException>(() => properties.Initialize(new ChainerSession()));
+        }
+
+        [Fact]
+        public void TheChoiceOfTheChangePageHidesThePagesThatDoNotApply()
+        {
+            // The chainer's package selection shows only when both show it.
+            IPageDisplayStrategy notRepair = new NotRepairDisplayStrategy(), notUninstall = new NotUninstallDisplayStrategy();
+            var shown = new List<bool[]>();
+            foreach (string chainerType in new[] { "Repair", "Uninstall", "Change", "repair" })
+            {
+                InstallProperties.Instance.SetProperty("ChainerType", chainerType);
+                shown.Add(new[] { notRepair.ShouldPageBeDisplayed(), notUninstall.ShouldPageBeDisplayed() });
+            }
+
+            Assert.Equal(new[] { new[] { false, true }, new[] { true, false }, new[] { true, true }, new[] { true, true } }, shown);
         }
     }
 }

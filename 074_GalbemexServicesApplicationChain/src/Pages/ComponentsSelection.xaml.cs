@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Controls;
@@ -23,6 +24,15 @@ namespace Galbemex.Services.ApplicationChainer.Pages
         {
             InitializeComponent();
             TranslateHeaders();
+        }
+
+        /// <summary>
+        /// Lists the given packages, each with its installed version and action.
+        /// </summary>
+        public ComponentsSelection(IEnumerable<ConfigurationPackage> packages)
+            : this()
+        {
+            listComponents.ItemsSource = ConfigurationPackageWrapper.CreateCollection(packages);
         }
 
         #endregion Constructors

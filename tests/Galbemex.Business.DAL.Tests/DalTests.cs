@@ -14,6 +14,9 @@ using Galbemex.BusinessServices.Generic;
 using Xunit;
 using F = Galbemex.BusinessModel.TableFieldNumbers;
 
+// The fixtures open WCF hosts; Mono's table of HTTP listeners is not safe to open from two threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Galbemex.Business.DAL.Tests
 {
     public sealed class BusinessServerFixture : IDisposable

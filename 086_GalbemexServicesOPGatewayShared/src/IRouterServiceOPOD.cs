@@ -25,8 +25,7 @@ namespace Galbemex.Services.OPGateway.Shared
     public interface IRouterServiceOPODREST
     {
         /// <summary>
-        /// Name "*" avoids a clash with the catch-all dispatch; every verb and path reaches this
-        /// single method.
+        /// Every verb and path reaches this single method.
         /// </summary>
         [OperationContract(Action = "*", ReplyAction = "*")]
         [WebInvoke(Method = "*", UriTemplate = "*")]

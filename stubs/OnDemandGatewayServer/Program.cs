@@ -116,6 +116,9 @@ namespace OnDemandGatewayServer
         {
             var inner = (HttpWebRequest)WebRequest.Create(Inner);
             inner.Method = "POST";
+            // A fresh connection for each call: the inner host may have closed a kept one, and
+            // writing the call to it would fail.
+            inner.KeepAlive = false;
             inner.ContentType = context.Request.ContentType;
             inner.Headers["SOAPAction"] = context.Request.Headers["SOAPAction"];
             using (var body = inner.GetRequestStream())

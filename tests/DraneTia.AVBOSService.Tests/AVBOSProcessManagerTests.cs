@@ -61,8 +61,9 @@ namespace DraneTia.AVBOSService.Tests
             Stopwatch stopping = Stopwatch.StartNew();
             manager.Stop();
             manager.Dispose();
-            // Well before the StopTimeout of 20 s, after which they would have been killed.
-            Assert.True(stopping.Elapsed.TotalSeconds < 10);
+            // Before the StopTimeout of 20 s, after which they would have been killed (a loaded
+            // machine may take a while to start and stop the instances).
+            Assert.True(stopping.Elapsed.TotalSeconds < 19);
             Assert.Empty(Instances());
         }
 

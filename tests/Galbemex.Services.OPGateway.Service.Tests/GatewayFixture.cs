@@ -21,7 +21,7 @@ namespace Galbemex.Services.OPGateway.Service.Tests
         public const string RemoteGateway = "http://127.0.0.1:20300/OPGatewayService";
 
         private readonly Process m_standIn;
-        private Process m_gateway;
+        private readonly Process m_gateway;
 
         public ConcurrentQueue<string> StandInOutput { get; } = new ConcurrentQueue<string>();
 
@@ -54,15 +54,10 @@ namespace Galbemex.Services.OPGateway.Service.Tests
             m_standIn.BeginOutputReadLine();
             Thread.Sleep(3000);
             // The gateway announces itself to the cloud (updateOpgInfo) once its tunnel and first
-            // calls are done; the on-premises services registered for it come after. Mono's WCF
-            // client now and then fails while the tunnel comes up, which ends the gateway: one
-            // more start then.
-            for (var attempt = 0; attempt < 2 && (m_gateway == null || m_gateway.HasExited); attempt++)
-            {
-                m_gateway = Run("mono", $"\"{Path.Combine(dir, "Galbemex.Services.OPGateway.OPGatewayService.exe")}\" --start", dir);
-                m_gateway.BeginOutputReadLine();
-                WaitFor(() => StandInOutput.Any(l => l.StartsWith("VCG ")) || m_gateway.HasExited, 120);
-            }
+            // calls are done; the on-premises services registered for it come after.
+            m_gateway = Run("mono", $"\"{Path.Combine(dir, "Galbemex.Services.OPGateway.OPGatewayService.exe")}\" --start", dir);
+            m_gateway.BeginOutputReadLine();
+            WaitFor(() => StandInOutput.Any(l => l.StartsWith("VCG ")) || m_gateway.HasExited, 120);
 
             if (!StandInOutput.Any(l => l.StartsWith("VCG ")))
             {

@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Galbemex.Services.OPGateway.OPIPPPlugin;
@@ -100,6 +102,80 @@ namespace Galbemex.Services.OPGateway.Service.Tests
             finally
             {
                 host.Close();
+            }
+        }
+
+        [Fact]
+        public void RouteOdOp_RefusedCallGetsTheIppFault()
+        {
+            var factory = new ChannelFactory<IEcho>(new BasicHttpBinding(), GatewayFixture.RemoteGateway + "/OPGatewayServiceRouteODOP");
+            // A call that names no on-premises service (no ipp-endpoint).
+            var fault = Assert.ThrowsAny<FaultException>(() => factory.CreateChannel().Echo("hello premises"));
+            factory.Abort();
+            Assert.Contains("<ExceptionFaultCode>324</ExceptionFaultCode>", fault.Message);
+        }
+
+        [Fact]
+        public void RouteOpOdRest_CallIsAnsweredByTheCloud()
+        {
+            using (var client = new WebClient())
+            {
+                client.Headers["ipp-application-type"] = "Accounting";
+                client.Headers["ipp-service-type"] = "Invoices";
+                client.Headers["ipp-service-release"] = "1";
+                client.Headers[HttpRequestHeader.ContentType] = "application/json";
+                var answer = client.UploadString(GatewayFixture.Gateway + "/OPGatewayServiceRouteOPODRest/v1/orders?id=3", "{\"qty\":2}");
+                Assert.Equal("{\"path\":\"v1/orders?id=3\",\"method\":\"POST\",\"service\":\"Invoices\",\"body\":\"{\\\"qty\\\":2}\"}", answer);
+            }
+
+            Assert.Contains(m_gateway.StandInOutput, l => l == "Routed REST POST rest/v1/orders");
+        }
+
+        [Fact]
+        public void RouteOdOpRest_CloudCallReachesTheOnPremisesService()
+        {
+            var service = new HttpListener();
+            service.Prefixes.Add(GatewayFixture.OpService + "Orders/");
+            service.Start();
+            // The on-premises REST service answers until it is closed (its loop then ends in its task).
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                while (true)
+                {
+                    var context = service.GetContext();
+                    var body = new StreamReader(context.Request.InputStream).ReadToEnd();
+                    var bytes = System.Text.Encoding.UTF8.GetBytes($"OP answer to {context.Request.HttpMethod} {context.Request.Url.PathAndQuery}: {body}");
+                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    context.Response.Close();
+                }
+            });
+
+            try
+            {
+                string answer = null;
+                Assert.True(GatewayFixture.WaitFor(() =>
+                {
+                    using (var client = new WebClient())
+                    {
+                        client.Headers[IntegrationConstants.IPP_HEADER_ENDPOINT] = GatewayFixture.OpService + "Orders";
+                        client.Headers[HttpRequestHeader.ContentType] = "text/plain";
+                        try
+                        {
+                            answer = client.UploadString(GatewayFixture.RemoteGateway + "/OPGatewayServiceRouteODOPRest/v1/7?full=1", "PUT", "qty=2");
+                            return true;
+                        }
+                        catch (WebException)
+                        {
+                            // Refused (318) until the gateway has the services registered for it.
+                            return false;
+                        }
+                    }
+                }, 90));
+                Assert.Equal("OP answer to PUT /Orders/v1/7?full=1: qty=2", answer);
+            }
+            finally
+            {
+                service.Close();
             }
         }
 

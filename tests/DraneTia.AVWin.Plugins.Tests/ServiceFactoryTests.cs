@@ -3,6 +3,9 @@ using System.ServiceModel;
 using DraneTia.Shared.Service;
 using Xunit;
 
+// The tests open WCF hosts; Mono's table of HTTP listeners is not safe to open from two threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DraneTia.AVWin.Plugins.Tests
 {
     [ServiceContract]

@@ -16,6 +16,9 @@ using Galbemex.Services.CalmeRo.Service;
 using Microsoft.Win32;
 using Xunit;
 
+// The tests open WCF hosts; Mono's table of HTTP listeners is not safe to open from two threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Galbemex.Services.CalmeRo.Tests
 {
     /// <summary>

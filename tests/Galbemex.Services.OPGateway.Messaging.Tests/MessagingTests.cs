@@ -13,6 +13,9 @@ using OPGatewayPlugins;
 using Xunit;
 using Mr = Galbemex.Services.InterOPG.Shared;
 
+// The tests open WCF hosts; Mono's table of HTTP listeners is not safe to open from two threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Galbemex.Services.OPGateway.Messaging.Tests
 {
     /// <summary>Needs Debian's activemq on 127.0.0.1:61616 (see the README).</summary>

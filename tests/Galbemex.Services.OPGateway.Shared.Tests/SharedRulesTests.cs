@@ -9,6 +9,9 @@ using Org.BouncyCastle.Math;
 using Org.BouncyCastle.X509;
 using Xunit;
 
+// The tests open WCF hosts; Mono's table of HTTP listeners is not safe to open from two threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Galbemex.Services.OPGateway.Shared.Tests
 {
     public class SharedRulesTests

@@ -58,12 +58,13 @@ namespace DraneTia.AVBOSService.Tests
             string[] commandLines = Instances().Select(i => i.CommandLine.Substring(i.CommandLine.IndexOf("/server"))).OrderBy(c => c).ToArray();
             Assert.Equal(new[] { "/server/service/perfcounter:main0 ", "/server/service/perfcounter:main1 ", "/server/service/srvprio:2 " }, commandLines);
 
+            // An instance is up once it handles SIGTERM (the stand-in's WM_QUIT); before that Mono is still starting it.
+            Assert.True(WaitFor(() => Instances().All(i => (Convert.ToUInt64(File.ReadAllLines("/proc/" + i.Pid + "/status").First(l => l.StartsWith("SigCgt:")).Substring(7).Trim(), 16) & 0x4000) != 0)));
             Stopwatch stopping = Stopwatch.StartNew();
             manager.Stop();
             manager.Dispose();
-            // Before the StopTimeout of 20 s, after which they would have been killed (a loaded
-            // machine may take a while to start and stop the instances).
-            Assert.True(stopping.Elapsed.TotalSeconds < 19);
+            // Well before the StopTimeout of 20 s, after which they would have been killed.
+            Assert.True(stopping.Elapsed.TotalSeconds < 10);
             Assert.Empty(Instances());
         }
 

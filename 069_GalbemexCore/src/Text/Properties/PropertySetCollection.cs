@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Text.RegularExpressions;
 
 namespace Galbemex.Core.Text.Properties
 {
@@ -9,7 +8,6 @@ namespace Galbemex.Core.Text.Properties
     /// </summary>
     public class PropertySetCollection
     {
-        private static readonly Regex s_variable = new Regex(@"\$\(([^()]+)\)");
         private readonly List<PropertySet> m_sets = new List<PropertySet>();
 
         public void Add(PropertySet set)
@@ -41,9 +39,7 @@ namespace Galbemex.Core.Text.Properties
 
         public string ExpandString(PropertySet set, string val)
         {
-            if (val == null)
-                return null;
-            return s_variable.Replace(val, m => Expand(set, m.Groups[1].Value) ?? string.Empty);
+            return Replacer.ExpandString(val, name => GetProperty(set, name, false)?.Value);
         }
     }
 }

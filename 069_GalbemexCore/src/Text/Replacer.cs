@@ -1,3 +1,4 @@
+using System;
 using System.Text.RegularExpressions;
 
 namespace Galbemex.Core.Text
@@ -12,9 +13,15 @@ namespace Galbemex.Core.Text
 
 		public static string ExpandString(string value, IStringLookup lookup)
 		{
+			return ExpandString(value, lookup.GetString);
+		}
+
+		/// <summary>The same, with the lookup given as a function from a name to its value.</summary>
+		public static string ExpandString(string value, Func<string, string> lookup)
+		{
 			if (value == null)
 				return null;
-			return s_variable.Replace(value, m => ExpandString(lookup.GetString(m.Groups[1].Value), lookup) ?? string.Empty);
+			return s_variable.Replace(value, m => ExpandString(lookup(m.Groups[1].Value), lookup) ?? string.Empty);
 		}
 	}
 }

@@ -24,6 +24,8 @@ namespace DraneTia.AVBOSService
         private readonly bool _logToConsole = (Console.In != StreamReader.Null);
 
         private List<AVBOSProcess> _bosProcessList = new List<AVBOSProcess>();
+        private readonly object _watchDogLock = new object();
+        private bool _stopping;
 
         public AVBOSProcessManager()
         {
@@ -50,7 +52,11 @@ namespace DraneTia.AVBOSService
             }
 
             // If creating processes throws, the watchdog is never started.
-            _watchDogTimer.Start();
+            lock (_watchDogLock)
+            {
+                _stopping = false;
+                _watchDogTimer.Start();
+            }
         }
 
         public void Stop()
@@ -60,7 +66,11 @@ namespace DraneTia.AVBOSService
             Log("Stopping DraneTia Server.", EventLogEntryType.Information);
             // The watchdog stops first so a pass cannot restart instances that are being shut
             // down.
-            _watchDogTimer.Stop();
+            lock (_watchDogLock)
+            {
+                _stopping = true;
+                _watchDogTimer.Stop();
+            }
             try
             {
                 CloseProcesses();
@@ -170,19 +180,26 @@ namespace DraneTia.AVBOSService
         /// </summary>
         protected void CheckProcesses(Object source, ElapsedEventArgs EventArgs)
         {
-            _watchDogTimer.Stop();
-
-            for (int i = 0; i < _bosProcessList.Count; i++)
+            lock (_watchDogLock)
             {
-                // A null slot marks an instance given up after a failed restart or recycle; it is
-                // never checked again, and CloseProcesses skips it.
-                if (_bosProcessList[i] != null && !CheckProcess(_bosProcessList[i]))
+                if (_stopping)
                 {
-                    _bosProcessList[i] = null;
+                    return;
                 }
-            }
+                _watchDogTimer.Stop();
 
-            _watchDogTimer.Start();
+                for (int i = 0; i < _bosProcessList.Count; i++)
+                {
+                    // A null slot marks an instance given up after a failed restart or recycle; it is
+                    // never checked again, and CloseProcesses skips it.
+                    if (_bosProcessList[i] != null && !CheckProcess(_bosProcessList[i]))
+                    {
+                        _bosProcessList[i] = null;
+                    }
+                }
+
+                _watchDogTimer.Start();
+            }
         }
 
         /// <summary>

@@ -66,13 +66,15 @@ namespace DraneTia.ReeleezeePortal
 		}
 
 		/// <summary>
-		/// Reads the dictionary without the lock; writers only change it under the lock, so this
-		/// relies on the double check in OpenAssemblyConfiguration.
+		/// Reads the dictionary under the same lock that writers use to change it.
 		/// </summary>
 		private static Configuration GetCachedConfiguration(Assembly assembly)
 		{
 			Configuration result;
-			return _assemblyConfigurations.TryGetValue(assembly, out result) ? result : null;
+			lock (_assemblyConfigurationsLock)
+			{
+				return _assemblyConfigurations.TryGetValue(assembly, out result) ? result : null;
+			}
 		}
 
 		private static readonly object _assemblyConfigurationsLock = new object();

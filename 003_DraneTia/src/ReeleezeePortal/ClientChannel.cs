@@ -61,16 +61,18 @@ namespace DraneTia.ReeleezeePortal
 			}
 
 			// Determine in which way to get the service address.
+			EndpointAddress configuredAddress = null;
 			if (address == null && _channelFactory.Endpoint != null && _channelFactory.Endpoint.Address != null)
 			{
-				address = _channelFactory.Endpoint.Address.Uri;
+				configuredAddress = _channelFactory.Endpoint.Address;
+				address = configuredAddress.Uri;
 			}
 
 			// Fails when neither the caller nor the configuration supplies an address.
 			if (address == null) throw new ArgumentException(Properties.Resources.ExceptionServiceAddressMustBeSpecified);
 
 			// And create the channel.
-			_channelFactory.Endpoint.Address = new EndpointAddress(address);
+			_channelFactory.Endpoint.Address = configuredAddress ?? new EndpointAddress(address);
 			Service = _channelFactory.CreateChannel();
 		}
 

@@ -57,7 +57,7 @@ namespace DraneTia.ReeleezeePortal
 				// Note: This part is changed. Custom bindings do not work.
 				if (serviceEndpoint.Binding == null)
 				{
-					serviceEndpoint.Binding = CreateBinding(endpointElement.Binding, group);
+					serviceEndpoint.Binding = CreateNamedBinding(endpointElement.Binding, endpointElement.BindingConfiguration, group);
 				}
 				
 				// Note: this part is changed. Address was not assigned by default.
@@ -85,21 +85,36 @@ namespace DraneTia.ReeleezeePortal
 			// If there is a configured binding element for this binding name, use that one to create the binding
 			BindingCollectionElement bindingCollectionElement = group.Bindings[bindingName];
 			// Only the first configured binding in the matching binding collection is applied; a
-			// collection with none yields a null binding. An unknown binding name makes the
+			// collection with none yields a binding with default settings. An unknown binding name makes the
 			// indexer return null and this line throw.
 			if (bindingCollectionElement.ConfiguredBindings.Count > 0)
 			{
 				IBindingConfigurationElement be = bindingCollectionElement.ConfiguredBindings[0];
-				Binding binding = GetBinding(be);
-				// GetBinding returns null for binding types not listed there, and
-				// ApplyConfiguration then receives null.
-				if (be != null)
+				Binding binding = GetBinding(be) ?? (Binding)Activator.CreateInstance(bindingCollectionElement.BindingType);
+				// GetBinding returns null for binding types not listed there; the binding type
+				// of the collection is then created instead.
+				if (binding != null)
 				{
 					be.ApplyConfiguration(binding);
 				}
 				return binding;
 			}
-			return null;
+			return (Binding)Activator.CreateInstance(bindingCollectionElement.BindingType);
+		}
+
+		private static Binding CreateNamedBinding(String bindingName, String bindingConfiguration, ServiceModelSectionGroup group)
+		{
+			BindingCollectionElement bindingCollectionElement = group.Bindings[bindingName];
+			foreach (IBindingConfigurationElement be in bindingCollectionElement.ConfiguredBindings)
+			{
+				if (be.Name == bindingConfiguration)
+				{
+					Binding binding = GetBinding(be) ?? (Binding)Activator.CreateInstance(bindingCollectionElement.BindingType);
+					be.ApplyConfiguration(binding);
+					return binding;
+				}
+			}
+			return CreateBinding(bindingName, group);
 		}
 
 		private static void AddBehaviors(string behaviorConfiguration, ServiceEndpoint serviceEndpoint, ServiceModelSectionGroup group)

@@ -37,7 +37,12 @@ namespace InstallerSplashScreenWpf
 
         void m_backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Result != null)
+            if (e.Error != null)
+            {
+                Splash.Dispatcher.Invoke(Splash.Hide);
+                MessageBox.Show(e.Error.Message);
+            }
+            else if (e.Result != null)
             {
                 var strResult = e.Result.ToString();
                 // An empty result means exit code 0. Any other text is shown to the user.
@@ -92,12 +97,13 @@ namespace InstallerSplashScreenWpf
             p.StartInfo.Arguments = String.Format("{0}={1} {2}",
                  msiPropertySplashScreenPid, Process.GetCurrentProcess().Id, options);
             p.Start();
+            p.BeginErrorReadLine();
+            var output = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
             // A non-zero exit returns standard output with NUL characters removed.
             if (p.ExitCode == 0)
                 return string.Empty;
 
-            var output = p.StandardOutput.ReadToEnd();
             return output.Replace("\0", "");
         }
 
@@ -117,12 +123,16 @@ namespace InstallerSplashScreenWpf
                 fileName, GetLogFileName(fileName), 
                 msiPropertySplashScreenPid, Process.GetCurrentProcess().Id, options);
             p.Start();
+            p.BeginErrorReadLine();
+            var output = p.StandardOutput.ReadToEnd().Replace("\0","");
             p.WaitForExit();
             if (p.ExitCode == 0)
                 return string.Empty;
 
-            var output = p.StandardOutput.ReadToEnd();
-            return output.Replace("\0","");
+            // 3010 and 1641 mean success with a restart required or started.
+            if (String.IsNullOrEmpty(output) && p.ExitCode != 3010 && p.ExitCode != 1641)
+                return String.Format("Installation failed with exit code {0}", p.ExitCode);
+            return output;
         }
 
         private static string GetLogFileName(string fileName)

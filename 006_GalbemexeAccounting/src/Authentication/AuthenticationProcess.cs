@@ -74,7 +74,7 @@ namespace Galbemex.eAccounting.Authentication
 
             // Only a result produced by the matching Begin call is valid here; any other
             // IAsyncResult throws InvalidCastException.
-            var responseData = (RestResultData)result;
+            var responseData = WaitForCompletion(result);
 
             if (responseData.Response.StatusCode != HttpStatusCode.OK)
             {
@@ -137,7 +137,7 @@ namespace Galbemex.eAccounting.Authentication
                 throw new ArgumentNullException("result");
             }
 
-            var responseData = (RestResultData)result;
+            var responseData = WaitForCompletion(result);
 
             if (responseData.Response.StatusCode != HttpStatusCode.OK)
             {
@@ -159,11 +159,18 @@ namespace Galbemex.eAccounting.Authentication
             var waitHandle = new ManualResetEvent(false);
             var responseData = new RestResultData(waitHandle, asyncState, null);
 
-            // A faulted or cancelled send makes t.Result throw inside the continuation, so the
-            // handle is never set and the callback never runs.
+            // A faulted or cancelled send leaves Response null; the handle is still set and the
+            // callback still runs.
             client.SendAsync(request).ContinueWith((Task<HttpResponseMessage> t) =>
             {
-                responseData.Response = t.Result;
+                if (t.Status == TaskStatus.RanToCompletion)
+                {
+                    responseData.Response = t.Result;
+                }
+                else
+                {
+                    _ = t.Exception;
+                }
                 responseData.IsCompleted = true;
 
                 // Set before the callback, so a callback that calls End sees a completed result.
@@ -172,6 +179,21 @@ namespace Galbemex.eAccounting.Authentication
                 callback?.Invoke(responseData);
             });
 
+            return responseData;
+        }
+
+        /// <summary>
+        /// Waits until the send has finished; a send that failed leaves no response and throws
+        /// eAccountingException.
+        /// </summary>
+        private static RestResultData WaitForCompletion(IAsyncResult result)
+        {
+            var responseData = (RestResultData)result;
+            result.AsyncWaitHandle.WaitOne();
+            if (responseData.Response == null)
+            {
+                throw new eAccountingException("The request failed before a response was received.");
+            }
             return responseData;
         }
 

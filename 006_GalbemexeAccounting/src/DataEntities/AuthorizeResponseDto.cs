@@ -37,7 +37,9 @@ namespace Galbemex.eAccounting.DataEntities
             {
                 // A token of the usual header.payload.signature shape gives the payload as the
                 // second part.
-                string[] tokenParts = _response.IdentityToken.Split('.');
+                string[]? tokenParts = _response.IdentityToken?.Split('.');
+                if (tokenParts == null)
+                    return null;
                 // With no dot the whole string is decoded. The signature is not checked here.
                 byte[] tokenData = Base64Url.Decode(tokenParts.Length > 1 ? tokenParts[1] : tokenParts[0]);
                 using JsonDocument doc = JsonDocument.Parse(Encoding.UTF8.GetString(tokenData));

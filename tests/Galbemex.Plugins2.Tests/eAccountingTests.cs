@@ -61,6 +61,20 @@ namespace Galbemex.Plugins2.Tests
         }
 
         [Fact]
+        public void AccountIsPostedAndUpdated()
+        {
+            var errorData = new ErrorData();
+            eAccountingAuthorizationTokenSet tokens = SignIn();
+            string fiscalYearId = Guid.NewGuid().ToString();
+            var posted = (Account)Call(errorData, "PostAccount", new PostAccountRequest(tokens, new Account { Name = "Bank", Number = "1920", FiscalYearId = fiscalYearId, IsActive = true }, false));
+            posted.Name = "Bank NL";
+            var updated = (Account)Call(errorData, "UpdateAccount", new PutAccountRequest(tokens, fiscalYearId, posted));
+
+            Assert.Equal(0, errorData.ErrorNumber);
+            Assert.Equal("Bank NL", updated.Name);
+        }
+
+        [Fact]
         public void UnknownTokenReportsTheServiceErrorCode()
         {
             var errorData = new ErrorData();

@@ -24,9 +24,9 @@ namespace Galbemex.Banking.Tests
 
 		[Theory]
 		[InlineData(":61:261201C12,5NTRF", 12.5)]
-		[InlineData(":61:261201RD12,50NTRF", -12.50)] // reversal mark before D
+		[InlineData(":61:261201RD12,50NTRF", 12.50)] // reversal of a debit is a credit
 		[InlineData(":61:2612011202D0,01NTRF", -0.01)] // with entry date
-		[InlineData(":61:2612011202RC7,NTRF", 7)]
+		[InlineData(":61:2612011202RC7,NTRF", -7)]
 		public void TransactionAmountsFollowTheMarkAfterTheDates(string line, double amount)
 		{
 			foreach (BankStatementFormat format in new[] { BankStatementFormat.KnabMT940, BankStatementFormat.BunqMT940 })

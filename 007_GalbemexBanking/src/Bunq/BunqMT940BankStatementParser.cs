@@ -253,7 +253,8 @@ public class BunqMT940BankStatementParser : IBankStatementParser
         int amountStringLength = GetAmountLength(line, debitCreditPosition, commaPosition);
 
         result.Amount = ParseSwiftAmount(
-            line.Substring(debitCreditPosition + 1, amountStringLength), line[debitCreditPosition] == 'D');
+            line.Substring(debitCreditPosition + 1, amountStringLength),
+            (line[debitCreditPosition] == 'D') != (line[debitCreditPosition - 1] == 'R'));
 
         return result;
     }

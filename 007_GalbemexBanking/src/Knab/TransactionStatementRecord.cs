@@ -37,6 +37,10 @@ namespace Galbemex.Banking.Knab
             CreditOrDebitToken = line.Substring(creditDebitPosition, 1);
             Amount = StatementDataTranslatorHelper.GetAmountAsDecimal(parts[0], creditDebitPosition + 1,
                 parts[0].Length - (creditDebitPosition + 1), CreditOrDebitToken);
+            if (line[creditDebitPosition - 1] == 'R')
+            {
+                Amount = -Amount; // a reversal mark (RC, RD) turns the sign
+            }
 
             // Throws when the line has no N or fewer than three characters follow it.
             TransactionType = "N" + parts[1].Substring(0, 3);

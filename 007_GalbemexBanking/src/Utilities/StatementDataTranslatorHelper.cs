@@ -84,9 +84,9 @@ internal static class StatementDataTranslatorHelper
         var dateTimeValue = line.Substring(start, length);
         try
         {
-            // Two-digit years are resolved by the current culture's calendar, since the provider
-            // is null. "240131" reads as 31 January 2024.
-            return DateTime.ParseExact(dateTimeValue, "yyMMdd", null);
+            // Two-digit years are resolved by the invariant culture's Gregorian calendar.
+            // "240131" reads as 31 January 2024.
+            return DateTime.ParseExact(dateTimeValue, "yyMMdd", CultureInfo.InvariantCulture);
         }
         catch (FormatException formatException)
         {

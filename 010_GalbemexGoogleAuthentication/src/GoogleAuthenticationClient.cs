@@ -149,7 +149,7 @@ namespace Galbemex.GoogleAuthentication
             GoogleAuthenticationAccessTokenRequest accessTokenRequest)
         {
             // The path is relative to the configured token endpoint base URL.
-            var request = new RestRequest("/o/oauth2/v2/auth", Method.POST);
+            var request = new RestRequest("/oauth2/v4/token", Method.POST);
             request.AddHeader("Content-Type", "application/x-www-form-urlencoded");
             request.AddHeader("Accept", "text/html,application/xhtml+xml,application/xml;q=0.9,*/*;q=0.8");
             request.AddParameter("code", accessTokenRequest.Code);
@@ -169,7 +169,7 @@ namespace Galbemex.GoogleAuthentication
             request.AddHeader("Content-Type", "application/x-www-form-urlencoded");
             request.AddHeader("Accept", "application/json");
             request.AddParameter("client_id", refreshTokenRequest.ClientId);
-            request.AddParameter("grant_type", "authorization_code");
+            request.AddParameter("grant_type", "refresh_token");
             request.AddParameter("scope", "");
             request.AddParameter("refresh_token", refreshTokenRequest.RefreshToken);
             return request;

@@ -1,6 +1,6 @@
 // Stand-in for Google's OAuth token endpoint (a sign-in service, not rebuilt), used by
-// Galbemex.GoogleAuthentication: a code is exchanged once for tokens, a refresh token it issued
-// gets a new access token.
+// Galbemex.GoogleAuthentication: POST oauth2/v4/token, where by grant_type (RFC 6749) a code is
+// exchanged once for tokens and a refresh token it issued gets a new access token.
 namespace RemoteServices.Handlers
 {
     public sealed class GoogleSignInHandler : IApiHandler
@@ -14,8 +14,13 @@ namespace RemoteServices.Handlers
 
         public void Handle(ApiRequest request, ApiResponse response)
         {
+            if (!request.Is("POST", "oauth2", "v4", "token"))
+            {
+                return;
+            }
+
             var form = request.Form;
-            if (request.Is("POST", "o", "oauth2", "v2", "auth"))
+            if (form["grant_type"] == "authorization_code")
             {
                 if (!_signIn.TakeCode(form["code"]) || string.IsNullOrEmpty(form["client_id"]))
                 {
@@ -32,7 +37,7 @@ namespace RemoteServices.Handlers
                     refresh_token = _signIn.NewRefreshToken(),
                 });
             }
-            else if (request.Is("POST", "oauth2", "v4", "token"))
+            else if (form["grant_type"] == "refresh_token")
             {
                 if (!_signIn.IsRefreshToken(form["refresh_token"]))
                 {
@@ -41,6 +46,10 @@ namespace RemoteServices.Handlers
                 }
 
                 response.Json(200, new { access_token = _signIn.NewAccessToken(), token_type = "Bearer", expires_in = 3599, scope = form["scope"] });
+            }
+            else
+            {
+                response.Json(400, new { error = "unsupported_grant_type", error_description = "Invalid grant_type: " + form["grant_type"] });
             }
         }
     }

@@ -17,9 +17,9 @@ public class DirectDebitBatch
     public string CategoryPurpose { get; set; }
     
     /// <summary>
-    /// No constructor here, so Lines is null on new instances; it is only filled by
+    /// Lines starts as an empty list on new instances; it is replaced by
     /// deserialization.
     /// </summary>
     [DataMember]
-    public IList<DirectDebitLine> Lines { get; private set; }
+    public IList<DirectDebitLine> Lines { get; private set; } = new List<DirectDebitLine>();
 }

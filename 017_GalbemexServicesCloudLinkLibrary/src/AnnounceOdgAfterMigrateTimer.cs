@@ -39,15 +39,15 @@ namespace Galbemex.Services.CloudLink.Library
             catch (Exception rex)
             {
                 // If the failure happened while building the request, m_request can still be null
-                // here, and reading it would throw inside this handler.
+                // here, so its members are read null-safely.
                 OpgSettings.Logger.Log(
                     LogLevel.Error,
                     string.Format(
                         "AnnounceODGAfterMigrateTimer error {0}--{3}{1}{2}",
-                        this.m_request.SshHost,
+                        this.m_request?.SshHost,
                         Environment.NewLine,
                         rex,
-                        this.m_request.SshPort));
+                        this.m_request?.SshPort));
             }
         }
 

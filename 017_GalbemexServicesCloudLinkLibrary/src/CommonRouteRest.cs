@@ -87,6 +87,11 @@ namespace Galbemex.Services.CloudLink.Library
                     m_webException = webEx;
                     res = TreatWebEx();
                 }
+                else
+                {
+                    IPPException ippEx = m_restRoute.CreateRestNoConnectException(rr.ToString());
+                    res = ThrowIppFaultException(m_callDetails.ToString(), ippEx);
+                }
             }
 
             catch (IPPException ippEx)
@@ -184,7 +189,7 @@ namespace Galbemex.Services.CloudLink.Library
             {
                 await m_restRoute.GetRegisteredQueues();
             }
-            else
+            else if (res == null)
             {
                 string contentType = GetRespContentType();
                 if (!string.IsNullOrEmpty(contentType))
@@ -775,7 +780,7 @@ namespace Galbemex.Services.CloudLink.Library
         private void SetMessageID()
         {
             m_messageId = Guid.NewGuid().ToString();
-            bool existsCheck = m_opgMessageHeaderKeys.Exists((string element) => element.Equals("ipp-request-id"));
+            bool existsCheck = m_opgMessageHeaderKeys.Exists((string element) => element.Equals("ipp-request-id", StringComparison.OrdinalIgnoreCase));
             if (!existsCheck)
             {
                 SetMessageIdIfRequestIdNotSet();
@@ -803,7 +808,7 @@ namespace Galbemex.Services.CloudLink.Library
                 m_callDetails.AppendLine(string.Format(CultureInfo.InvariantCulture, "{0}: {1}", "ipp-request-id", m_messageId));
             }
 
-            bool existsMsgId = m_opgMessageHeaderKeys.Exists((string element) => element.Equals("X-Correlation-ID"));
+            bool existsMsgId = m_opgMessageHeaderKeys.Exists((string element) => element.Equals("X-Correlation-ID", StringComparison.OrdinalIgnoreCase));
             if (!existsMsgId)
             {
                 m_odgHttpWebRequest.Headers.Add("X-Correlation-ID", m_messageId);
@@ -825,7 +830,7 @@ namespace Galbemex.Services.CloudLink.Library
         /// </summary>
         private void SetMessageIdIfRequestIdNotSet()
         {
-            bool existsMsgId = m_opgMessageHeaderKeys.Exists((string element) => element.Equals("X-Correlation-ID"));
+            bool existsMsgId = m_opgMessageHeaderKeys.Exists((string element) => element.Equals("X-Correlation-ID", StringComparison.OrdinalIgnoreCase));
             if (!existsMsgId)
             {
                 m_odgHttpWebRequest.Headers.Add("X-Correlation-ID", m_messageId);

@@ -132,6 +132,20 @@ namespace Galbemex.Services.OPGateway.Service.Tests
         }
 
         [Fact]
+        public void RouteOpOdRest_CallersRequestIdIsKeptWhateverItsCase()
+        {
+            using (var client = new WebClient())
+            {
+                client.Headers["ipp-application-type"] = "Accounting";
+                client.Headers["ipp-service-type"] = "Invoices";
+                client.Headers["ipp-service-release"] = "1";
+                client.Headers["IPP-Request-Id"] = "request-7";
+                client.DownloadString(GatewayFixture.Gateway + "/OPGatewayServiceRouteOPODRest/v1/orders");
+                Assert.Equal("request-7", client.ResponseHeaders["ipp-request-id"]);
+            }
+        }
+
+        [Fact]
         public void RouteOdOpRest_CloudCallReachesTheOnPremisesService()
         {
             var service = new HttpListener();

@@ -37,9 +37,9 @@ namespace Galbemex.Services.CloudLink.Library
         {
             using (var stream = new MemoryStream())
             {
-                // This assumes every error is an IPPException. Any other type causes an
-                // InvalidCastException here.
-                var data = Encoding.UTF8.GetBytes(((IPPException)error).FormatExceptionInJSON());
+                // Any error that is not an IPPException becomes code "306", as in OpGatewayRestClass.
+                var ippError = error as IPPException ?? new IPPException("306", "An exception occurred in Galbemex Cloud Gateway, please see ExceptionDetails for more information.", error.ToString());
+                var data = Encoding.UTF8.GetBytes(ippError.FormatExceptionInJSON());
                 stream.Write(data, 0, data.Length);
                 stream.Seek(0, SeekOrigin.Begin);
                 // MessageVersion.None with a JSON reader gives a raw JSON body, not a SOAP

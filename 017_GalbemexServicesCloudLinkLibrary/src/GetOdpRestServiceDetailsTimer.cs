@@ -53,6 +53,10 @@ namespace Galbemex.Services.CloudLink.Library
                 CheckODGClient();
                 OpgSettings.RegisteredODPRESTDetails =
                     (await ODGClient.getOdpProvisioningContextAsync(request)).@return;
+                if (OpgSettings.RegisteredODPRESTDetails == null)
+                {
+                    return;
+                }
                 // Disabled before logging, so a null path list throwing during logging still
                 // leaves the details stored.
                 DisableTimer();

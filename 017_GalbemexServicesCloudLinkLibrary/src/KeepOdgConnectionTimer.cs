@@ -65,17 +65,22 @@ namespace Galbemex.Services.CloudLink.Library
         private void TryReconnect()
         {
             m_isReconnecting = true;
-            // The counter grows on each failed tick, for example 1, 2, 3, until a good check
-            // resets it to 0.
-            OpgSettings.Logger.Log(LogLevel.Warning, $"Reconnecting attemps {++OpgSettings.ReconnectionAttempts}");
-            m_odgConnectionOk = false;
-            OpgSettings.Logger.Log(LogLevel.Error,
-                $"SSH can't connect on port {OpgSettings.SSHTunnelOPG.SshLocalPort}");
-            Common.TestConnection();
-            OpgSettings.SSHTunnelOPG.TryReconnect();
-            // Cleared only on normal return; if TryReconnect throws, the flag stays set and later
-            // ticks skip reconnecting.
-            m_isReconnecting = false;
+            try
+            {
+                // The counter grows on each failed tick, for example 1, 2, 3, until a good check
+                // resets it to 0.
+                OpgSettings.Logger.Log(LogLevel.Warning, $"Reconnecting attemps {++OpgSettings.ReconnectionAttempts}");
+                m_odgConnectionOk = false;
+                OpgSettings.Logger.Log(LogLevel.Error,
+                    $"SSH can't connect on port {OpgSettings.SSHTunnelOPG.SshLocalPort}");
+                Common.TestConnection();
+                OpgSettings.SSHTunnelOPG.TryReconnect();
+            }
+            finally
+            {
+                // Cleared on every return, so later ticks can reconnect again.
+                m_isReconnecting = false;
+            }
         }
 
         public override bool ContinueCondition() => true;

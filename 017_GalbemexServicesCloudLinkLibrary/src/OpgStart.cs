@@ -119,7 +119,7 @@ namespace Galbemex.Services.CloudLink.Library
 
         /// <summary>
         /// Mirrors the branch in AddStartupTimers. With no credentials the MSMQ timer is left
-        /// running, and the dynamic tunnel timer is not closed in either branch.
+        /// running.
         /// </summary>
         public void StopTimers()
         {
@@ -131,6 +131,7 @@ namespace Galbemex.Services.CloudLink.Library
                     m_checkServerCertTimer.CloseTimer();
                 }
                 m_keepODGConnectionTimer.CloseTimer();
+                m_getDynTunnelTimer.CloseTimer();
                 m_announceOdgTimer.CloseTimer();
                 m_getODPRESTServiceDetailsTimer.CloseTimer();
                 m_getProvisioningDetailsTimer.CloseTimer();

@@ -16,7 +16,10 @@ namespace Galbemex.Services.CloudLink.Library
     {
         protected OpgTimerBase()
         {
+            m_elapsedHandler = OnElapsedTimeGetDynTunnel;
         }
+
+        private readonly Action<object, ElapsedEventArgs> m_elapsedHandler;
         public string TimerName { get; set; }
 
         private readonly Timer m_timerGetDynTunnelID = new Timer();
@@ -70,7 +73,7 @@ namespace Galbemex.Services.CloudLink.Library
             {
                 // The wait span is used as the repeat interval, not just a first delay; 10 seconds
                 // gives 10000 ms between ticks.
-                SetTimer(OnElapsedTimeGetDynTunnel, m_timerGetDynTunnelID, waitTimeSpan.TotalMilliseconds);
+                SetTimer(m_elapsedHandler, m_timerGetDynTunnelID, waitTimeSpan.TotalMilliseconds);
                 OpgSettings.Logger.Log(Galbemex.Services.MGOPGCommon.Shared.LogLevel.Trace, string.Format("Started {1} timer at: {0}", waitTimeSpan, TimerName));
             }
         }
@@ -81,15 +84,23 @@ namespace Galbemex.Services.CloudLink.Library
         /// </summary>
         private async void OnElapsedTimeGetDynTunnel(object source, ElapsedEventArgs e)
         {
-            await ExecuteTask();
+            try
+            {
+                await ExecuteTask();
+            }
+            catch (Exception ex)
+            {
+                OpgSettings.Logger.Log(Galbemex.Services.MGOPGCommon.Shared.LogLevel.Unknown, $"{TimerName}{Environment.NewLine}{ex}");
+            }
         }
 
         /// <summary>
-        /// Each call adds another Elapsed handler, so calling StartTimer twice on one instance
-        /// makes every tick run ExecuteTask twice.
+        /// Any earlier registration of the same handler is removed before it is added, so the
+        /// timer keeps a single Elapsed handler across restarts.
         /// </summary>
         private static void SetTimer(Action<object, ElapsedEventArgs> methodx, Timer parameter, double parameter2)
         {
+            parameter.Elapsed -= new ElapsedEventHandler(methodx);
             parameter.Elapsed += new ElapsedEventHandler(methodx);
             parameter.Interval = parameter2;
             parameter.Enabled = true;

@@ -81,6 +81,15 @@ namespace Galbemex.Services.CloudLink.Library
                 {
                     res = TreatWebEx(webException);
                 }
+                else
+                {
+                    var httpEx = new IPPException(
+                        "301",
+                        "Galbemex Cloud Gateway can't connect to Galbemex.net Gateway. Connection is trying to be re-established, please wait. Might be problems with your network/firewall or maintenance on Galbemex.net side.",
+                        rex.ToString());
+                    OpgSettings.Logger.Log(LogLevel.Error, rex.ToString());
+                    Common.ThrowIppFaultException(m_callDetails, httpEx);
+                }
             }
             catch (IPPException e)
             {
@@ -713,7 +722,7 @@ namespace Galbemex.Services.CloudLink.Library
         private void SetMessageID()
         {
             m_messageId = Guid.NewGuid().ToString();
-            if (m_headerKeys.Exists(element => element.Equals("ipp-request-id")))
+            if (m_headerKeys.Exists(element => element.Equals("ipp-request-id", StringComparison.OrdinalIgnoreCase)))
             {
                 SetMessageIdIfRequestIdSet();
             }
@@ -744,7 +753,7 @@ namespace Galbemex.Services.CloudLink.Library
                     m_messageId));
             }
 
-            if (!m_headerKeys.Exists(element => element.Equals("X-Correlation-ID")))
+            if (!m_headerKeys.Exists(element => element.Equals("X-Correlation-ID", StringComparison.OrdinalIgnoreCase)))
             {
                 m_loHttp.Headers.Add("X-Correlation-ID", m_messageId);
                 m_callDetails.AppendLine(string.Format(
@@ -770,7 +779,7 @@ namespace Galbemex.Services.CloudLink.Library
 
         private void SetMessageIdIfRequestIdNotSet()
         {
-            if (!m_headerKeys.Exists(element => element.Equals("X-Correlation-ID")))
+            if (!m_headerKeys.Exists(element => element.Equals("X-Correlation-ID", StringComparison.OrdinalIgnoreCase)))
             {
                 m_loHttp.Headers.Add("X-Correlation-ID", m_messageId);
                 m_callDetails.AppendLine(string.Format(

@@ -27,6 +27,7 @@ namespace Galbemex.Services.CloudLink.Library
         private string m_sshCommand;
         private int m_tunnelId;
         private bool m_tunnelStarted;
+        private Process m_tunnelProcess;
 
         public SshBinTunnelOpgStart(string sshClusterHost, string sshConfigFile, string sshExeFile, string sshTunnelCommandFile, int sshLocalPort, int sshRemotePort)
         {
@@ -177,9 +178,14 @@ namespace Galbemex.Services.CloudLink.Library
                 startInfo.UseShellExecute = false;
 
                 startInfo.RedirectStandardError = true;
-                // Disposing the Process object does not stop the started script; only its id is
-                // kept for KillSshCmdTree.
-                using (Process tunnelProcessFile = new Process { StartInfo = startInfo })
+                // The Process object is kept so that standard error is still read while the script
+                // runs; its id is also kept for KillSshCmdTree.
+                if (m_tunnelProcess != null)
+                {
+                    m_tunnelProcess.Dispose();
+                }
+                Process tunnelProcessFile = new Process { StartInfo = startInfo };
+                m_tunnelProcess = tunnelProcessFile;
                 {
                     tunnelProcessFile.ErrorDataReceived += new DataReceivedEventHandler(ProcessErrorDataReceived);
 

@@ -52,17 +52,9 @@ namespace Galbemex.Services.CloudLink.Library
                 return;
             }
 
-            // Only transactional queues get a peek that feeds OnPeekCompleted. The
-            // non-transactional branch calls BeginReceive, but no ReceiveCompleted handler is
-            // attached here.
-            if (m_messageQueue.Transactional)
-            {
-                m_messageQueue.BeginPeek();
-            }
-            else
-            {
-                m_messageQueue.BeginReceive();
-            }
+            // Both transactional and non-transactional queues get a peek that feeds
+            // OnPeekCompleted.
+            m_messageQueue.BeginPeek();
         }
 
         private async void OnPeekCompleted(object sender, PeekCompletedEventArgs e)
@@ -70,8 +62,8 @@ namespace Galbemex.Services.CloudLink.Library
             string messId = string.Empty;
             try
             {
-                // The peek only signals that a message is available. The actual removal happens
-                // under the transaction below, so nothing is lost if sending fails.
+                // The peek only signals that a message is available. On a transactional queue the
+                // actual removal happens under the transaction below, so nothing is lost if sending fails.
                 m_messageQueue.EndPeek(e.AsyncResult);
                 using (var trans = new MessageQueueTransaction())
                 {
@@ -79,7 +71,7 @@ namespace Galbemex.Services.CloudLink.Library
                     {
                         trans.Begin();
                         IntegrationMessage integrationMessage = null;
-                        using (var msg = m_messageQueue.Receive(trans))
+                        using (var msg = m_messageQueue.Transactional ? m_messageQueue.Receive(trans) : m_messageQueue.Receive())
                         {
                             // A message received after Stop is neither committed nor explicitly
                             // aborted. It is left to the transaction's dispose when the using
@@ -104,7 +96,7 @@ namespace Galbemex.Services.CloudLink.Library
                                 await sendMsg.SendMessageToOdg(messId);
                                 // Commit runs only after SendMessageToOdg returns. That covers a
                                 // successful send, a dropped message and code 5444. Any throw
-                                // aborts the transaction and the message goes back onto the queue.
+                                // aborts the transaction and, on a transactional queue, the message goes back onto the queue.
                                 trans.Commit();
                                 OpgSettings.Logger.Log(LogLevel.DEBUG, $"MSMQ ack for message {messId}");
                             }

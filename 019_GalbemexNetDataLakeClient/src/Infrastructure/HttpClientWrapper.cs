@@ -88,8 +88,9 @@ namespace Galbemex.Net.DataLake.Client.Infrastructure
         public async Task<HttpResponseMessage> PostAsync(string endpointAddress, HttpContent content, string token)
         {
             InitializeAuthorization(token);
+            var body = content == null ? null : await content.ReadAsByteArrayAsync();
             return await _retryPolicy.ExecuteAsync(
-                async contextCancellationToken => await _httpClientInstance.PostAsync(endpointAddress, content, contextCancellationToken), _cancellationToken);
+                async contextCancellationToken => await _httpClientInstance.PostAsync(endpointAddress, CloneContent(body, content), contextCancellationToken), _cancellationToken);
         }
 
         public async Task<HttpResponseMessage> DeleteAsync(string endpointAddress, string token)
@@ -104,8 +105,9 @@ namespace Galbemex.Net.DataLake.Client.Infrastructure
         public async Task<HttpResponseMessage> PutAsync(string endpointAddress, HttpContent content, string token)
         {
             InitializeAuthorization(token);
+            var body = content == null ? null : await content.ReadAsByteArrayAsync();
             return await _retryPolicy.ExecuteAsync(
-                async contextCancellationToken => await _httpClientInstance.PutAsync(endpointAddress, content, contextCancellationToken), _cancellationToken);
+                async contextCancellationToken => await _httpClientInstance.PutAsync(endpointAddress, CloneContent(body, content), contextCancellationToken), _cancellationToken);
         }
 
         /// <summary>
@@ -176,6 +178,17 @@ namespace Galbemex.Net.DataLake.Client.Infrastructure
 
             if (!string.IsNullOrEmpty(token))
                 _httpClientInstance.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
+        }
+
+        private static HttpContent CloneContent(byte[] body, HttpContent source)
+        {
+            // The client disposes the content it sends, so each attempt sends a fresh copy.
+            if (source == null)
+                return null;
+            var clone = new ByteArrayContent(body);
+            foreach (var header in source.Headers)
+                clone.Headers.TryAddWithoutValidation(header.Key, header.Value);
+            return clone;
         }
 
         /// <summary>

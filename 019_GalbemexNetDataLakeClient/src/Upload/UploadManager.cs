@@ -65,6 +65,7 @@ namespace Galbemex.Net.DataLake.Client.Upload
         private readonly ITransactionHelper _transactionHelper;
         private readonly string _authApiUrl;
         private readonly UrlBuilder _transactionUrlBuilder;
+        private readonly string _transactionBaseUrl;
 
         private AuthenticationParameters _authenticationParameters;
 
@@ -155,7 +156,8 @@ namespace Galbemex.Net.DataLake.Client.Upload
                           "https://auth.datalake.example/oauth/token";
 
             _transactionApiUrl = transactionApiUrl;
-            _transactionUrlBuilder = new UrlBuilder(transactionApiUrl ?? "https://transactions.datalake.example/");
+            _transactionBaseUrl = transactionApiUrl ?? "https://transactions.datalake.example/";
+            _transactionUrlBuilder = new UrlBuilder(_transactionBaseUrl);
             _transactionHelper = new TransactionHelper();
 
             _authenticationParameters = authenticationParameters;
@@ -335,6 +337,7 @@ namespace Galbemex.Net.DataLake.Client.Upload
                 encodedToken.Append('=', 4 - (encodedToken.Length % 4)); 
             }
 
+            encodedToken.Replace('-', '+').Replace('_', '/');
             var decodedTransactionToken = Convert.FromBase64String(encodedToken.ToString());
             var token = JToken.Parse(Encoding.UTF8.GetString(decodedTransactionToken));
 
@@ -434,11 +437,10 @@ namespace Galbemex.Net.DataLake.Client.Upload
         public Task Upload<T>(IEnumerable<T> data, string schemaUrl, bool validateAgainstSchemaOnServer = false, IProgress<UploadReport> progressHandler = null, CancellationToken cancellationToken = new CancellationToken())
             where T : class, ISchema, ITrackableChange, IIdentifiableUpload
         {
-            // Assumes schemaUrl begins with the transaction API URL passed to Create, and has
-            // format, schema and version ids at segments 2, 4 and 6 after that prefix.
-            // _transactionApiUrl stays null when the default URL was used, so this line then
-            // throws.
-            var splitSchemaUrl = schemaUrl.Remove(0, _transactionApiUrl.Length).Split('/');
+            // Assumes schemaUrl begins with the transaction API URL in use (the one passed to
+            // Create, or the default), and has format, schema and version ids at segments 2, 4
+            // and 6 after that prefix.
+            var splitSchemaUrl = schemaUrl.Remove(0, _transactionBaseUrl.Length).Split('/');
             var fileMetadata = new FileUploadMetadata(splitSchemaUrl[2], splitSchemaUrl[4], splitSchemaUrl[6])
             {
                 DataType = typeof(T).Name,
@@ -724,7 +726,10 @@ namespace Galbemex.Net.DataLake.Client.Upload
 
                 // The name is recorded only after a successful send, so files that failed are
                 // never listed in the commit.
-                _uploadedFiles.Add(fileMetadata.FileName);
+                lock (_uploadedFiles)
+                {
+                    _uploadedFiles.Add(fileMetadata.FileName);
+                }
                 watch.Stop();
 
                 //send the 100% report
@@ -738,7 +743,10 @@ namespace Galbemex.Net.DataLake.Client.Upload
 
                 // Metadata is added after the final report, so its list can trail the file name
                 // list if a progress handler throws.
-                _uploadedFilesMetadata.Add(fileMetadata);
+                lock (_uploadedFiles)
+                {
+                    _uploadedFilesMetadata.Add(fileMetadata);
+                }
                 Logger?.LogDebug(new { Message = $"Upload completed for {fileMetadata.FileName}.", ElapsedMilliseconds = watch.ElapsedMilliseconds });
                 //===============================================================================================
             }

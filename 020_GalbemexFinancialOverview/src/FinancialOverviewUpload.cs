@@ -157,7 +157,7 @@ namespace Galbemex.FinancialOverview
                 // LastLoginMessage.
                 LastLoginMessage = ex.Message;
                 if (client is not null)
-                   client.Close();
+                   client.Abort();
                 return "";
             }
         }

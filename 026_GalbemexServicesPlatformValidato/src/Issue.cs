@@ -134,12 +134,11 @@ namespace Galbemex.Services.PlatformValidator.Core
         {
             get
             {
-                // When no page was produced, this returns a Uri made from an empty string instead
-                // of the stored value.
+                // When no page was produced, this returns null instead of the stored value.
                 if (File.Exists(HtmlDescriptionFilePath))
                     return m_descriptionUri;
                 else
-                    return new Uri(String.Empty);
+                    return null;
             }
         }
 

@@ -17,10 +17,10 @@ namespace Galbemex.Services.PlatformValidator.Core
         /// <returns></returns>
         public IssueCollection Clone()
         {
-            // MemberwiseClone copies the list fields, so the clone shares the item array with the
-            // original. Changing either one can corrupt the other, so avoid filtering a clone in
-            // place.
-            IssueCollection collectionClone = (IssueCollection)this.MemberwiseClone();
+            // The clone holds its own list of the same issue objects, so filtering one
+            // collection does not change the other.
+            IssueCollection collectionClone = new IssueCollection();
+            collectionClone.AddRange(this);
             return collectionClone;
         }
 

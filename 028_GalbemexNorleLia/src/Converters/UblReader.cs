@@ -122,6 +122,8 @@ namespace Galbemex.NorleLia.Converters
             XNamespace cbc = CBC;
 
             var paymentMeansElement = xmlInvoice.Element(cac + "PaymentMeans");
+            if (paymentMeansElement == null)
+                return;
             var paymentMeans = new UblPaymentMeans
             {
                 PaymentMeansCode = paymentMeansElement.Element(cbc + "PaymentMeansCode")?.Value,

@@ -208,7 +208,7 @@ namespace Galbemex.NorleLia
             // The first range starts on day 1 of the start month, so earlier days of that month
             // are included.
             var currentStart = new DateTime(startDate.Year, startDate.Month, 1);
-            var currentEnd = currentStart.AddMonths(1).AddDays(-1);
+            var currentEnd = currentStart.AddMonths(1).AddMilliseconds(-1);
 
             // Ranges run while a month start is before endDate. Example: 2024-01-15 to 2024-03-10
             // gives Jan 1 to Jan 31, Feb 1 to Feb 29, Mar 1 to Mar 10.
@@ -223,7 +223,7 @@ namespace Galbemex.NorleLia
                 currentStart = currentStart.AddMonths(1);
                 // The end is recomputed from the new start, so a shorter month never inherits the
                 // previous month's last day.
-                currentEnd = currentStart.AddMonths(1).AddDays(-1);
+                currentEnd = currentStart.AddMonths(1).AddMilliseconds(-1);
             }
 
             return ranges;

@@ -16,8 +16,8 @@ namespace Galbemex.Velsavik
         /// <param name="data"></param>
         public RestResultData(System.Threading.WaitHandle waitHandle, object asyncState, object data)
         {
-            // The wait handle is given by the creator, and ExecuteAsync signals it once Response
-            // has been set.
+            // The wait handle is given by the creator, and ExecuteAsync signals it once the send
+            // has finished.
             this.AsyncWaitHandle = waitHandle;
             this.AsyncState = asyncState;
             this.Data = data;
@@ -29,7 +29,7 @@ namespace Galbemex.Velsavik
         public HttpResponseMessage Response
         {
             get;
-            // This stays null until the send finishes, and End methods read it directly.
+            // This stays null until the send finishes, and stays null when the send fails.
             set;
         }
 

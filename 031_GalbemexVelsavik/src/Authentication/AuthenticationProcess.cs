@@ -131,14 +131,10 @@ namespace Galbemex.Velsavik.Authentication
 
             // This cast fails for any IAsyncResult that did not come from a Begin method of this
             // class.
-            var responseData = (RestResultData)result;
+            var responseData = WaitForCompletion(result);
 
-            // If the send failed, the continuation faults before setting Response, so the value
-            // read here can still be null.
             var response = responseData.Response;
 
-            // End does not wait on the handle itself. The caller must call it from the callback or
-            // after the handle is signalled.
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 HandleError(response);
@@ -208,7 +204,7 @@ namespace Galbemex.Velsavik.Authentication
                 throw new ArgumentNullException(nameof(result));
             }
 
-            var responseData = (RestResultData)result;
+            var responseData = WaitForCompletion(result);
 
             var response = responseData.Response;
 
@@ -230,22 +226,47 @@ namespace Galbemex.Velsavik.Authentication
         /// <returns>Returns the asynchronous result</returns>
         private static RestResultData ExecuteAsync(AsyncCallback? callback, object? asyncState, HttpClient client, HttpRequestMessage request)
         {
-            // The handle starts unsignalled and is set only once a response has arrived.
+            // The handle starts unsignalled and is set only once the send has finished.
             var waitHandle = new ManualResetEvent(false);
             var responseData = new RestResultData(waitHandle, asyncState, null);
 
             var task = client.SendAsync(request);
             // The order matters: the response and the completion flag are stored before the handle
             // is set and the callback runs, so anyone woken up sees the finished result. If the
-            // send faults, t.Result throws inside the continuation and none of these steps run.
+            // send faults, Response stays null and the remaining steps still run.
             task.ContinueWith(t =>
             {
-                responseData.Response = t.Result;
+                if (t.Status == TaskStatus.RanToCompletion)
+                {
+                    responseData.Response = t.Result;
+                }
+                else
+                {
+                    _ = t.Exception;
+                }
+
                 responseData.IsCompleted = true;
                 waitHandle.Set();
                 callback?.Invoke(responseData);
             });
 
+            return responseData;
+        }
+
+        /// <summary>
+        ///     Waits for the asynchronous request to complete
+        /// </summary>
+        /// <param name="result">The async result.</param>
+        /// <returns>Returns the result data, with a response</returns>
+        private static RestResultData WaitForCompletion(IAsyncResult result)
+        {
+            var responseData = (RestResultData)result;
+            result.AsyncWaitHandle.WaitOne();
+            // If the send failed, the continuation completes without setting Response.
+            if (responseData.Response == null)
+            {
+                throw new VelsavikException("The request failed before a response was received.");
+            }
             return responseData;
         }
 

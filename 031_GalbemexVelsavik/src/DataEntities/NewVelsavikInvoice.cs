@@ -15,7 +15,7 @@ namespace Galbemex.Velsavik.DataEntities
     {
         /// <summary>
         /// The dates are stored twice: as strings in the format that gets serialized, and as
-        /// DateTime values used only by Validate. The setters change only the strings.
+        /// DateTime values used only by Validate, which parses them again from the strings.
         /// </summary>
         private string? _dueDateString;
 
@@ -24,8 +24,8 @@ namespace Galbemex.Velsavik.DataEntities
         private string? _invoiceId;
 
         /// <summary>
-        /// These DateTime fields are set only by the full constructor. After the empty constructor
-        /// or XML deserialization they stay DateTime.MinValue, so both Validate checks pass.
+        /// These DateTime fields are set by the full constructor and are parsed again from the
+        /// date strings by Validate, so setters and XML deserialization are reflected.
         /// </summary>
         private DateTime _invoiceDate;
 
@@ -173,9 +173,13 @@ namespace Galbemex.Velsavik.DataEntities
         /// </summary>
         public void Validate()
         {
+            // A date that is missing or not in yyyy-MM-dd form is left for the service to judge.
+            DateTime.TryParseExact(_invoiceDateString, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out _invoiceDate);
+            bool hasDueDate = DateTime.TryParseExact(_dueDateString, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out _dueDate);
+
             // An invoice date after the due date fails, and an invoice date equal to the due date
             // passes.
-            if (_invoiceDate > _dueDate)
+            if (hasDueDate && _invoiceDate > _dueDate)
             {
                 throw new VelsavikValidationException(string.Format(CultureInfo.CurrentCulture,
                     Resources.ExceptionInvoiceDateNotBeforeDueDate, InvoiceId));

@@ -112,10 +112,9 @@ namespace Galbemex.Velsavik
         {
             // The cast only works for results returned by ExecuteAsync; any other IAsyncResult
             // throws InvalidCastException.
-            var resultData = (RestResultData)result;
+            var resultData = WaitForCompletion(result);
 
-            // Response is only set once the send completes, so calling this too early sees a null
-            // Response.
+            // Response is only set once the send completes, so the wait above comes first.
             if (resultData.Response.StatusCode != HttpStatusCode.Created)
             {
                 HandleError(resultData.Response);
@@ -192,7 +191,7 @@ namespace Galbemex.Velsavik
         /// <returns></returns>
         public VelsavikCaseResponse EndGetCase(IAsyncResult result)
         {
-            var resultData = (RestResultData)result;
+            var resultData = WaitForCompletion(result);
 
             // This follows the same status order as GetCase, with 404 first, then non-OK handed to
             // HandleError.
@@ -269,7 +268,7 @@ namespace Galbemex.Velsavik
         /// <returns></returns>
         public VelsavikCasesResponse EndGetAllCases(IAsyncResult result)
         {
-            var resultData = (RestResultData)result;
+            var resultData = WaitForCompletion(result);
 
             if (resultData.Response.StatusCode != HttpStatusCode.OK)
             {
@@ -348,7 +347,7 @@ namespace Galbemex.Velsavik
         /// <returns></returns>
         public VelsavikCaseResponse EndDoPayment(IAsyncResult result)
         {
-            var resultData = (RestResultData)result;
+            var resultData = WaitForCompletion(result);
 
             if (resultData.Response.StatusCode == HttpStatusCode.NotFound)
             {
@@ -376,15 +375,22 @@ namespace Galbemex.Velsavik
         private static RestResultData ExecuteAsync(AsyncCallback callback, Object asyncState, HttpClient client, HttpRequestMessage request)
         {
             // The wait handle is signalled only after Response and IsCompleted are set, so waiters
-            // always see a filled result.
+            // always see the final result.
             System.Threading.ManualResetEvent waitHandle = new ManualResetEvent(false);
             var responseData = new RestResultData(waitHandle, asyncState, null);
 
-            // If the send fails, t.Result throws inside the continuation; the handle is then never
-            // set and no callback runs.
+            // If the send fails, Response stays null; the handle is still set and the callback
+            // still runs.
             client.SendAsync(request).ContinueWith(t =>
             {
-                responseData.Response = t.Result;
+                if (t.Status == TaskStatus.RanToCompletion)
+                {
+                    responseData.Response = t.Result;
+                }
+                else
+                {
+                    _ = t.Exception;
+                }
                 responseData.IsCompleted = true;
                 waitHandle.Set();
                 // The callback runs on the continuation thread and receives the same object that
@@ -396,6 +402,23 @@ namespace Galbemex.Velsavik
             });
 
             return responseData;
+        }
+
+        /// <summary>
+        /// Waits for an asyncronical request to complete and returns its result data
+        /// </summary>
+        /// <param name="result"></param>
+        /// <returns></returns>
+        private static RestResultData WaitForCompletion(IAsyncResult result)
+        {
+            var resultData = (RestResultData)result;
+            result.AsyncWaitHandle.WaitOne();
+            // If the send failed, the continuation completes without setting Response.
+            if (resultData.Response == null)
+            {
+                throw new VelsavikException("The request failed before a response was received.");
+            }
+            return resultData;
         }
 
         /// <summary>
@@ -536,10 +559,13 @@ namespace Galbemex.Velsavik
         private static string SerializeXml<T>(T obj)
         {
             XmlSerializer ser = new XmlSerializer(typeof(T));
-            using (StringWriter writer = new StringWriter())
+            using (MemoryStream stream = new MemoryStream())
             {
-                ser.Serialize(writer, obj);
-                return writer.ToString();
+                using (StreamWriter writer = new StreamWriter(stream, new UTF8Encoding(false)))
+                {
+                    ser.Serialize(writer, obj);
+                }
+                return Encoding.UTF8.GetString(stream.ToArray());
             }
         }
 
@@ -723,8 +749,7 @@ namespace Galbemex.Velsavik
             HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, uri);
             request.Headers.Accept.ParseAdd(@"application/xml");
             string xml = SerializeXml(body);
-            // The body is UTF-8, but StringWriter writes an encoding of utf-16 into the XML
-            // declaration.
+            // The body is UTF-8, matching the encoding written into the XML declaration.
             request.Content = new StringContent(xml, Encoding.UTF8, "application/xml");
             return request;
         }

@@ -102,6 +102,24 @@ namespace Galbemex.Plugins2.Tests
             Assert.Equal(expected, parameters["oauth_signature"]);
         }
 
+        [Fact]
+        public void AsyncCallThatCannotBeSentEndsInAVelsavikException()
+        {
+            var client = new VelsavikClient(new Factory(new Unreachable()));
+            IAsyncResult result = client.BeginGetCase(new GetVelsavikCaseRequest(new VelsavikAuthorizationTokenSet("ck", "cs", "at", "as"), 5), null, null);
+
+            Assert.True(result.AsyncWaitHandle.WaitOne(10000));
+            Assert.Throws<VelsavikException>(() => client.EndGetCase(result));
+        }
+
+        private sealed class Unreachable : HttpMessageHandler
+        {
+            protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+            {
+                return Task.FromException<HttpResponseMessage>(new HttpRequestException("No connection could be made."));
+            }
+        }
+
         private sealed class Capture : HttpMessageHandler
         {
             public string Authorization { get; private set; }

@@ -102,9 +102,8 @@ namespace Galbemex.CocService.Client
                 HandleError(response);
             }
 
-            // A 204 response has an empty body, which makes Deserialize throw a JsonException here
-            // rather than return null.
-            return JsonSerializer.Deserialize<ClientRegistrationResult>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions);
+            // A 204 response has an empty body, so null is returned for it.
+            return DeserializeResponse<ClientRegistrationResult>(response);
         }
 
         /// <summary>
@@ -203,10 +202,9 @@ namespace Galbemex.CocService.Client
                 HandleError(response);
             }
 
-            var serviceUsageResponse = JsonSerializer.Deserialize<ServiceUsageResponse>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions);
-            // A 204 or a body of "null" gives a null response object, and reading Usage then
-            // throws a NullReferenceException.
-            return serviceUsageResponse.Usage;
+            var serviceUsageResponse = DeserializeResponse<ServiceUsageResponse>(response);
+            // A 204 or a body of "null" gives a null response object, and null is then returned.
+            return serviceUsageResponse?.Usage;
         }
 
         /// <summary>
@@ -274,7 +272,7 @@ namespace Galbemex.CocService.Client
                 HandleError(response);
             }
 
-            return JsonSerializer.Deserialize<ChamberOfCommerceData>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions);
+            return DeserializeResponse<ChamberOfCommerceData>(response);
         }
 
         /// <summary>
@@ -328,7 +326,7 @@ namespace Galbemex.CocService.Client
                 HandleError(response);
             }
 
-            return JsonSerializer.Deserialize<ChamberOfCommerceCompanyProfile>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions);
+            return DeserializeResponse<ChamberOfCommerceCompanyProfile>(response);
         }
 
         /// <summary>
@@ -384,7 +382,7 @@ namespace Galbemex.CocService.Client
                 HandleError(response);
             }
 
-            return JsonSerializer.Deserialize<ChamberOfCommerceBranch>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions);
+            return DeserializeResponse<ChamberOfCommerceBranch>(response);
         }
 
         /// <summary>
@@ -462,7 +460,7 @@ namespace Galbemex.CocService.Client
                 HandleError(response);
             }
 
-            var addressData = JsonSerializer.Deserialize<AddressesData>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions);
+            var addressData = DeserializeResponse<AddressesData>(response);
             return addressData;
         }
 
@@ -515,7 +513,7 @@ namespace Galbemex.CocService.Client
                 HandleError(response);
             }
 
-            return JsonSerializer.Deserialize<OrganisationNumberData>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions);
+            return DeserializeResponse<OrganisationNumberData>(response);
         }
 
         /// <summary>
@@ -646,6 +644,16 @@ namespace Galbemex.CocService.Client
             {
                 return null;
             }
+        }
+
+        private static T? DeserializeResponse<T>(HttpResponseMessage response)
+        {
+            if (response.StatusCode == HttpStatusCode.NoContent)
+            {
+                return default;
+            }
+
+            return JsonSerializer.Deserialize<T>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions);
         }
 
         /// <summary>

@@ -53,6 +53,12 @@ namespace Galbemex.CocService.Client
                 return (T)Convert.ChangeType(reader.GetDecimal(), typeof(T), CultureInfo.InvariantCulture);
             }
 
+            if (_isIntegerType && reader.TokenType == JsonTokenType.String
+                && decimal.TryParse(reader.GetString(), NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out var quoted))
+            {
+                return (T)Convert.ChangeType(quoted, typeof(T), CultureInfo.InvariantCulture);
+            }
+
             return JsonSerializer.Deserialize<T>(ref reader, _builtinOptions);
         }
 

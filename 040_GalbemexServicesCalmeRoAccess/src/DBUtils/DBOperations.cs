@@ -20,6 +20,7 @@ namespace Galbemex.Services.CalmeRo.Access.DBUtils
         private static DBOperations instance = new DBOperations();
         private static Logger m_logger;
         private LogsDB m_logsDb;
+        private readonly object m_connectionLock = new object();
 
         /// <summary>
         /// A missing connection string or a driver error is only logged, which leaves m_logsDb null
@@ -52,6 +53,7 @@ namespace Galbemex.Services.CalmeRo.Access.DBUtils
         public void InsertLogUpdate(IApplicationComponent component, IApplicationComponentRelease release, string logType)
         {
             DbTransaction dbTransaction = null;
+            lock (m_connectionLock)
             try
             {
                 m_logsDb.Connection.Open();
@@ -129,6 +131,7 @@ namespace Galbemex.Services.CalmeRo.Access.DBUtils
         public void InsertEmailSentForRelease(IApplicationComponentRelease latestRelease)
         {
             DbTransaction dbTransaction = null;
+            lock (m_connectionLock)
             try
             {
                 m_logsDb.Connection.Open();
@@ -156,6 +159,7 @@ namespace Galbemex.Services.CalmeRo.Access.DBUtils
         public void InsertError(ErrorType error, string details, Severity severity, IApplicationComponent component, IApplicationComponentRelease release)
         {
             DbTransaction dbTransaction = null;
+            lock (m_connectionLock)
             try
             {
                 m_logsDb.Connection.Open();

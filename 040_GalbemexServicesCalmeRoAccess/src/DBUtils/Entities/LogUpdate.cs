@@ -105,6 +105,9 @@ namespace Galbemex.Services.CalmeRo.Access.DBUtils.Entities
                 // SQLite returns the rowid as a 64-bit integer, so the cast to long holds.
                 this.Id = (long)dr[0];
             }
+            dr.Dispose();
+            cmd2.Dispose();
+            cmd.Dispose();
         }
 
 

@@ -181,7 +181,10 @@ namespace Galbemex.Services.CalmeRo.Access.Download
                     InitializeConnection();
                     if (!DownloadPackage())
                     {
-                        RaiseDownloadFailed("");
+                        if (m_state == DownloaderState.Error)
+                        {
+                            RaiseDownloadFailed("");
+                        }
                         return;
                     }
                 }

@@ -399,10 +399,10 @@ namespace Galbemex.Services.CalmeRo.Access.InstallerTools
 
                 Guid guid = new Guid(guidString);
 
-                // ToString() gives the lowercase 8-4-4-4-12 form, so
-                // "6F9619FF-8B86-D011-B42D-00C04FC964FF" becomes
-                // "{6f9619ff-8b86-d011-b42d-00c04fc964ff}".
-                return string.Format("{{{0}}}", guid.ToString());
+                // ToString() gives the 8-4-4-4-12 form, upper-cased here as Windows Installer
+                // expects, so "6f9619ff-8b86-d011-b42d-00c04fc964ff" becomes
+                // "{6F9619FF-8B86-D011-B42D-00C04FC964FF}".
+                return string.Format("{{{0}}}", guid.ToString().ToUpperInvariant());
             }
             catch (Exception)
             {

@@ -146,6 +146,7 @@ namespace Galbemex.Services.CalmeRo.Access
             {
                 m_logger.Error(string.Format("Exception when trying to copy the temp file: {0} over the actual file: {1}", m_tempSettingsFilename, m_settingsFilename), ex);
                 LoadSettings();
+                throw;
             }
             finally
             {

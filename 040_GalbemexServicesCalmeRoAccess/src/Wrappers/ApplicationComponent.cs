@@ -169,9 +169,8 @@ namespace Galbemex.Services.CalmeRo.Access.Wrappers
             }
             catch(Exception e)
             {
-                // LatestRelease may be null here, which would make building this log message
-                // throw.
-                m_log.Error(string.Format("Probleme when calculating size of file downloaded on service for releae {0}", LatestRelease.Name), e);
+                // LatestRelease may be null here, in which case no release name is logged.
+                m_log.Error(string.Format("Probleme when calculating size of file downloaded on service for releae {0}", LatestRelease == null ? null : LatestRelease.Name), e);
             }
             return 0;
         }

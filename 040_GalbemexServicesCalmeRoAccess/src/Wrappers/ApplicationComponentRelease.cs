@@ -107,7 +107,7 @@ namespace Galbemex.Services.CalmeRo.Access.Wrappers
         /// <summary>
         /// ArgumentException covers null and malformed strings. FormatException and
         /// OverflowException, which System.Version also throws for non-numeric or too-large parts,
-        /// are not caught here and escape the constructor.
+        /// are caught as well, so each of these yields null.
         /// </summary>
         private Version ParseVersionString(string versionString)
         {
@@ -116,6 +116,12 @@ namespace Galbemex.Services.CalmeRo.Access.Wrappers
                 return new Version(versionString);
             }
             catch (ArgumentException)
+            {
+            }
+            catch (FormatException)
+            {
+            }
+            catch (OverflowException)
             {
             }
 

@@ -39,6 +39,12 @@ namespace Galbemex.Services.CalmeRo.Access.Wrappers
             m_allComponentIds = new HashSet<long>();
             ExtractData(appType);
         }
+
+        [OnDeserializing]
+        private void InitializeOnRestore(StreamingContext context)
+        {
+            m_allComponentIds = new HashSet<long>();
+        }
         public void UpdateApplicationTypeData(CalmeRoWebService.applicationType appType)
         {
             ExtractData(appType);

@@ -30,12 +30,14 @@ namespace Galbemex.Services.CalmeRo.Access.Wrappers
             // Datafetch of version and productcode, productid, installdate can fail if component is not in install state. Risk of race conditions.
             string productCode;
             string productId;
+            string productName;
             Version productVersion;
             DateTime installDate;
             try
             {
                 productCode = productInstallation.ProductCode;
                 productId = productInstallation.ProductId;
+                productName = productInstallation.ProductName;
                 productVersion = productInstallation.ProductVersion;
                 installDate = productInstallation.InstallDate;
                 
@@ -63,7 +65,7 @@ namespace Galbemex.Services.CalmeRo.Access.Wrappers
                 return null;
             }
 
-            return new InstalledProductRelease(productCode, productId, productVersion, installDate);
+            return new InstalledProductRelease(productCode, productName, productVersion, installDate);
         }
 
         private InstalledProductRelease(string productId, string name, Version version, DateTime releaseDate)

@@ -13,6 +13,11 @@ namespace Galbemex.AutoInvoice.AVWin.SoapEncoded
     {
         private const string XsiNs = "http://www.w3.org/2001/XMLSchema-instance";
 
+        // Elements whose arrays or objects are still being built on this thread, with the object
+        // built so far (null for arrays).
+        [ThreadStatic]
+        private static Dictionary<XmlElement, object> inProgress;
+
         /// <summary>
         /// Maps every descendant element with a non-empty id attribute to that element, so href
         /// references can be resolved; a null root gives an empty map.
@@ -71,7 +76,13 @@ namespace Galbemex.AutoInvoice.AVWin.SoapEncoded
                 XmlElement target;
                 // Example: href "#id3" is looked up as "id3".
                 if (idMap.TryGetValue(href.TrimStart('#'), out target))
+                {
                     element = target;
+                    object pending;
+                    // A reference back to an element still being built gives the object built so far.
+                    if (inProgress != null && inProgress.TryGetValue(element, out pending))
+                        return type.IsInstanceOfType(pending) ? pending : null;
+                }
             }
 
             // Only the exact text "true" counts as nil; "1" does not.
@@ -152,12 +163,22 @@ namespace Galbemex.AutoInvoice.AVWin.SoapEncoded
             Type itemType = type.GetElementType();
             List<object> items = new List<object>();
 
-            for (XmlNode node = element.FirstChild; node != null; node = node.NextSibling)
+            if (inProgress == null)
+                inProgress = new Dictionary<XmlElement, object>();
+            inProgress[element] = null;
+            try
             {
-                if (node.NodeType != XmlNodeType.Element)
-                    continue;
+                for (XmlNode node = element.FirstChild; node != null; node = node.NextSibling)
+                {
+                    if (node.NodeType != XmlNodeType.Element)
+                        continue;
 
-                items.Add(Deserialize((XmlElement)node, itemType, idMap));
+                    items.Add(Deserialize((XmlElement)node, itemType, idMap));
+                }
+            }
+            finally
+            {
+                inProgress.Remove(element);
             }
 
             // Typed array of the element type; a null item into an array of value types throws at
@@ -174,21 +195,31 @@ namespace Galbemex.AutoInvoice.AVWin.SoapEncoded
             // Needs a public parameterless constructor.
             object value = Activator.CreateInstance(type);
 
-            for (XmlNode node = element.FirstChild; node != null; node = node.NextSibling)
+            if (inProgress == null)
+                inProgress = new Dictionary<XmlElement, object>();
+            inProgress[element] = value;
+            try
             {
-                if (node.NodeType != XmlNodeType.Element)
-                    continue;
+                for (XmlNode node = element.FirstChild; node != null; node = node.NextSibling)
+                {
+                    if (node.NodeType != XmlNodeType.Element)
+                        continue;
 
-                XmlElement child = (XmlElement)node;
-                System.Reflection.PropertyInfo property = SoapEncodedTypeMap.FindProperty(type, child.LocalName);
-                // Child elements without a matching writable property are ignored.
-                if (property == null)
-                    continue;
+                    XmlElement child = (XmlElement)node;
+                    System.Reflection.PropertyInfo property = SoapEncodedTypeMap.FindProperty(type, child.LocalName);
+                    // Child elements without a matching writable property are ignored.
+                    if (property == null)
+                        continue;
 
-                object propertyValue = Deserialize(child, property.PropertyType, idMap);
-                // A nil or unresolved value leaves the default set by the constructor.
-                if (propertyValue != null)
-                    property.SetValue(value, propertyValue);
+                    object propertyValue = Deserialize(child, property.PropertyType, idMap);
+                    // A nil or unresolved value leaves the default set by the constructor.
+                    if (propertyValue != null)
+                        property.SetValue(value, propertyValue);
+                }
+            }
+            finally
+            {
+                inProgress.Remove(element);
             }
 
             return value;

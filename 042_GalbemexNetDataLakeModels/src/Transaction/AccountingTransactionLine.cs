@@ -113,7 +113,7 @@ namespace Galbemex.Net.DataLake.Models.Transaction
         /// <summary>
         /// The amount left to pay when using aging
         /// </summary>
-        [DataMember(Name = "RestAmount", Order = 23)]
+        [DataMember(Name = "RestCurrencyAmount", Order = 23)]
         public decimal RestCurrencyAmount { get; set; }
 
         /// <summary>

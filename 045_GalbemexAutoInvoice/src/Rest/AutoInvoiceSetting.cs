@@ -3,7 +3,7 @@ using System;
 namespace Galbemex.AutoInvoice.Rest
 {
     /// <summary>
-    /// An AxRequestTimeout left at its default of zero is passed straight into HttpClient.Timeout.
+    /// An AxRequestTimeout left at its default of zero keeps HttpClient's own default timeout.
     /// </summary>
     public class AutoInvoiceSetting
     {

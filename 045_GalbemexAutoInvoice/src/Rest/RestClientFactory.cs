@@ -45,8 +45,12 @@ namespace Galbemex.AutoInvoice.Rest
             var client = new HttpClient(_sharedHandler, disposeHandler: false)
             {
                 BaseAddress = new Uri(_settings.AxBaseAddress),
-                Timeout = _settings.AxRequestTimeout,
             };
+
+            if (_settings.AxRequestTimeout != TimeSpan.Zero)
+            {
+                client.Timeout = _settings.AxRequestTimeout;
+            }
 
             ApplyDefaultHeaders(client);
 

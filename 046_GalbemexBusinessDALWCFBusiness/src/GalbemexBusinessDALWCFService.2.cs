@@ -630,8 +630,8 @@ namespace Galbemex.Business.DAL.WCF.Business
         #region Contact Persons
 
         /// <summary>
-        /// Returns the contact person keyed by the associate's SoId. The read result is not
-        /// checked, so on a failed read the object comes back holding only AssociateNo. A null
+        /// Returns the contact person keyed by the associate's SoId. A failed read returns null,
+        /// as the other read methods do. A null
         /// sourceAssociate throws in the log line and returns null.
         /// </summary>
         public ContactPerson ContactPersonRead(Associate sourceAssociate)
@@ -644,6 +644,11 @@ namespace Galbemex.Business.DAL.WCF.Business
                 contact.AssociateNo = sourceAssociate.SoId;
 
                 var result = vbaccess.ContactPersonCrud.Read(contact);
+                if (!result.IsOk)
+                {
+                    Logger.LogMethodName(LoggingLevel.INFO, "Reading contact person [FAILURE]: " + sourceAssociate.SoId + "=id [] " + result);
+                    return null;
+                }
 
                 return contact;
             }

@@ -20,9 +20,9 @@ namespace Zennonia.FlowSshNet {
     //The caller should have ensured x != null when calling this function
     internal unsafe ForwardingErr (FlowSshCpp.ForwardingErr* x) {
       // Reads the error code as a 4-byte int at offset 0. The wide-string pointer is then read at
-      // offset 4, which assumes a 32-bit pointer layout.
+      // offset IntPtr.Size, where it is aligned on both 32-bit and 64-bit layouts.
       ErrCode = (ForwardingErrCode)(*(int*)x);
-      AuxInfo = Helper.WStrToNetStr ((bu*)((byte*)x + 4));
+      AuxInfo = Helper.WStrToNetStr ((bu*)((byte*)x + System.IntPtr.Size));
     }
   }
 

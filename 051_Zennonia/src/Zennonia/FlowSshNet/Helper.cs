@@ -23,7 +23,7 @@ internal static class Helper
         DateTime result;
         // Nanoseconds are rounded to the nearest millisecond: 1,499,999 ns gives 1 ms, 1,500,000
         // ns gives 2 ms.
-        TimeSpan timeSpan = new TimeSpan(0, 0, 0, (int)secondsSinceUnixEpoch, (int)((nanoSeconds + 500000) / 1000000));
+        TimeSpan timeSpan = TimeSpan.FromSeconds((double)secondsSinceUnixEpoch) + TimeSpan.FromMilliseconds((int)((nanoSeconds + 500000) / 1000000));
         result = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
         return result + timeSpan;
     }

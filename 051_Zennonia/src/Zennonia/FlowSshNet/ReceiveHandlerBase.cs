@@ -40,7 +40,7 @@ namespace Zennonia.FlowSshNet {
     /// </summary>
     internal void Base_Raise_OnStart (MainBase mainObj) {
       m_mainObj = mainObj;
-      try { raise_OnStart (this); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); }
+      try { raise_OnStart (this); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); }
     }
 
     internal void Base_Raise_OnDone () {
@@ -48,7 +48,7 @@ namespace Zennonia.FlowSshNet {
       m_mainObj = null;
       // Done is called before OnDone, so waiters are released even if the handler throws.
       Done ();
-      try { raise_OnDone (this); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); }
+      try { raise_OnDone (this); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); }
       // Keeps the main object alive until the event handler has returned.
       GC.KeepAlive (mainObj);
     }

@@ -251,7 +251,7 @@ namespace DraneTia.EBanking.WebServices.Contracts {
 
                 PropertyInfo implementationProperty = target.GetProperty(contractProperty.Name,
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.SetProperty);
-                if (implementationProperty == null) {
+                if (implementationProperty == null || !implementationProperty.CanWrite) {
                     continue;
                 }
 
@@ -405,7 +405,7 @@ namespace DraneTia.EBanking.WebServices.Contracts {
 
             // Uses the target's generic definition; a concrete generic target type that is not an
             // IList fails here.
-            IList list = CreateGenericList(targetType.GetGenericTypeDefinition(), targetItemType);
+            IList list = CreateGenericList(targetType.IsArray ? typeof(List<>) : targetType.GetGenericTypeDefinition(), targetItemType);
             foreach (object item in (IEnumerable)value) {
 
                 object convertedItem;
@@ -420,6 +420,11 @@ namespace DraneTia.EBanking.WebServices.Contracts {
                     convertedItem = ConvertToTargetType(item, targetItemType);
                 }
                 list.Add(convertedItem);
+            }
+            if (targetType.IsArray) {
+                Array array = Array.CreateInstance(targetItemType, list.Count);
+                list.CopyTo(array, 0);
+                return array;
             }
             return list;
         }

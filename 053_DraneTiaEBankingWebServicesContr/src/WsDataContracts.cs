@@ -17,15 +17,25 @@ namespace DraneTia.EBanking.WebServices.Contracts {
         }
 
         /// <summary>
-        /// Reads exactly one node, the current element and its children, from the reader.
+        /// Reads exactly one node, the element inside the wrapper and its children, from the reader.
         /// </summary>
         public void ReadXml(XmlReader reader) {
             XmlDocument doc = new XmlDocument();
+            bool isEmpty = reader.IsEmptyElement;
+            reader.ReadStartElement();
+            if (isEmpty) {
+                return;
+            }
+            reader.MoveToContent();
             PreferenceElement = doc.ReadNode(reader);
+            reader.MoveToContent();
+            reader.ReadEndElement();
         }
 
         public void WriteXml(XmlWriter writer) {
-            PreferenceElement.WriteTo(writer);
+            if (PreferenceElement != null) {
+                PreferenceElement.WriteTo(writer);
+            }
         }
     }
 

@@ -31,35 +31,35 @@ namespace Galbemex.Business.Core
 
         // Datatype byte
         public static bool IsPowerOf2(this byte number)
-        { return (byte)Math.Ceiling((Math.Log(number) / Math.Log(2))) == (byte)Math.Floor((Math.Log(number) / Math.Log(2))); }
+        { return number > 0 && (number & (number - 1)) == 0; }
 
         // Datatype sbyte
         public static bool IsPowerOf2(this sbyte number)
-        { return (sbyte)Math.Ceiling((Math.Log(number) / Math.Log(2))) == (sbyte)Math.Floor((Math.Log(number) / Math.Log(2))); }
+        { return number > 0 && (number & (number - 1)) == 0; }
 
         // Datatype short
         public static bool IsPowerOf2(this short number)
-        { return (short)Math.Ceiling((Math.Log(number) / Math.Log(2))) == (short)Math.Floor((Math.Log(number) / Math.Log(2))); }
+        { return number > 0 && (number & (number - 1)) == 0; }
 
         // Datatype ushort
         public static bool IsPowerOf2(this ushort number)
-        { return (ushort)Math.Ceiling((Math.Log(number) / Math.Log(2))) == (ushort)Math.Floor((Math.Log(number) / Math.Log(2))); }
+        { return number > 0 && (number & (number - 1)) == 0; }
 
         // Datatype int
         public static bool IsPowerOf2(this int number)
-        { return (int)Math.Ceiling((Math.Log(number) / Math.Log(2))) == (int)Math.Floor((Math.Log(number) / Math.Log(2))); }
+        { return number > 0 && (number & (number - 1)) == 0; }
 
         // Datatype uint
         public static bool IsPowerOf2(this uint number)
-        { return (uint)Math.Ceiling((Math.Log(number) / Math.Log(2))) == (uint)Math.Floor((Math.Log(number) / Math.Log(2))); }
+        { return number > 0 && (number & (number - 1)) == 0; }
 
         // Datatype long
         public static bool IsPowerOf2(this long number)
-        { return (long)Math.Ceiling((Math.Log(number) / Math.Log(2))) == (long)Math.Floor((Math.Log(number) / Math.Log(2))); }
+        { return number > 0 && (number & (number - 1)) == 0; }
 
         // Datatype ulong
         public static bool IsPowerOf2(this ulong number)
-        { return (ulong)Math.Ceiling((Math.Log(number) / Math.Log(2))) == (ulong)Math.Floor((Math.Log(number) / Math.Log(2))); }
+        { return number > 0 && (number & (number - 1)) == 0; }
 
         public static string GetAllMessages(this Exception exception)
         {

@@ -28,7 +28,7 @@ namespace Galbemex.Business.Core
             {
                 // Appending always adds at the end, so with alwaysCreate a second child of the
                 // same name follows the first.
-                returnNode = parentNode.OwnerDocument.CreateNode(XmlNodeType.Element, newNodeName, string.Empty);
+                returnNode = (parentNode.OwnerDocument ?? (XmlDocument)parentNode).CreateNode(XmlNodeType.Element, newNodeName, string.Empty);
                 parentNode.AppendChild(returnNode);
             }
 

@@ -35,7 +35,8 @@ namespace Galbemex.BusinessModel.Meta
             {
                 return type;
             }
-            return GetAssembly(assemblyName).GetType(typeName);
+            Assembly assembly = GetAssembly(assemblyName);
+            return assembly == null ? null : assembly.GetType(typeName);
         }
     }
 }

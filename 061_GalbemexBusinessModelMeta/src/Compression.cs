@@ -121,11 +121,11 @@ namespace Galbemex.BusinessModel.Meta
 		public void AddString(string value)
 		{
 			Log("String", value);
-			int length = string.IsNullOrEmpty(value) ? 0 : value.Length;
+			var bytes = string.IsNullOrEmpty(value) ? new byte[0] : Encoding.Default.GetBytes(value);
+			int length = bytes.Length;
 			AddInt32(length);
 			if (length > 0)
 			{
-				var bytes = Encoding.Default.GetBytes(value);
 				AddBytesWithoutLength(bytes);
 			}
 		}

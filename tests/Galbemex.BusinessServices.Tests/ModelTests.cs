@@ -104,6 +104,17 @@ namespace Galbemex.BusinessServices.Tests
         }
 
         [Fact]
+        public void FieldAfterATextBeyondAsciiIsReadInPlace()
+        {
+            var compression = new Compression();
+            compression.AddString("Troms\u00f8");
+            compression.AddInt32(7);
+            var decompression = new Decompression(compression.ToBytes());
+            decompression.GetString();
+            Assert.Equal(7, decompression.GetInt32());
+        }
+
+        [Fact]
         public void FailedContextIsReadWithItsMessages()
         {
             var compression = new Compression();

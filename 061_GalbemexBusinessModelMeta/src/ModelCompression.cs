@@ -292,7 +292,7 @@ namespace Galbemex.BusinessModel.Meta {
             this.CompressDomainType(domainType);
         }
         internal void CompressDomainType(DomainType domainType) {
-            this.AddInt32((int)domainType.DomainTypeNo);
+            this.AddInt32(GetDomainTypeNoIfAny(domainType));
         }
         internal void AddDomain(Domain domain) {
             if (m_serializeAsXml) {
@@ -500,7 +500,7 @@ namespace Galbemex.BusinessModel.Meta {
         /// Like domain types, written only in binary, and only inside design-time Table records.
         /// </summary>
         internal void CompressDatabaseType(DatabaseType databaseType) {
-            this.AddInt32((int)databaseType.DatabaseTypeNo);
+            this.AddInt32(GetDatabaseTypeNoIfAny(databaseType));
         }
         internal void AddTable(Table table) {
             if (m_serializeAsXml) {

@@ -891,10 +891,12 @@ namespace Galbemex.BusinessModel.Meta
             foreach (Column column in m_addedColumnDictionary.Values)
             {
                 // If the column's table reference was invalid in BuildHierarchy, this is null, and
-                // any nonzero column reference below would throw.
+                // the column references below are skipped; the table error was already recorded.
                 Table table = column.Table;
                 column.TextTag = this.GetReferencedObject_OrAddErrorIfInvalidReference(ModelObjectType.Column, column.ColumnNo, ModelObjectType.TextTag, m_model.TextTagDictionary, column.m_textNo);
                 column.Domain = this.GetReferencedObject_OrAddErrorIfInvalidReference(ModelObjectType.Column, column.ColumnNo, ModelObjectType.Domain, m_model.DomainDictionary, column.m_domainNo);
+                if (table == null)
+                    continue;
                 column.DebitCreditColumn = this.GetReferencedObject_OrAddErrorIfInvalidReference(ModelObjectType.Column, column.ColumnNo, ModelObjectType.Column, table.ColumnDictionary, column.m_debitCreditColumnNo);
                 column.ViewInCreditColumn = this.GetReferencedObject_OrAddErrorIfInvalidReference(ModelObjectType.Column, column.ColumnNo, ModelObjectType.Column, table.ColumnDictionary, column.m_viewInCreditColumnNo);
                 column.CurrencyNoColumn = this.GetReferencedObject_OrAddErrorIfInvalidReference(ModelObjectType.Column, column.ColumnNo, ModelObjectType.Column, table.ColumnDictionary, column.m_currencyNoColumnNo);

@@ -29,7 +29,7 @@ namespace Galbemex.BusinessModel.Meta
 
         public long GetNumber()
         {
-            return ModelNumbers.GetNumber(this.VendorNo, this.ContributionNo, this.ObjectNo);
+            return (this.ObjectNo & 0xFFFFFFFFL) | (((long)(ushort)this.ContributionNo) << 32) | (((long)this.VendorNo) << 48);
         }
 
         /// <summary>

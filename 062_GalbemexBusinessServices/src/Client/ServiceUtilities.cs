@@ -31,10 +31,12 @@ namespace Galbemex.BusinessServices.Client
 			catch (CommunicationException)
 			{
 				client.Abort();
+				throw;
 			}
 			catch (TimeoutException)
 			{
 				client.Abort();
+				throw;
 			}
 			catch (Exception)
 			{
@@ -46,7 +48,6 @@ namespace Galbemex.BusinessServices.Client
  ******************************************************/
 				throw;
 			}
-			return default(TOutput);
 		}
 
 	}

@@ -89,8 +89,14 @@ namespace Galbemex.BusinessServices
 
 			bool subscriptionAccepted = false;
 
-			// Only the last returned id is kept. Unsubscribe removes that subscriber alone.
-			this.SubscriberId = this.m_serviceClient.AddSubscriber(out subscriptionAccepted);
+			// Only the last accepted id is kept. Unsubscribe removes that subscriber alone.
+			Guid subscriberId = this.m_serviceClient.AddSubscriber(out subscriptionAccepted);
+			if (!subscriptionAccepted)
+			{
+				throw new InvalidOperationException("The subscription was not accepted by the service.");
+			}
+
+			this.SubscriberId = subscriberId;
 		}
 
 		/// <summary>

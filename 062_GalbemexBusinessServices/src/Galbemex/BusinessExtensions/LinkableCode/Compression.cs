@@ -42,12 +42,12 @@ namespace Galbemex.BusinessExtensions.LinkableCode
         public void AddString(string value)
         {
             Log("String", value);
-            int length = string.IsNullOrEmpty(value) ? 0 : value.Length;
+            byte[] bytes = string.IsNullOrEmpty(value) ? null : Encoding.Default.GetBytes(value);
+            int length = bytes == null ? 0 : bytes.Length;
             AddInt32(length);
 
             if (length > 0)
             {
-                byte[] bytes = Encoding.Default.GetBytes(value);
                 AddBytesWithoutLength(bytes);
             }
         }

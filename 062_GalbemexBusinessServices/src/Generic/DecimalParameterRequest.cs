@@ -32,7 +32,7 @@ namespace Galbemex.BusinessServices.Generic
         /// <summary>
         /// The value of the parameter.
         /// </summary>
-        [DataMember(IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(IsRequired = true)]
         public decimal Value
         {
             get;

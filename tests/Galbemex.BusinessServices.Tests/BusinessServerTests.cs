@@ -137,6 +137,17 @@ namespace Galbemex.BusinessServices.Tests
         }
 
         [Fact]
+        public void ConditionOnAZeroDecimalIsSent()
+        {
+            using (var client = StandInFixture.Client("pw"))
+            {
+                var requestBuilder = new RequestBuilder();
+                requestBuilder.AddContext().UseTable(1).SelectRows().DecimalColumnValue(1, ComparisonOperator.GreaterThan, 0m);
+                Assert.True(requestBuilder.Dispatch(client).AllSucceeded);
+            }
+        }
+
+        [Fact]
         public void WrongPasswordIsRefused()
         {
             using (var client = StandInFixture.Client("wrong"))

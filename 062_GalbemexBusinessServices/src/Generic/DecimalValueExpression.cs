@@ -33,7 +33,7 @@ namespace Galbemex.BusinessServices.Generic
         /// <summary>
         /// The decimal value of the expression.
         /// </summary>
-        [DataMember(IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(IsRequired = true)]
         public decimal Value
         {
             get;

@@ -50,9 +50,8 @@ namespace Galbemex.BusinessServices.Generic
       this.GetAccessibleCompanies = requestDecompression.GetBoolean();
       if (serviceOperation)
       {
-        // The flag tells whether object bytes follow. If false, the writer put a message list
-        // there instead. This reads one string in its place, which lines up only if that list has
-        // the same layout as a single string.
+        // The flag tells whether object bytes follow. If false, the writer put one error message
+        // string there instead, which is read and skipped here.
         bool compress = requestDecompression.GetBoolean();
         if (compress)
         {
@@ -93,9 +92,7 @@ namespace Galbemex.BusinessServices.Generic
         catch (System.Runtime.Serialization.SerializationException e)
         {
           compression.AddBoolean(false);
-          var messages = new List<Generic.Message>();
-          messages.Add(new Message(Severity.Error, Generic.Message.GetExceptionMessage(e)));
-          Generic.Message.CompressMessages(compression, messages);
+          compression.AddString(Generic.Message.GetExceptionMessage(e));
         }
         compression.AddString(this.ServiceOperationOutputTypeName);
       }

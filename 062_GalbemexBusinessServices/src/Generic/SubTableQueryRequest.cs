@@ -44,11 +44,11 @@ namespace Galbemex.BusinessServices.Generic
     /// </summary>
     internal bool IsSomeChanges()
     {
-      if (this.Conditions.Count > 0)
+      if (this.Conditions != null && this.Conditions.Count > 0)
       {
         return true;
       }
-      if (this.SortColumns.Count > 0)
+      if (this.SortColumns != null && this.SortColumns.Count > 0)
       {
         return true;
       }

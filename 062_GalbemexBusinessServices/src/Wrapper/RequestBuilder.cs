@@ -233,12 +233,13 @@ namespace Galbemex.BusinessServices.Wrapper
 				endpoint.Binding,
 				new EndpointAddress(endPointAddress, genericServiceClient.Endpoint.Address.Identity, new AddressHeaderCollection()));
 			// The new client's default behaviors are dropped and the caller's behavior instances
-			// are added in their place. This brings the caller's credentials behavior over, so the
+			// are added in their place. The caller's credentials behavior is brought over as a copy, so the
 			// user name read on the next line is the caller's.
 			tempGenericServiceClientWithSiteId.Endpoint.Behaviors.Clear();
 			foreach (IEndpointBehavior endpointBehavior in endpoint.Behaviors)
 			{
-				tempGenericServiceClientWithSiteId.Endpoint.Behaviors.Add(endpointBehavior);
+				ClientCredentials callerCredentials = endpointBehavior as ClientCredentials;
+				tempGenericServiceClientWithSiteId.Endpoint.Behaviors.Add(null != callerCredentials ? callerCredentials.Clone() : endpointBehavior);
 			}
 			tempGenericServiceClientWithSiteId.ClientCredentials.UserName.UserName = tempGenericServiceClientWithSiteId.ClientCredentials.UserName.UserName.Replace("standard", siteId);
 			return tempGenericServiceClientWithSiteId;

@@ -24,6 +24,7 @@ namespace PluginsUtilLib
         static string m_rootPluginsxmlFullPath;
 
         static List<Plugin> m_plugins;
+        static List<Plugin> m_includedPlugins;
 
 
         /// <summary>
@@ -55,6 +56,7 @@ namespace PluginsUtilLib
             m_rootPluginsxmlFullPath = System.IO.Path.Combine(RegistryHelper.CurrentVersionProgramPath, xmlPathFromConfig);
 
             m_plugins = new List<Plugin>();
+            m_includedPlugins = new List<Plugin>();
 
             CollectPluginsFromXml(m_rootPluginsxmlFullPath, m_rootPluginsFolderName);
         }
@@ -124,7 +126,14 @@ namespace PluginsUtilLib
         {
             errorMessage = "";
             //Check and see if the plugin exists in the config files.
-            Plugin retPlugin = m_plugins.SingleOrDefault(p => p.AssemblyName == assemblyName && p.ClassName == className);
+            var matchingPlugins = m_plugins.Where(p => p.AssemblyName == assemblyName && p.ClassName == className).ToList();
+            if (matchingPlugins.Count > 1)
+            {
+                errorMessage = String.Format("More than one plugin with assemblyName '{0}' and class name '{1}' is installed.",
+                    assemblyName, className);
+                return false;
+            }
+            Plugin retPlugin = matchingPlugins.SingleOrDefault();
 
             if (retPlugin == null)
             {
@@ -149,12 +158,10 @@ namespace PluginsUtilLib
                 return false;
             }
 
-            // The helper's result is ignored; true is returned even if registration reported
-            // failure, with its message kept.
+            // The helper's result is returned, with its message kept.
             try
             {
-                OnDemandHelper.Register(servicePlugin, serviceUrl, out errorMessage);
-                return true;
+                return OnDemandHelper.Register(servicePlugin, serviceUrl, out errorMessage);
             }
             catch (Exception ex)
             {
@@ -175,8 +182,7 @@ namespace PluginsUtilLib
 
             try
             {
-                OnDemandHelper.Unregister(servicePlugin, serviceUrl, out errorMessage);
-                return true;
+                return OnDemandHelper.Unregister(servicePlugin, serviceUrl, out errorMessage);
             }
             catch (Exception ex)
             {
@@ -288,8 +294,8 @@ namespace PluginsUtilLib
         }
 
         /// <summary>
-        /// Rewrites the root file from the in-memory list, which also holds plugins read from
-        /// included files, so those get copied into the root.
+        /// Rewrites the root file from the in-memory list, leaving out plugins read from
+        /// included files.
         /// </summary>
         private static void UpdatePluginsxml()
         {
@@ -298,15 +304,15 @@ namespace PluginsUtilLib
 
             XmlElement doc = xmlDoc.DocumentElement;
 
-            var newPluginList = new List<Plugin>(m_plugins);
+            var newPluginList = m_plugins.Where(p => !m_includedPlugins.Any(i => ReferenceEquals(i, p))).ToList();
             // Sorted by class name so the written file order is stable.
             newPluginList.Sort((p1, p2) => p1.ClassName.CompareTo(p2.ClassName));
 
             // RemoveChild on the root element throws if a matching node is nested deeper.
-            foreach (XmlNode node in xmlDoc.SelectNodes("//" + Service_Node))
+            foreach (XmlNode node in xmlDoc.SelectNodes("//" + Service_Node).Cast<XmlNode>().ToList())
                 doc.RemoveChild(node);
 
-            foreach (XmlNode node in xmlDoc.SelectNodes("//" + Component_Node))
+            foreach (XmlNode node in xmlDoc.SelectNodes("//" + Component_Node).Cast<XmlNode>().ToList())
                 doc.RemoveChild(node);
 
             foreach (var plugin in newPluginList)
@@ -381,7 +387,9 @@ namespace PluginsUtilLib
                 var currentPluginsXmlFolder = Path.GetDirectoryName(pluginsPath);
                 // The file is loaded relative to the including file's folder, not the program
                 // folder.
+                var firstIncludedIndex = m_plugins.Count;
                 CollectPluginsFromXml(Path.Combine(currentPluginsXmlFolder, includedPluginsXmlPath), includedPluginsXmlFolder);
+                m_includedPlugins.AddRange(m_plugins.Skip(firstIncludedIndex));
 
             }
         }

@@ -32,7 +32,11 @@ namespace Galbemex.Business.MailLog.Connection
 
     public new ClientConfiguration this[string name]
     {
-      get { return (ClientConfiguration)base.BaseGet(name); }
+      get
+      {
+        int customerId;
+        return int.TryParse(name, out customerId) ? (ClientConfiguration)base.BaseGet(customerId) : null;
+      }
     }
 
     /// <summary>

@@ -362,7 +362,8 @@ namespace Galbemex.Core.Deployment
 
 		private void InstallWorkerThread()
 		{
-			Thread.CurrentThread.Name = "InstallWorkerThread";
+			if (Thread.CurrentThread.Name == null)
+				Thread.CurrentThread.Name = "InstallWorkerThread";
 			try
 			{
 				ValidationReturnCollection validations = this.PreInstallValidate();

@@ -122,6 +122,7 @@ namespace Galbemex.Core.Deployment
 				{
 					ApplicationMonitor.DiscardExceptionFormat(exc, "Discarding exception for {0}. Path= {1}, arguments are {2}",
 						Name, msiPath, args);
+					throw;
 				}
 			};
 
@@ -161,7 +162,7 @@ namespace Galbemex.Core.Deployment
 			try
 			{
 				ExecuteUi(doUninstall);
-				ok = true;
+				ok = m_currentJob != null && m_currentJob.CurrentState == Job.State.succeeded;
 			}
 			catch (Exception exc)
 			{
@@ -616,6 +617,7 @@ namespace Galbemex.Core.Deployment
 					m_msiLogPath,
 					InstallLogAttributes.None);
 
+				m_currentState = State.installing;
 				State resultMessage = State.failed;
 
 				try

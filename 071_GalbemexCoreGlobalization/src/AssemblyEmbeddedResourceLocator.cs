@@ -94,6 +94,10 @@ namespace Galbemex.Core.Globalization
                         // A second lookup with a lowercase name covers resources whose keys were
                         // stored in lower case.
                         resourceStream = RM.GetStream(resourceFileName.ToLower());
+                        if (resourceStream != null)
+                        {
+                            return resourceFileName.ToLower();
+                        }
                     } 
                     
                 }

@@ -66,12 +66,13 @@ namespace Galbemex.Core.Globalization
             // An empty entry, such as one left by a trailing ';', fails in Assembly.Load and makes
             // the whole list fail.
             string[] specifiedAssemblies = resourceRoots.Split(separeParam);
-            m_assemlyResources = new List<System.Resources.ResourceManager>();
+            List<System.Resources.ResourceManager> resourceManagers = new List<System.Resources.ResourceManager>();
             foreach (string assemblyName in specifiedAssemblies)
             {
                 System.Resources.ResourceManager resourceManag = GetResourceManagerForEmbeddedResourceAssembly(assemblyName);
-                m_assemlyResources.Add(resourceManag);
+                resourceManagers.Add(resourceManag);
             }
+            m_assemlyResources = resourceManagers;
         }
         private System.Resources.ResourceManager GetResourceManagerForEmbeddedResourceAssembly(string assemblyName)
         {

@@ -113,11 +113,11 @@ namespace Galbemex.Core.Globalization
                                 contentText = false;    
                             }
 
-                            // The id is taken from the "Id" attribute of any element and stays in
+                            // The id is taken from the "id" or "Id" attribute of any element and stays in
                             // effect until the enclosing LanguageText ends.
                             while (reader.MoveToNextAttribute())
                             {
-                                if (reader.Name == "Id")
+                                if (reader.Name == "id" || reader.Name == "Id")
                                 {
                                     textId = reader.Value;
                                 }

@@ -32,5 +32,20 @@ namespace GalbemexCore.Tests
             Assert.Equal("Hello", manager.GetText("Greeting", "en", "gb"));
             Assert.Equal("Missing", manager.GetText("Missing", "sv", "se"));
         }
+
+        [Fact]
+        public void TextsWithTheDocumentedLowercaseIdAreReadUnderTheirId()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "language.xml"),
+                "<Texts><LanguageText id='Greeting'><Text>Hello</Text></LanguageText><LanguageText id='Bye'><Text>Goodbye</Text></LanguageText></Texts>");
+            GlobalizationConfig.GetInstance().ResourceType = ResourceStorageType.Folder;
+            GlobalizationConfig.GetInstance().ResourceRootString = folder;
+            ResourceManager manager = new ResourceManager();
+
+            Assert.Equal("Hello", manager.GetText("Greeting", "en", "gb"));
+            Assert.Equal("Goodbye", manager.GetText("Bye", "en", "gb"));
+        }
     }
 }

@@ -107,8 +107,12 @@ namespace Galbemex.Core.Globalization
                             else
                             {
                                 // GetEntryAssembly returns null in hosts with no managed entry
-                                // point, such as ASP.NET, and this line then throws.
-                                m_resourceRoot = Assembly.GetEntryAssembly().GetName().Name;
+                                // point, such as ASP.NET, and the root then keeps its initial value.
+                                Assembly entryAssembly = Assembly.GetEntryAssembly();
+                                if (entryAssembly != null)
+                                {
+                                    m_resourceRoot = entryAssembly.GetName().Name;
+                                }
                             }
 
                         }

@@ -89,6 +89,7 @@ namespace Galbemex.Core.Gui.Wpf
 
 		private FrameworkElement m_targetElement=null;
 		private bool m_targetUnloaded=false;
+		private bool m_domainFromDefault=false;
 		private static PropertyChangedEventArgs m_Text_PropertyChangedArgs=new PropertyChangedEventArgs("Text");
 
 
@@ -160,13 +161,26 @@ namespace Galbemex.Core.Gui.Wpf
 		{
 			IProvideValueTarget target=serviceProvider.GetService(typeof(IProvideValueTarget)) as IProvideValueTarget;
 			
-			m_targetElement=target.TargetObject as FrameworkElement;
+			FrameworkElement targetElement=target.TargetObject as FrameworkElement;
+			if(targetElement!=null && m_targetElement!=null && m_targetElement!=targetElement)
+			{
+				TextBinding copy=new TextBinding();
+				copy.TextId=TextId;
+				copy.DomainName=m_domainFromDefault ? null : DomainName;
+				copy.Format=Format;
+				return copy.ProvideValue(serviceProvider);
+			}
+
+			m_targetElement=targetElement;
 			if(m_targetElement==null)
 				return this;
 
 			// The domain is resolved only once. A DefaultDomainName set later is not seen.
 			if(string.IsNullOrEmpty(DomainName))
+			{
 				DomainName=TextBinding.GetDefaultDomainName(m_targetElement);
+				m_domainFromDefault=true;
+			}
 
 			
 			m_targetElement.Loaded+=new RoutedEventHandler(targetElement_Loaded);

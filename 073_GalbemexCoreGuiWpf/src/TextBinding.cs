@@ -140,7 +140,12 @@ namespace Galbemex.Core.Gui.Wpf
         {
             System.Windows.Markup.IProvideValueTarget target = serviceProvider.GetService(typeof(System.Windows.Markup.IProvideValueTarget)) as System.Windows.Markup.IProvideValueTarget;
 
-            m_targetElement = target.TargetObject as FrameworkElement;
+            var element = target.TargetObject as FrameworkElement;
+            // An instance shared by several elements (templates, styles) serves only its first
+            // element; each further element gets its own copy.
+            if (m_targetElement != null && element != null && element != m_targetElement)
+                return new TextBinding { TextId = TextId, DomainName = m_domainFromTarget ? null : DomainName, Format = Format }.ProvideValue(serviceProvider);
+            m_targetElement = element;
             // Returning the extension itself means no binding, domain lookup or event hookup
             // happens for this target.
             if (m_targetElement == null)
@@ -149,7 +154,10 @@ namespace Galbemex.Core.Gui.Wpf
             // The domain is resolved once here, so later changes to an ancestor's
             // DefaultDomainName are not picked up.
             if (string.IsNullOrEmpty(DomainName))
+            {
                 DomainName = GetDefaultDomainName(m_targetElement);
+                m_domainFromTarget = true;
+            }
 
             m_targetElement.Loaded += targetElement_Loaded;
             m_targetElement.Unloaded += targetElement_Unloaded;
@@ -203,5 +211,6 @@ namespace Galbemex.Core.Gui.Wpf
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         FrameworkElement m_targetElement = null;
         bool m_targetUnloaded = false;
+        bool m_domainFromTarget = false;
     }
 }

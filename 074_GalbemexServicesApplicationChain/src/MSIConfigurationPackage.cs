@@ -64,7 +64,7 @@ namespace Galbemex.Services.ApplicationChainer
             get
             {
                 var sb = new StringBuilder("{");
-                sb.Append(ProductGuid.ToString());
+                sb.Append(ProductGuid.ToString().ToUpperInvariant());
                 sb.Append("}");
 
                 return sb.ToString();

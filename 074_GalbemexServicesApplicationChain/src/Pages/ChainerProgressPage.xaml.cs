@@ -495,6 +495,7 @@ namespace Galbemex.Services.ApplicationChainer.Pages
 			//remove old items
 			listRemove.Items.Clear();
 			listInstall.Items.Clear();
+			m_packagesToPanel.Clear();
 
 			// Hidden packages and packages with neither install nor uninstall get no row, and they
 			// are not counted in m_packagesToPanel.

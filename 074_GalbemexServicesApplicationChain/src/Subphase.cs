@@ -95,9 +95,9 @@ namespace Galbemex.Services.ApplicationChainer
       /// <returns>Hash code.</returns>
       public override int GetHashCode()
       {
-         // The hash uses the culture-sensitive, case-sensitive string hash, which is not aligned
+         // The hash uses the ordinal case-insensitive string hash, which is aligned
          // with Equals ignoring case.
-         return SubphaseOrdinal.GetHashCode() ^ PhaseName.GetHashCode();
+         return SubphaseOrdinal.GetHashCode() ^ StringComparer.OrdinalIgnoreCase.GetHashCode(PhaseName);
       }
 
       private void AssignPhaseName(string phaseName)

@@ -193,8 +193,14 @@ namespace Galbemex.Services.CloudLink.Library.Installer
             try
             {
                 SslClientHelper.OverrideValidation();
-                response = func();
-                SslClientHelper.RestoreValidation();
+                try
+                {
+                    response = func();
+                }
+                finally
+                {
+                    SslClientHelper.RestoreValidation();
+                }
                 return response;
             }
             catch (FaultException ex)

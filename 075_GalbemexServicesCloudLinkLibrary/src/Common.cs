@@ -90,14 +90,21 @@ namespace Galbemex.Services.CloudLink.Library.Installer
         }
 
         /// <summary>
-        /// The result depends only on this method's own chain check and subject test, not on the
-        /// chain or policy errors passed in.
+        /// The result depends on this method's own chain check and subject test, and on the
+        /// name mismatch or missing certificate policy errors passed in.
         /// </summary>
         public static bool ValidateServerCert(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error)
         {
             bool res = true;
 
-            var chainpolicy = new X509ChainPolicy { RevocationMode = X509RevocationMode.NoCheck };
+            if ((error & (SslPolicyErrors.RemoteCertificateNameMismatch | SslPolicyErrors.RemoteCertificateNotAvailable)) != 0)
+            {
+                _logger.Log(" Certificate name does not match host or certificate missing");
+                return false;
+            }
+
+            // A revoked certificate fails; one whose revocation status cannot be fetched passes.
+            var chainpolicy = new X509ChainPolicy { RevocationMode = X509RevocationMode.Online, VerificationFlags = X509VerificationFlags.IgnoreEndRevocationUnknown | X509VerificationFlags.IgnoreCertificateAuthorityRevocationUnknown };
             var x509Cert = (X509Certificate2)cert;
 
             // True makes the validator use the machine certificate context.

@@ -433,6 +433,7 @@ namespace Galbemex.Services.Installer.EmbeddedUI
             if (m_changePageRequestTriggered)
             {
                 m_changePageRequestTriggered = false;
+                m_callingOnEnter = false;
             }
             else
             {

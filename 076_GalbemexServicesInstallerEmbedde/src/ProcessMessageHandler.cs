@@ -139,9 +139,9 @@ namespace Galbemex.Services.Installer.EmbeddedUI
                                                  MessageButtons buttons)
         {
             const int positionFirstPid = 2;
-            // Restart Manager records use 3 fields per process, so ids are read at fields 2, 5, 8
-            // and onward.
-            const int offsetNextPid = 3;
+            // Restart Manager records use 2 fields per process, id and name, so ids are read at
+            // fields 2, 4, 6 and onward.
+            const int offsetNextPid = 2;
 
             var result = ResolveFilesInUse(messageRecord, messageType, buttons, positionFirstPid, offsetNextPid);
             return result;
@@ -316,8 +316,8 @@ namespace Galbemex.Services.Installer.EmbeddedUI
 
             int pid;
             // Fields are walked in fixed strides from positionFirstPid up to and including
-            // FieldCount, since record fields are 1-based. FilesInUse uses stride 2 and
-            // RMFilesInUse stride 3; with 8 fields and stride 2 the fields read are 2, 4, 6 and 8.
+            // FieldCount, since record fields are 1-based. FilesInUse and RMFilesInUse both use
+            // stride 2; with 8 fields and stride 2 the fields read are 2, 4, 6 and 8.
             for (var i = positionFirstPid; i <= messageRecord.FieldCount; i += offsetNextPid)
             {
                 if (messageRecord[i].ToString() == String.Empty)

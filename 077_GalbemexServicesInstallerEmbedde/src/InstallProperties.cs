@@ -447,6 +447,7 @@ namespace Galbemex.Services.Installer.EmbeddedUI.Base
             XmlTextWriter xmlTextWriter = null;
             try
             {
+                Directory.CreateDirectory(Path.GetDirectoryName(fileName));
                 // A null encoding makes the writer use UTF-8 and leave out the XML declaration.
                 xmlTextWriter = new XmlTextWriter(fileName, null) { Formatting = Formatting.Indented };
                 xmlTextWriter.WriteStartElement(xmlRoot);

@@ -276,7 +276,7 @@ namespace Galbemex.Services.Installer.EmbeddedUI.Base
         /// </summary>
         public string TitleText
         {
-            get { return GetValue(TitleTextProperty).ToString(); }
+            get { return (string)GetValue(TitleTextProperty); }
             set { SetValue(TitleTextProperty, value); }
         }
         

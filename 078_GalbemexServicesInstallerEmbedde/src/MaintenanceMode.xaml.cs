@@ -112,13 +112,17 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
             // IsChecked is a nullable bool; only a definite true on a visible button yields "1".
             InstallProperties.Instance.SetProperty(ChangePropertyName, EnabledChange && radioButtonChange.IsChecked.HasValue && radioButtonChange.IsChecked.Value ? "1" : string.Empty);
             InstallProperties.Instance.SetProperty(RepairPropertyName, EnabledRepair && radioButtonRepair.IsChecked.HasValue && radioButtonRepair.IsChecked.Value ? "1" : string.Empty);
-            // REMOVE is only set here, never cleared, so going back and picking another option
-            // leaves REMOVE=ALL from an earlier visit in place.
+            // REMOVE is set when uninstall is chosen and cleared otherwise, so going back and
+            // picking another option does not leave REMOVE=ALL from an earlier visit in place.
             if (EnabledUninstall && radioButtonUninstall.IsChecked.HasValue && radioButtonUninstall.IsChecked.Value == true)
             {
                 // The literal "REMOVE" is used, not UnistallPropertyName, so changing that
                 // property does not redirect this value.
                 InstallProperties.Instance.SetProperty("REMOVE", "ALL");
+            }
+            else
+            {
+                InstallProperties.Instance.SetProperty("REMOVE", string.Empty);
             }
         }
 

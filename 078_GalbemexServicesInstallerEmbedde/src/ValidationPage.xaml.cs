@@ -60,6 +60,7 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
         /// row.
         /// </summary>
         private bool m_firstIssueSelected;
+        private readonly HashSet<BackgroundWorker> m_pendingDetections = new HashSet<BackgroundWorker>();
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ValidationPage"/> class.
@@ -275,6 +276,7 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
         /// <param name="context">The context.</param>
         protected override void OnLeaveCore(IPageChangedContext context)
         {
+            this.m_pendingDetections.Clear();
             // The manager is null when initialization failed or has not yet completed.
             if (this.m_validatorManager != null)
             {
@@ -406,6 +408,8 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
         /// </summary>
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            this.m_pleasWait.Dispatcher.Invoke(new Action(() => this.m_pleasWait.Close()));
+
             // On failure the ready flag stays false, so ValidatePageInput keeps refusing the page.
             if (e.Error != null)
             {
@@ -423,8 +427,6 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
             this.m_validatorManager = result;
 
             this.PostInitialization();
-
-            this.m_pleasWait.Dispatcher.Invoke(new Action(() => this.m_pleasWait.Close()));
         }
 
         /// <summary>
@@ -438,6 +440,7 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
 
             this.m_firstIssueSelected = false;
             this.listIssues.Items.Clear();
+            this.m_pendingDetections.Clear();
 
             try
             {
@@ -451,6 +454,7 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
 
                         // The completion handler runs on the UI thread only after this method
                         // returns, so the row added below will already exist when it looks for it.
+                        this.m_pendingDetections.Add(bw);
                         bw.RunWorkerAsync(issue);
 
                         TextBlock tb = new TextBlock
@@ -500,6 +504,7 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
         /// </summary>
         private void IssueDetect_Completed(object sender, RunWorkerCompletedEventArgs e)
         {
+            bool lastDetection = this.m_pendingDetections.Remove(sender as BackgroundWorker) && this.m_pendingDetections.Count == 0;
             Issue issue = e.Result as Issue;
             if (issue == null)
             {
@@ -527,6 +532,11 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
             {
                 this.listIssues.SelectedItem = panel;
                 this.m_firstIssueSelected = true;
+            }
+
+            if (lastDetection)
+            {
+                this.CheckGoToNext(this.m_enterContext);
             }
         }
 
@@ -679,16 +689,22 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
         /// </summary>
         private void ValidationPageLoaded(object sender, RoutedEventArgs e)
         {
+            if (this.m_validatorManager == null)
+            {
+                return;
+            }
+
             this.GenerateIssues();
-            this.CheckGoToNext(this.m_enterContext);
+            if (this.m_pendingDetections.Count == 0)
+            {
+                this.CheckGoToNext(this.m_enterContext);
+            }
         }
 
         private void CheckGoToNext(IPageChangedContext context)
         {
-            // Issue states are read after this pause, while detection workers may still be
-            // running. The UI thread is held for the whole pause, so no icon appears until it
-            // ends.
-            Thread.Sleep(5000);
+            // Called once every detection worker of the current list has finished, so the issue
+            // states read here are final.
             // Uses the same failure rule as ValidatePageInput. The page moves on only when no
             // issue counts as failed.
             if (this.GoToNextIfSuccess && this.m_validatorManager.Issues.Count(i => i.State != IssueState.Success && this.IssuesIdToBeDisplayed.Contains(i.Id) || (this.IssuesIdToBeDisplayed.Count < 1 && i.State != IssueState.Success)) == 0)

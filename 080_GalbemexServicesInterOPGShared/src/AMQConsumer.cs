@@ -59,18 +59,19 @@ namespace Galbemex.Services.InterOPG.Shared
         }
 
         /// <summary>
-        /// Marks closing first so late callbacks skip work, then detaches and closes, and blocks
-        /// until running handlers return, polling every 100 ms.
+        /// Marks closing first so late callbacks skip work, then detaches, blocks until running
+        /// handlers return, polling every 100 ms, and closes.
         /// </summary>
         public void Close()
         {
             m_isClosing = true;
             consumer.Listener -= OnMessage;
-            consumer.Close();
-            session.Close();
 
             while (IsProcessing)
                 System.Threading.Thread.Sleep(100);
+
+            consumer.Close();
+            session.Close();
 
             m_isClosed = true;
         }
@@ -80,6 +81,7 @@ namespace Galbemex.Services.InterOPG.Shared
         /// </summary>
         private void OnMessage(IMessage receivedMsg)
         {
+            m_processingCounter.Increment();
             try
             {
                 if (!m_isClosed && !m_isClosing)
@@ -98,6 +100,10 @@ namespace Galbemex.Services.InterOPG.Shared
                 // message from looping at full speed.
                 session.Rollback();
                 System.Threading.Thread.Sleep(m_receiveUtility.DelayAfterRollback);
+            }
+            finally
+            {
+                m_processingCounter.Decrement();
             }
 
         }

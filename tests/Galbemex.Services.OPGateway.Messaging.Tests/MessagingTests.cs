@@ -38,6 +38,21 @@ namespace Galbemex.Services.OPGateway.Messaging.Tests
             protected override void Process(IntegrationMessage msg) => Received.Add(msg);
         }
 
+        class SlowReceiver : Mr.IPPReceiveFromMR_AMQUtility
+        {
+            public readonly ManualResetEventSlim Started = new ManualResetEventSlim();
+            public int Processed;
+
+            public SlowReceiver(string queue) : base(queue, Broker, 1) { }
+
+            public override void Process(Mr.IntegrationMessage msg)
+            {
+                Started.Set();
+                Thread.Sleep(1000);
+                Interlocked.Increment(ref Processed);
+            }
+        }
+
         static Mr.IntegrationMessage Receive(QueueReceiver receiver)
         {
             Assert.True(receiver.Received.TryTake(out var message, 15000), "nothing received");
@@ -91,6 +106,26 @@ namespace Galbemex.Services.OPGateway.Messaging.Tests
             Assert.Equal("North", c.ApplicationDefinedProperties.Single().Value); // the null-valued property is not sent
             Assert.Equal("text body", message.MessageBody);
             Assert.Equal(new byte[] { 1, 2, 3 }, message.BinaryMessageBody);
+        }
+
+        [Fact]
+        public void InterOpgReceiverClosedWhileProcessingCommitsTheMessage()
+        {
+            string queue = "test.mr." + Guid.NewGuid().ToString("N");
+            var sender = new Mr.IPPSendToMR_AMQUtility(queue, Broker);
+            sender.SendTransactedMessages(new[] { new Mr.IntegrationMessage(new Mr.MessageRouterContext(7, "Order", "xml", Guid.NewGuid().ToString()), "body") });
+            sender.CloseConnection();
+            var receiver = new SlowReceiver(queue);
+            receiver.Open();
+            Assert.True(receiver.Started.Wait(15000), "nothing received");
+
+            receiver.Close();
+
+            Assert.Equal(1, receiver.Processed);
+            var next = new QueueReceiver(queue, Broker);
+            next.Open();
+            Assert.False(next.Received.TryTake(out _, 3000), "the message came again");
+            next.Close();
         }
 
         [Fact]

@@ -119,6 +119,7 @@ namespace Galbemex.Services.InterOPG.Shared.Utilities
       }
       catch (NMSException)
       {
+        session.Rollback ();
         throw;
       }
       catch (Exception)

@@ -307,11 +307,10 @@ namespace Galbemex.Services.OPGateway.Library.Installer
         {
             try
             {
-                // The custom server-certificate check applies only while func runs; if func
-                // throws, RestoreValidation is skipped and the override stays in place.
+                // The custom server-certificate check applies only while func runs; it is
+                // restored in the finally block whether or not func throws.
                 Common.OverrideValidation();
                 var retVal = func.Invoke();
-                Common.RestoreValidation();
                 return retVal;
             }
             catch (FaultException ex)
@@ -343,6 +342,10 @@ namespace Galbemex.Services.OPGateway.Library.Installer
             catch (CommunicationException)
             {
                 throw new IPPException("116", "Could not connect to Registration Authority.");
+            }
+            finally
+            {
+                Common.RestoreValidation();
             }
         }
         /// <summary>

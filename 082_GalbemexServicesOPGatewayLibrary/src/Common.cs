@@ -35,10 +35,11 @@ namespace Galbemex.Services.OPGateway.Library.Installer
 		}
 
         /// <summary>
-        /// Holds a single saved callback; nested overrides replace it with the already-overridden
-        /// callback, so an inner restore does not bring back the original.
+        /// Holds a single saved callback; only the outermost of nested overrides saves it, and only
+        /// the outermost restore brings it back.
         /// </summary>
         private static RemoteCertificateValidationCallback _orgCallback;
+        private static int _overrideDepth;
 
         /// <summary>
         /// To override the certificate validation
@@ -47,7 +48,10 @@ namespace Galbemex.Services.OPGateway.Library.Installer
         {
             // The callback is process-wide on ServicePointManager, so while overridden it affects
             // every HTTPS call in the process, not just this client.
-            _orgCallback = ServicePointManager.ServerCertificateValidationCallback;
+            if (_overrideDepth++ == 0)
+            {
+                _orgCallback = ServicePointManager.ServerCertificateValidationCallback;
+            }
             ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(ValidateServerCert);
         }
 
@@ -56,6 +60,11 @@ namespace Galbemex.Services.OPGateway.Library.Installer
         /// </summary>
         public static void RestoreValidation()
         {
+            // An inner restore of a nested override keeps the outer override in place.
+            if (_overrideDepth > 0 && --_overrideDepth > 0)
+            {
+                return;
+            }
             ServicePointManager.ServerCertificateValidationCallback = _orgCallback;
         }
 
@@ -118,13 +127,20 @@ namespace Galbemex.Services.OPGateway.Library.Installer
         /// <returns>true indicating the success of the validation</returns>
         public static bool ValidateServerCert(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error)
         {
-            // The policy's errors parameter is ignored; trust rests only on the chain check and
-            // the subject test below.
+            // A name mismatch or missing certificate in the policy's errors fails; otherwise trust
+            // rests on the chain check and the subject test below.
             var ok = true;
+            if ((error & (SslPolicyErrors.RemoteCertificateNameMismatch | SslPolicyErrors.RemoteCertificateNotAvailable)) != 0)
+            {
+                _logger.Log(" Certificate name does not match host or certificate missing");
+                return false;
+            }
             // create and init new validator
             var validator = new X509ChainPolicy();
-            // Revocation validation is disabled
-            validator.RevocationMode = X509RevocationMode.NoCheck;
+            // Revocation is checked online; a revoked certificate fails, one whose revocation
+            // status cannot be fetched passes.
+            validator.RevocationMode = X509RevocationMode.Online;
+            validator.VerificationFlags = X509VerificationFlags.IgnoreEndRevocationUnknown | X509VerificationFlags.IgnoreCertificateAuthorityRevocationUnknown;
 
             // This cast throws InvalidCastException if cert is not an X509Certificate2, and that
             // happens outside the try block.

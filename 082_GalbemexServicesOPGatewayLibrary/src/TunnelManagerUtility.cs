@@ -326,7 +326,6 @@ namespace Galbemex.Services.OPGateway.Library.Installer
                 Common.OverrideValidation();
 
                 var v_result = func();
-                Common.RestoreValidation();
                 return v_result;
             }
             catch (FaultException e)
@@ -354,6 +353,10 @@ namespace Galbemex.Services.OPGateway.Library.Installer
             catch (CommunicationException)
             {
                 throw new IPPException("117", "Could not connect to Tunnel Manager.");
+            }
+            finally
+            {
+                Common.RestoreValidation();
             }
         }
 

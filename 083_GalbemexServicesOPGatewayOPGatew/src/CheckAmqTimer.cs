@@ -65,11 +65,13 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                 {
                     if (m_activeMQService.IsActiveMQServiceRunning())
                     {
-                        // Waits in one-second steps with no limit, so the timer blocks until the
-                        // service reports started.
-                        while (!m_activeMQService.IsActiveMQServiceStarted())
+                        // Checks once per tick; until the service reports started, the status stays
+                        // Stopped so consumers are not attached and the next tick checks again.
+                        if (!m_activeMQService.IsActiveMQServiceStarted())
                         {
-                            Thread.Sleep(new TimeSpan(0, 0, 1));
+                            OpgServiceSettings.ActiveMQInstalled = OpgServiceSettings.ActiveMQStatus.Stopped;
+                            OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Warning, "ActiveMQ running, not started yet");
+                            return;
                         }
                         OpgServiceSettings.ActiveMQInstalled = OpgServiceSettings.ActiveMQStatus.Started;
                         OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Warning, "ActiveMQ started");

@@ -19,8 +19,8 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
         public Logger LoggerOpg { get; set; }
 
         /// <summary>
-        /// Any failure here is swallowed and LoggerOpg stays null, so a later logging call would
-        /// throw NullReferenceException.
+        /// Any failure here is swallowed and LoggerOpg is still obtained, so later logging calls
+        /// do not fail.
         /// </summary>
         public OpgLogger(string instanceName)
         {
@@ -33,7 +33,10 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             }
             catch (Exception)
             {
-                
+                if (LoggerOpg == null)
+                {
+                    LoggerOpg = LogManager.GetLogger("OPGatewayService");
+                }
             }
         }
 
@@ -88,9 +91,9 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                 if (File.Exists(pathService))
                 {
                     var xmlDocService = ConfigUtil.MapConfigFile(pathService);
-                    // Throws if the LogLevel key is missing; the constructor's catch then leaves
-                    // the logger unset.
-                    string logLevelString = xmlDocService.AppSettings.Settings["LogLevel"].Value;
+                    // A missing LogLevel key falls through to the default of Info.
+                    var logLevelSetting = xmlDocService.AppSettings.Settings["LogLevel"];
+                    string logLevelString = logLevelSetting != null ? logLevelSetting.Value : String.Empty;
                     Console.WriteLine(logLevelString.ToUpperInvariant());
 
 

@@ -185,13 +185,11 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
 
             if (httpProxyConfig.UseProxy)
             {
-                // The presence of ssh_exe is tested in the exe config but its value is read from
-                // the instance config. If only the exe config has the key, the Value access gets
-                // null from the indexer and throws.
+                // Both the presence and the value of ssh_exe are read from the exe config.
                 string zennoniaExe = configOPG.AppSettings.Settings["ssh_exe"] == null ? Path.Combine(OPGExeDirName, @"Zennonia SSH Client\stnlc.exe") :
                     Path.Combine(
                     OPGExeDirName,
-                    m_config.AppSettings.Settings["ssh_exe"].Value);
+                    configOPG.AppSettings.Settings["ssh_exe"].Value);
 
                 string sshConfigFile = Path.Combine(
                     DirName,

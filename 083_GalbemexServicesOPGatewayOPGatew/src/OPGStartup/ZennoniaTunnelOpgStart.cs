@@ -154,7 +154,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService.OPGStartup
 
             ProcessStartInfo processInfo = this.CreateProcessStartInfo(forTesting, opgIsRunningAsAService);
 
-            using (Process tunnel = new Process())
+            Process tunnel = new Process();
             {
                 tunnel.StartInfo = processInfo;
                 try
@@ -197,10 +197,15 @@ namespace Galbemex.Services.OPGateway.OPGatewayService.OPGStartup
                     this.Logger.Log(LogLevel.Error, string.Format("Error at start stnlc process:{0}{1}", Environment.NewLine, exc));
                 }
 
-                // This does nothing for the real tunnel, and returns int.MinValue. The using block
-                // then disposes only the Process handle, and the started client keeps running; its
-                // id is kept in m_tunnelId.
+                // This does nothing for the real tunnel, and returns int.MinValue. The Process
+                // handle is disposed below unless its output is still being read, and the started
+                // client keeps running; its id is kept in m_tunnelId.
                 result = this.TryKillTestTunnelIfNotExisted(forTesting, tunnel);
+            }
+
+            if (forTesting || opgIsRunningAsAService)
+            {
+                tunnel.Dispose();
             }
 
             return result;
@@ -368,12 +373,17 @@ namespace Galbemex.Services.OPGateway.OPGatewayService.OPGStartup
 
                 this.Logger.Log(LogLevel.Trace, "BS ssh should be up now. Test connection.");
 
-                if (Common.CheckConnection("localhost", localport, true))
+                try
                 {
-                    // The probe tunnel is killed only when the check succeeds. If the check fails,
-                    // the probe process is left running.
+                    if (Common.CheckConnection("localhost", localport, true))
+                    {
+                        result = true;
+                    }
+                }
+                finally
+                {
+                    // The probe tunnel is killed whatever the result of the check.
                     t.KillSshCmdTree();
-                    result = true;
                 }
             }
             catch (Exception ex)

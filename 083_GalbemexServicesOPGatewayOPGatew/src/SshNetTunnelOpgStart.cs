@@ -85,11 +85,11 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             var extraSsh = new ExtraSshCommand();
             if (!string.IsNullOrWhiteSpace(m_customParams))
             {
-                // Collapsing "--" to "-" first and then doubling every "-" normalises both
-                // "-proxy" and "--proxy" to "--proxy" for the parser. It also doubles hyphens
-                // inside values, so a value containing "-" reaches the parser changed.
-                m_customParams = m_customParams.Replace("--", "-").Trim();
-                m_customParams = m_customParams.Replace("-", "--").Trim();
+                // Prefixing a "-" to every token that starts with a single "-" normalises both
+                // "-proxy" and "--proxy" to "--proxy" for the parser. Hyphens inside values are
+                // left as they are.
+                m_customParams = string.Join(" ", m_customParams.Trim().Split(' ')
+                    .Select(a => a.StartsWith("-") && !a.StartsWith("--") ? "-" + a : a));
                 var args = m_customParams.Split(' ');
                 using (var parser = new CommandLine.Parser(with =>
                 {

@@ -241,7 +241,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
             CheckConfigSetting(opgInstance, @"ToMRQueueNoListeners");
             CheckConfigSetting(opgInstance, @"SendReceiveTimeout");
             CheckConfigSetting(opgInstance, @"HasOPQueuesRegistered");
-            if (OpgVersion < new Version(@"6.3"))
+            if (OpgVersion == null || OpgVersion < new Version(@"6.3"))
             {
                 return m_okConfigall;
             }
@@ -534,7 +534,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
         private bool CheckNocred(OPGInstance opgInstance)
         {
             // Instances older than 7.4 are always treated as configured with credentials.
-            if (OpgVersion < new Version(@"7.4"))
+            if (OpgVersion == null || OpgVersion < new Version(@"7.4"))
             {
                 return false;
             }

@@ -1319,13 +1319,20 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
         private bool ValidateServerCert(object sender, X509Certificate cert, X509Chain chain,
             SslPolicyErrors error)
         {
-            // The chain is checked with revocation checking turned off. The first argument to
-            // CreateChainTrustValidator selects the machine context, which ties this to the store
-            // written by AddRootCertif. A chain failure returns false before the subject name is
-            // looked at.
+            // A certificate for another host name is refused. The chain is checked with online
+            // revocation checking; a revoked certificate fails, one whose revocation status cannot
+            // be fetched passes. The first argument to CreateChainTrustValidator selects the
+            // machine context, which ties this to the store written by AddRootCertif. A chain
+            // failure returns false before the subject name is looked at.
+            if ((error & SslPolicyErrors.RemoteCertificateNameMismatch) != 0)
+            {
+                m_logger.Debug("Certificate name does not match host");
+                return false;
+            }
             bool isValid = false;
             X509ChainPolicy policy = new X509ChainPolicy();
-            policy.RevocationMode = X509RevocationMode.NoCheck;
+            policy.RevocationMode = X509RevocationMode.Online;
+            policy.VerificationFlags = X509VerificationFlags.IgnoreEndRevocationUnknown | X509VerificationFlags.IgnoreCertificateAuthorityRevocationUnknown;
             X509Certificate2 cval = (System.Security.Cryptography.X509Certificates.X509Certificate2)cert;
             X509CertificateValidator val = X509CertificateValidator.CreateChainTrustValidator(true, policy);
 
@@ -1684,6 +1691,13 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
             {
                 VI_progressBarCheck.Visibility = Visibility.Collapsed;
 
+                if (param1.Error != null)
+                {
+                    m_logger.Error(param1.Error.ToString());
+                    ShowResult("Check run stopped with an error: " + param1.Error.Message, Brushes.Red);
+                    m_ok = 2;
+                }
+
                 var paragraph = new Paragraph();
 
                 foreach (var item in m_result)
@@ -1799,6 +1813,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
             catch (Exception ex)
             {
                 m_logger.Error(ex.Message);
+                throw;
             }
         }
 
@@ -2183,9 +2198,14 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
         private void VI_btnSelectLog_Click(object sender, RoutedEventArgs e)
         {
             OpenFileDialog fileDialog = new OpenFileDialog();
-            // m_opgVersion is set only by a check run that found an installed product, and it must
-            // be non-null here. Example: version 5.3.x opens
+            // m_opgVersion is set only by a check run that found an installed product. Without it
+            // no log folder is known. Example: version 5.3.x opens
             // "<CommonApplicationData>\...\5.3\Logging\log\".
+            if (m_opgVersion == null)
+            {
+                MessageBox.Show("OPG version is unknown. Please run the check first.", "Error");
+                return;
+            }
             var logFolder = string.Format("{0}\\Galbemex\\OPGatewayService\\{1}.{2}\\Logging\\log\\", Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), m_opgVersion.Major, m_opgVersion.Minor);
             fileDialog.InitialDirectory = logFolder;
             fileDialog.DefaultExt = ".log";
@@ -2456,6 +2476,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
             m_connectionSettings.Ip = IPTB.Text;
             m_connectionSettings.Port = PortTB.Text;
             m_connectionSettings.User = ProxyUserTB.Text;
+            var proxyPassword = ProxyPasswordTB.Password;
 
             VI_btnRunCheck.IsEnabled = false;
             ConnectionSP.IsEnabled = false;
@@ -2486,9 +2507,9 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
 
                     // An empty password box leaves the loaded Password and PasswordEncrypted
                     // unchanged, so clearing the box does not clear the stored password.
-                    if (!string.IsNullOrEmpty(ProxyPasswordTB.Password))
+                    if (!string.IsNullOrEmpty(proxyPassword))
                     {
-                        m_connectionSettings.Password = ProxyPasswordTB.Password;
+                        m_connectionSettings.Password = proxyPassword;
 
                         var customerId = opgInstance.GetOPGConfigSettingValue("OPGID");
                         var certFilepath = Path.Combine(opgInstance.InstanceDir, "OPGCert.pfx");
@@ -2525,7 +2546,15 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
                 VI_progressBarCheck.Visibility = Visibility.Collapsed;
                 VI_btnRunCheck.IsEnabled = true;
                 ConnectionSP.IsEnabled = true;
-                MessageBox.Show("OPG service restarted");
+                if (param1.Error != null)
+                {
+                    m_logger.Error(param1.Error.ToString());
+                    MessageBox.Show(param1.Error.Message, "Error");
+                }
+                else
+                {
+                    MessageBox.Show("OPG service restarted");
+                }
             };
             worker.RunWorkerAsync();
         }

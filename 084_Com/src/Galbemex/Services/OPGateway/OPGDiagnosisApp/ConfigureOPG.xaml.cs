@@ -210,7 +210,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp {
             var instList = CheckMachineUtility.GetOPGInstances();
             OPGInstance inst = instList.Find(a => String.IsNullOrEmpty(a.InstName));
             // enable button if no credentials configured
-            VI_btnCheck.IsEnabled = inst.IsNoCredInstall();
+            VI_btnCheck.IsEnabled = inst != null && inst.IsNoCredInstall();
             VI_btnSaveResult.IsEnabled = true;
             EnableTabs();
         }

@@ -211,7 +211,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
         var destinationFile = Path.Combine(dir, Path.GetFileName(file));
         File.Copy(file, destinationFile, true);
       }
-      foreach (var file in Directory.GetFiles(path, "opgid-", SearchOption.AllDirectories))
+      foreach (var file in Directory.GetFiles(path, "opgid-*", SearchOption.AllDirectories))
       {
         var destinationFile1 = Path.Combine(dir, Path.GetFileName(file));
         File.Copy(file, destinationFile1, true);

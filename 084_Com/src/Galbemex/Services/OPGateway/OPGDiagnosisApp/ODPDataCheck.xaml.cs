@@ -207,6 +207,12 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
                 var cert = new System.Security.Cryptography.X509Certificates.X509Certificate2(Convert.FromBase64String(opgCert.publicKey));
                 string uploadedCert = cert.SubjectName.Name;
 
+                if (_MOPGCert == null || _MOPGCert.OPGCertificate == null || _MOPGCert.OPGID == null || _MOPGCert.OPGID.Length < 30)
+                {
+                    ShowResult("The VCG certificate is not available, so it cannot be compared. ODP Uploaded certificate: " + uploadedCert, Brushes.Red);
+                    return;
+                }
+
                 // The local certificate is opened with the first 30 characters of the gateway ID
                 // as its password, so OPGID must be at least 30 characters long. The flags load
                 // the key into the machine store and keep it there.
@@ -248,6 +254,11 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
 
                 TunnelDto tunnelDto = jsonSerializer.Deserialize<TunnelDto>(result);
                 string mappedOpGId = tunnelDto.OpgId;
+                if (_MOPGCert == null)
+                {
+                    ShowResult("The VCG certificate is not available, so the local OPGID is unknown. Mapped OPGID: " + mappedOpGId + ".", Brushes.Red);
+                    return;
+                }
                 // The IDs are compared with ordinal, case-sensitive string equality.
                 if (_MOPGCert.OPGID == mappedOpGId)
                     ShowResult("This VCG tunnel is mapped to the application instance", Brushes.Green);
@@ -292,9 +303,9 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
             var opgUri = new Uri(_MOPGAddress);
 
             // Protocol, payload and company ID are concatenated into the path without encoding.
-            // The format placeholders only cover scheme, host, port and instance name.
-            Uri uri = new Uri(string.Format("{3}://{0}:{1}/OPGatewayService{2}/OPGatewayServiceRouteOPODRest/destinations/" + _MMsgProtocol + "/" + _MMsgPayload + "/" + _MMsgExtCompanyId
-                                            , opgUri.Host, opgUri.Port, _MInstName, opgUri.Scheme));
+            // They are passed as format arguments after scheme, host, port and instance name.
+            Uri uri = new Uri(string.Format("{3}://{0}:{1}/OPGatewayService{2}/OPGatewayServiceRouteOPODRest/destinations/{4}/{5}/{6}"
+                                            , opgUri.Host, opgUri.Port, _MInstName, opgUri.Scheme, _MMsgProtocol, _MMsgPayload, _MMsgExtCompanyId));
 
             string result = await MakeGetRestCall(_MODPclient, uri);
             if (result != null)
@@ -327,8 +338,8 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
             _MRegQueuesErrMsg = string.Empty;
             var opgUri = new Uri(_MOPGAddress);
 
-            Uri uri = new Uri(string.Format("{3}://{0}:{1}/OPGatewayService{2}/OPGatewayServiceRouteOPODRest/company/" + _MMsgExtCompanyId
-                                            , opgUri.Host, opgUri.Port, _MInstName, opgUri.Scheme));
+            Uri uri = new Uri(string.Format("{3}://{0}:{1}/OPGatewayService{2}/OPGatewayServiceRouteOPODRest/company/{4}"
+                                            , opgUri.Host, opgUri.Port, _MInstName, opgUri.Scheme, _MMsgExtCompanyId));
 
             string result = await MakeGetRestCall(_MODPclient, uri);
             if (result != null)

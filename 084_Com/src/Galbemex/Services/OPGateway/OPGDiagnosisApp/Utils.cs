@@ -98,7 +98,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
         /// <summary>
         /// All instances are stopped before any is started. The gap is 10 s, and there is another
         /// 40 s after the starts, so this blocks the calling thread for at least 50 s. An exception
-        /// is only written to the console, so the remaining instances are not stopped or started.
+        /// is written to the console and rethrown, so the remaining instances are not stopped or started.
         /// </summary>
         public static void RestartOPG()
         {
@@ -120,6 +120,7 @@ namespace Galbemex.Services.OPGateway.OPGDiagnosisApp
             catch (Exception exc)
             {
                 Console.WriteLine(exc);
+                throw;
             }
         }
         /// <summary>

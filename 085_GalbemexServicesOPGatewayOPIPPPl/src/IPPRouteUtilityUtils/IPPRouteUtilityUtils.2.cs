@@ -68,7 +68,7 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.IPPRouteUtilityUtils
 
             var strArr = segments.Aggregate(string.Empty, (current, s1) => current + s1);
 
-            return string.Format("http://{0}:{1}{2}", opgAddress.Host, opgAddress.Port, strArr);
+            return string.Format("{0}://{1}:{2}{3}", opgAddress.Scheme, opgAddress.Host, opgAddress.Port, strArr);
         }
 
         public static string CreateOpOdRouterAddress(Uri opgAddress, string instanceName)

@@ -80,8 +80,8 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin
                 };
 
                 // Blocks the caller until the async call finishes; a failure inside the task
-                // surfaces as an AggregateException and so falls to the final catch.
-                DataResponse response = Task.Run(async () => await m_opgProxy.InvokeOD(request)).Result;
+                // surfaces as the original exception and reaches the matching catch.
+                DataResponse response = Task.Run(async () => await m_opgProxy.InvokeOD(request)).GetAwaiter().GetResult();
 
                 return TraceListUtil.LoadTraceList(response.Response);
             }

@@ -207,11 +207,15 @@ namespace Galbemex.Services.OPGateway.Shared
       // delete paths the port is not validated.
       string uri = "activemq:failover:(tcp://localhost:" + amqPort + ")";
       Logger.Log(LogLevel.Info, "Getting queues from " + uri);
-      IConnection connection = new NMSConnectionFactory(uri).CreateConnection();
-      // The connection must be started before the consumer can receive advisory messages.
-      connection.Start();
-      List<IQueue> localQueues = ActiveMQUtil.GetLocalQueues(connection.CreateSession());
-      connection.Stop();
+      List<IQueue> localQueues;
+      using (IConnection connection = new NMSConnectionFactory(uri).CreateConnection())
+      {
+        // The connection must be started before the consumer can receive advisory messages.
+        connection.Start();
+        using (ISession session = connection.CreateSession())
+          localQueues = ActiveMQUtil.GetLocalQueues(session);
+        connection.Stop();
+      }
       Logger.Log(LogLevel.Info, string.Format("Got {0} queues from {1}", (object) localQueues.Count, (object) uri));
       return localQueues.ToArray();
     }
@@ -384,10 +388,14 @@ namespace Galbemex.Services.OPGateway.Shared
     {
       string connString = "activemq:failover:(tcp://localhost:" + amqPort + ")";
       ActiveMQUtil.Logger.Log(LogLevel.Info, "Getting queues from " + connString);
-      IConnection connection = await new NMSConnectionFactory(connString).CreateConnectionAsync();
-      await connection.StartAsync();
-      List<IQueue> queueList = await ActiveMQUtil.GetLocalQueuesAsync(await connection.CreateSessionAsync());
-      await connection.StopAsync();
+      List<IQueue> queueList;
+      using (IConnection connection = await new NMSConnectionFactory(connString).CreateConnectionAsync())
+      {
+        await connection.StartAsync();
+        using (ISession session = await connection.CreateSessionAsync())
+          queueList = await ActiveMQUtil.GetLocalQueuesAsync(session);
+        await connection.StopAsync();
+      }
       ActiveMQUtil.Logger.Log(LogLevel.Info, string.Format("Got {0} queues from {1}", (object) queueList.Count, (object) connString));
       return queueList.ToArray();
     }

@@ -175,6 +175,9 @@ namespace Galbemex.Services.OPGateway.Shared
 		            queueToProcessMessage.MessageReadPropertyFilter.SetAll();
 		            queueToProcessMessage.PeekCompleted += queue_PeekCompleted;
 		            queueToProcessMessage.BeginPeek();
+		            int index = Array.IndexOf(Receivers, queue);
+		            if (index >= 0)
+		                Receivers[index] = queueToProcessMessage;
 
 		            opened = true;
 		        }

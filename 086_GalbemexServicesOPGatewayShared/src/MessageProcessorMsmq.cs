@@ -242,6 +242,9 @@ namespace Galbemex.Services.OPGateway.Shared
 					MessageQueue receiver = receive;
 					receiver.PeekCompleted += new PeekCompletedEventHandler(queue_PeekCompleted);
 					receiver.BeginPeek();
+					int index = Array.IndexOf(this.Receivers, queue);
+					if (index >= 0)
+						this.Receivers[index] = receiver;
 					connected = true;
 					Logger.Log(LogLevel.Debug, "MSMQ consumer reconnected to the queue");
 				}

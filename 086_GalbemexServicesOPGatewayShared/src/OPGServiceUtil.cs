@@ -138,7 +138,7 @@ namespace Galbemex.Services.OPGateway.Shared
 
                     // Non-success statuses arrive as a WebException and are skipped. Other
                     // exceptions stop the scan, and the response is never disposed.
-                    var response = (HttpWebResponse)await request.GetResponseAsync();
+                    var response = (HttpWebResponse)await request.GetResponseAsync().ConfigureAwait(false);
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
                         return i.ToString(CultureInfo.InvariantCulture);

@@ -37,11 +37,17 @@ namespace Galbemex.Services.OPGateway.Shared
             {
                 SslClientHelper.OverrideValidation();
 
-                String[] result = (await wrapperClientProxy.getRootCaCertificatesAsync(new RootCertificatesRequest())).@return;
+                String[] result;
+                try
+                {
+                    result = (await wrapperClientProxy.getRootCaCertificatesAsync(new RootCertificatesRequest())).@return;
 
-                wrapperClientProxy.Close();
-
-                SslClientHelper.RestoreValidation();
+                    wrapperClientProxy.Close();
+                }
+                finally
+                {
+                    SslClientHelper.RestoreValidation();
+                }
 
                 return result.ToList();
 

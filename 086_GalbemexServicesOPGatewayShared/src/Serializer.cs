@@ -143,7 +143,11 @@ namespace Galbemex.Services.OPGateway.Shared
             if (data == String.Empty)
                 return null;
 
-            DataContractSerializer xmlSerializer = GetSerializer(sessionID, wcfServiceWsdlUrl, interfaceName, type, new Type[] { });
+            // Known types resolve the i:type of a derived body; the root stays the type's own name,
+            // because no parsed element carries the prefixed root name "z:anyType" of GetSerializer.
+            DataContractSerializer xmlSerializer = (knownTypes == null || knownTypes.Length == 0) ?
+                GetSerializer(sessionID, wcfServiceWsdlUrl, interfaceName, type, knownTypes) :
+                new DataContractSerializer(type, knownTypes);
             using (StringReader sr = new StringReader(data.Trim()))
             using (XmlReader xr = new XmlTextReader(sr) { DtdProcessing = DtdProcessing.Prohibit })
             {

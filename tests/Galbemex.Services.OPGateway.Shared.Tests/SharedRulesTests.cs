@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using Galbemex.Services.MGOPGCommon.Shared.Exceptions;
 using Galbemex.Services.MGOPGCommon.Shared.Utilities;
@@ -78,6 +79,19 @@ namespace Galbemex.Services.OPGateway.Shared.Tests
                 store.Remove(certificate);
                 store.Close();
             }
+        }
+
+        [DataContract] public class Order { [DataMember] public int Id; }
+        [DataContract] public class RushOrder : Order { [DataMember] public string Due; }
+
+        [Fact]
+        public void Serializer_ReadsADerivedBodyThroughTheKnownTypes()
+        {
+            string data = "<z:anyType xmlns:z=\"http://schemas.microsoft.com/2003/10/Serialization/\" xmlns:i=\"http://www.w3.org/2001/XMLSchema-instance\" i:type=\"SharedRulesTests.RushOrder\" xmlns=\"http://schemas.datacontract.org/2004/07/Galbemex.Services.OPGateway.Shared.Tests\"><Id>3</Id><Due>today</Due></z:anyType>";
+
+            var order = (RushOrder)Serializer.Deserialize("s", "wsdl", "IOrders", data, typeof(object), new[] { typeof(RushOrder) });
+
+            Assert.Equal((3, "today"), (order.Id, order.Due));
         }
     }
 }

@@ -83,15 +83,22 @@ namespace Galbemex.Services.OPGateway.Shared
 			bool result = true;
 			X509ChainPolicy policy = new X509ChainPolicy
 			{
-				RevocationMode = X509RevocationMode.NoCheck
+				RevocationMode = X509RevocationMode.Online,
+				VerificationFlags = X509VerificationFlags.IgnoreEndRevocationUnknown | X509VerificationFlags.IgnoreCertificateAuthorityRevocationUnknown
 			};
 			// The cast throws if the certificate is not an X509Certificate2, and that happens
 			// outside the try block.
 			X509Certificate2 certificate = (X509Certificate2)cert;
-			// Chain trust is checked against the machine stores with revocation checking off. The
-			// SslPolicyErrors passed in are not consulted, so the result rests only on this chain
-			// check and the subject test.
+			// Chain trust is checked against the machine stores with online revocation checking; a
+			// revoked certificate fails, one whose revocation status cannot be fetched passes. Of
+			// the SslPolicyErrors passed in, a host-name mismatch is rejected; the rest of the
+			// result rests on this chain check and the subject test.
 			X509CertificateValidator validator = X509CertificateValidator.CreateChainTrustValidator(useMachineContext: true, policy);
+			if ((error & SslPolicyErrors.RemoteCertificateNameMismatch) != 0)
+			{
+				m_logger.Log(LogLevel.Error, " Certificate name does not match host");
+				return false;
+			}
 			try
 			{
 				m_logger.Log(LogLevel.Debug, " Trying to verify certificate");

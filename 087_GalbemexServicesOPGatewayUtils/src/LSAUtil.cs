@@ -131,7 +131,7 @@ namespace Galbemex.Services.OPGateway.Utils
             }
             // Free memory
             LsaClose(hPolicy);
-            FreeSid(pSid);
+            Marshal.FreeHGlobal(pSid);
             return cError;
         }
         /// <summary>
@@ -214,6 +214,12 @@ namespace Galbemex.Services.OPGateway.Utils
             IntPtr rightsPtr;
             ulong rightsCount = 0;
             cError = LsaNtStatusToWinError(LsaEnumerateAccountRights(lsaHandle, pSid, out rightsPtr, out rightsCount));
+            if (cError == 2)
+            {
+                // ERROR_FILE_NOT_FOUND: the account holds no explicit rights
+                cError = 0;
+                rightsCount = 0;
+            }
             if (cError != 0)
             {
                 throw new Win32Exception((int)cError);
@@ -229,7 +235,7 @@ namespace Galbemex.Services.OPGateway.Utils
 
             // Free memory
             LsaClose(lsaHandle);
-            FreeSid(pSid);
+            Marshal.FreeHGlobal(pSid);
             return privileges;
         }
 	}

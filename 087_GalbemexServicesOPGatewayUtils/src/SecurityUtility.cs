@@ -31,7 +31,7 @@ namespace Galbemex.Services.OPGateway.Utils
 
         public static AsymmetricCipherKeyPair GetKeyPairFromPfxCertificate(X509Certificate2 galbemexCertificate)
         {
-            var privateKey = (RSACryptoServiceProvider)galbemexCertificate.PrivateKey;
+            RSA privateKey = galbemexCertificate.GetRSAPrivateKey();
             AsymmetricCipherKeyPair keyPair = Org.BouncyCastle.Security.DotNetUtilities.GetRsaKeyPair(privateKey);
             return keyPair;
         }

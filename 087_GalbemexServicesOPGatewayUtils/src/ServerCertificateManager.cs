@@ -60,9 +60,16 @@ namespace Galbemex.Services.OPGateway.Utils
             try
             {
                 SslClientHelper.OverrideValidation();
-                getVcgServerCertificateResponse ret = await wrapperClientProxy.getVcgServerCertificateAsync(serverreq);
-                wrapperClientProxy.Close();
-                SslClientHelper.RestoreValidation();
+                getVcgServerCertificateResponse ret;
+                try
+                {
+                    ret = await wrapperClientProxy.getVcgServerCertificateAsync(serverreq);
+                    wrapperClientProxy.Close();
+                }
+                finally
+                {
+                    SslClientHelper.RestoreValidation();
+                }
                 return ret.@return;
             }
             catch (FaultException exception)
@@ -119,9 +126,16 @@ namespace Galbemex.Services.OPGateway.Utils
             try
             {
                 SslClientHelper.OverrideValidation();
-                getVCGServerCertificateByAppDetailsResponse ret = await wrapperClientProxy.getVCGServerCertificateByAppDetailsAsync(serverreq);
-                wrapperClientProxy.Close();
-                SslClientHelper.RestoreValidation();
+                getVCGServerCertificateByAppDetailsResponse ret;
+                try
+                {
+                    ret = await wrapperClientProxy.getVCGServerCertificateByAppDetailsAsync(serverreq);
+                    wrapperClientProxy.Close();
+                }
+                finally
+                {
+                    SslClientHelper.RestoreValidation();
+                }
                 return ret.@return;
             }
             catch (FaultException exception)

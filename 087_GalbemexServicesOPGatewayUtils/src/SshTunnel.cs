@@ -223,8 +223,6 @@ namespace Galbemex.Services.OPGateway.Utils
 
                     stnlcProcess.Kill();
                 }
-
-                break;
             }
         }
 
@@ -249,8 +247,6 @@ namespace Galbemex.Services.OPGateway.Utils
 
                     KillSSHCmdTree(cmdProcessId);
                 }
-
-                break;
             }
         }
 

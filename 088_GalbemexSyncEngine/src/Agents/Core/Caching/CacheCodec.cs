@@ -40,7 +40,12 @@ namespace Galbemex.SyncEngine.Agents.Core.Caching
                 using (var decompressionStream = new GZipStream(inStream, CompressionMode.Decompress))
                 {
                     var bytes = new byte[size];
-                    decompressionStream.Read(bytes, 0, size);
+                    int offset = 0;
+                    int read;
+                    while (offset < size && (read = decompressionStream.Read(bytes, offset, size - offset)) > 0)
+                    {
+                        offset += read;
+                    }
 
                     return bytes;
                 }

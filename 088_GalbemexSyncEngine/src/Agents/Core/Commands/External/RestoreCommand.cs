@@ -143,7 +143,7 @@ namespace Galbemex.SyncEngine.Agents.Core.Commands.External
         bool RestoreFrom(Cache cache)
         {
             IEnumerable<ExternalEntityGroup> union = null;
-            List<ExternalEntity> misses = null;
+            List<ExternalEntity> misses = new List<ExternalEntity>();
 
             // Existing rows of this type are deleted up front, so the restore replaces them rather
             // than merging.
@@ -154,9 +154,8 @@ namespace Galbemex.SyncEngine.Agents.Core.Commands.External
                 var externalData = new ExternalData(m_company, slice, m_coreContext.IntegrationMapper);
                 union = externalData.Groups;
 
-                // misses is overwritten on each slice, so only the last slice's misses are retried
-                // below.
-                misses = RestoreFrom(union);
+                // misses collects every slice's misses, so all of them are retried below.
+                misses.AddRange(RestoreFrom(union));
             }
 
             // One retry pass only. Entities still missing after it make the restore report

@@ -363,7 +363,7 @@ namespace Galbemex.SyncEngine.Agents.Core.Commands.External
                              slaveSyncRecordVersion.HasValue &&
                              externalEntity.RecordVersion.HasValue &&
                              externalEntity.SynchronizedVersion.HasValue &&
-                             upsertedAppId.Value == m_senderApplicationId.Value &&
+                             upsertedAppId == m_senderApplicationId &&
                              slaveSyncRecordVersion.Value < externalEntity.RecordVersion.Value &&
                              localSynchronizedVersion == externalEntity.SynchronizedVersion.Value + 1;
                 }

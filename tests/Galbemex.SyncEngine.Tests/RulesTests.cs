@@ -1,13 +1,16 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using Galbemex.SyncEngine.Agents.Core;
 using Galbemex.SyncEngine.Agents.Core.Caching;
 using Galbemex.SyncEngine.Agents.Core.Commands.Client;
 using Galbemex.SyncEngine.Agents.Core.Commands.External;
+using Galbemex.SyncEngine.Agents.Proxy;
 using Galbemex.SyncEngine.Changesets;
+using Galbemex.SyncEngine.DefaultImplementations;
 using Galbemex.SyncEngine.Host;
 using Galbemex.SyncEngine.Host.Data;
 using Galbemex.SyncEngine.Misc;
@@ -51,6 +54,25 @@ namespace Galbemex.SyncEngine.Tests
             var data = Encoding.UTF8.GetBytes(text);
             var codec = new CacheCodec();
             Assert.Equal(data, codec.Decode(codec.Encode(data), data.Length));
+        }
+
+        [Fact]
+        public void ExternalIdLookupKeepsThePendingRecordUpdate()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "setest-rules-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            using (var records = new SQLiteEntityRecordPersistence(new ServiceIdentifier { InstanceName = "rules" }, folder))
+            {
+                var id = new EntityId { Type = "T", PublicId = "C1" };
+                records.Update(s_company, new[] { Tuple.Create(id, new EntityRecord { Version = 3, SynchronizedVersion = 3, ExternalId = "X1" }) });
+
+                // A pending update is not replaced by the stored record that a lookup by external id fetches.
+                var proxy = new EntityRecordPersistenceProxy(records);
+                proxy.Update(s_company, id, new EntityRecord { Version = 4, SynchronizedVersion = 4, ExternalId = "X1" });
+                Assert.Equal(id, proxy.GetWithExternalId(s_company, new EntityId { Type = "T", PublicId = "X1" }).Item1);
+                proxy.Flush(s_company);
+                Assert.Equal(4, records.Get(s_company, new[] { id }).Single().Item2.Version);
+            }
         }
 
         /// <summary>The integration mode each type reads as, without any outside service.</summary>

@@ -244,8 +244,12 @@ namespace Galbemex.SyncEngine.Agents.Proxy
                 //Add to cache with it's primarykey as the key
                 EntityId primaryId = record.Item1;
                 // Cached under the primary id, so later lookups by that id hit the cache while
-                // lookups by the external id still go to the host.
-                m_cache.Update(company, primaryId, record.Item2);
+                // lookups by the external id still go to the host. A pending update or delete of
+                // that id is kept, not replaced by the stored version.
+                if (m_cache.Get(company, primaryId) == null && !m_cache.GetDeleteItems(company).Contains(primaryId))
+                {
+                    m_cache.Add(company, primaryId, record.Item2);
+                }
                 return record;
             }
 

@@ -42,6 +42,8 @@ namespace Galbemex.SyncEngine.ExchangeData.External
 
             if (references == null) { return; }
 
+            bool missing = false;
+
             foreach (EntityId reference in references)
             {
                 // Linear search per reference, so linking n entities with r references each costs
@@ -49,6 +51,7 @@ namespace Galbemex.SyncEngine.ExchangeData.External
                 ExternalEntityWrapper parent = entities.FirstOrDefault((entity) => { return entity.Id.Equals(reference); });
                 if (parent == null)
                 {
+                    missing = true;
                     ExternalEntity.Status = new ExternalEntityStatus()
                     {
                         Health = ExternalEntityStatusEnum.MissingReferences,
@@ -57,9 +60,9 @@ namespace Galbemex.SyncEngine.ExchangeData.External
                     continue;
                 }
 
-                // A later found reference resets the status to Healthy, so the final status
-                // reflects only whether the last reference was resolved.
-                ExternalEntity.Status = new ExternalEntityStatus() { Health = ExternalEntityStatusEnum.Healthy };
+                // A found reference resets the status to Healthy only while no reference has been
+                // missing, so the final status reflects whether every reference was resolved.
+                if (!missing) { ExternalEntity.Status = new ExternalEntityStatus() { Health = ExternalEntityStatusEnum.Healthy }; }
 
                 // Links are kept in both directions and without duplicates, so calling this twice
                 // with the same set adds nothing.

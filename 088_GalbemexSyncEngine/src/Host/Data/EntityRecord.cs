@@ -50,11 +50,14 @@ namespace Galbemex.SyncEngine.Host.Data
             set
             {
                 _details = value;
-                // Null or whitespace leaves the previously parsed details in place, so Details and
-                // EntityRecordDetails can disagree after clearing the text.
+                // Null or whitespace resets the parsed details to the same state as an unset record.
                 if (!string.IsNullOrWhiteSpace(value))
                 {
                     _entityRecordDetails = EntityRecordDetails.Deserialize(value);
+                }
+                else
+                {
+                    _entityRecordDetails = default(EntityRecordDetails);
                 }
             }
         }

@@ -53,6 +53,13 @@ namespace Galbemex.SyncEngine.Host.MasterData.Global
                         .Select(publicId => new EntityId { Type = MasterDataTypes.Contact, PublicId = publicId }));
                 }
 
+                if (this.CostUnits != null)
+                {
+                    references.AddRange(this.CostUnits
+                        .Where(publicId => !string.IsNullOrWhiteSpace(publicId))
+                        .Select(publicId => new EntityId { Type = MasterDataTypes.CostUnit, PublicId = publicId }));
+                }
+
                 return references;
             }
         }

@@ -232,9 +232,8 @@ namespace Galbemex.SyncEngine.Misc {
         private Dictionary<Company, IEnumerable<string>> GetRegisteredTypesInternal() {
             var dicCompaniesTypes = new Dictionary<Company, IEnumerable<string>>();
             foreach (Company company in m_mapper.Keys) {
-                // This Select is lazy, so it reads the live list when the caller enumerates it,
-                // which happens outside the lock.
-                dicCompaniesTypes[company] = m_mapper[company].Select(integrationType => integrationType.Name);
+                // The names are copied here, so the caller can enumerate them outside the lock.
+                dicCompaniesTypes[company] = m_mapper[company].Select(integrationType => integrationType.Name).ToList();
             }
             return dicCompaniesTypes;
         }

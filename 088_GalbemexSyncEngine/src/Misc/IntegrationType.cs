@@ -90,12 +90,28 @@ namespace Galbemex.SyncEngine.Misc
 
                 foreach (var itemParent in item.Parents)
                 {
-                    if (itemParent != item && !visited.Contains(itemParent))
+                    if (itemParent != item && !visited.Contains(itemParent) && !HasPendingReference(itemParent, result, visited, new List<IntegrationType>()))
                     {
                         GetRelativesAndSelf(itemParent, result, visited);
                     }
                 }
             }
+        }
+
+        private static bool HasPendingReference(IntegrationType item, List<IntegrationType> result, List<IntegrationType> visited, List<IntegrationType> seen)
+        {
+            // A reference that is visited but not yet in result is still being walked; it adds this
+            // type later. References not visited yet are followed, since walking them would reach
+            // such a type too.
+            seen.Add(item);
+            foreach (var reference in item.References)
+            {
+                if (visited.Contains(reference) ? !result.Contains(reference) : !seen.Contains(reference) && HasPendingReference(reference, result, visited, seen))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         private static void GetAncestorParentsAndSelf(IntegrationType item, List<IntegrationType> result)

@@ -50,14 +50,28 @@ namespace Galbemex.SyncEngine.Queues
 
         private void StartListening()
         {
-            m_queue.BeginPeek();
+            MessageQueue queue = m_queue;
+            if (queue != null)
+            {
+                queue.BeginPeek();
+            }
         }
 
         private void OnPeekCompleted(Object sender, PeekCompletedEventArgs e)
         {
             // Peek leaves the message on the queue; Receive below takes it inside a transaction,
             // and with several listeners it may return a different message than the one peeked.
-            Message peekedMessage = m_queue.EndPeek(e.AsyncResult);
+            Message peekedMessage;
+            try
+            {
+                peekedMessage = m_queue.EndPeek(e.AsyncResult);
+            }
+            catch (Exception ex)
+            {
+                LogService.Error(m_serviceIdentifier, "{0} Failed to Peek. Exception: {1}", m_name, ex);
+                StartListening();
+                return;
+            }
 
             LogService.Verbose(m_serviceIdentifier, "{0} OnPeekCompleted", m_name);
 
@@ -98,7 +112,10 @@ namespace Galbemex.SyncEngine.Queues
                     LogService.Error(m_serviceIdentifier, "{0} Failed to Peek. Exception: {1}", m_name, ex);
                     // Commits on error too, so a message that fails to deserialize or process is
                     // removed rather than retried forever.
-                    transaction.Commit();
+                    if (transaction.Status == MessageQueueTransactionStatus.Pending)
+                    {
+                        transaction.Commit();
+                    }
                 }
             }
 

@@ -19,6 +19,7 @@ namespace Galbemex.SyncEngine.Queues
         private QueueMessageHandler<T> m_listenerDelegate;
         private List<QueueListener<T>> m_queueListeners;
         private bool m_treatAlsoPeekedMessages;
+        private bool m_disposed;
 
         public QueueListenerWrapper(ServiceIdentifier serviceIdentifier,
             string queueName,
@@ -62,27 +63,31 @@ namespace Galbemex.SyncEngine.Queues
 
         public void Dispose()
         {
-            try
+            lock (m_queueListeners)
             {
-                // Each listener is disposed on its own so one failure does not leave the rest
-                // running; the list is cleared even if enumeration itself throws.
-                foreach (QueueListener<T> listener in m_queueListeners)
+                m_disposed = true;
+                try
                 {
-                    try
+                    // Each listener is disposed on its own so one failure does not leave the rest
+                    // running; the list is cleared even if enumeration itself throws.
+                    foreach (QueueListener<T> listener in m_queueListeners)
                     {
-                        listener.Dispose();
-                    }
-                    catch
-                    {
+                        try
+                        {
+                            listener.Dispose();
+                        }
+                        catch
+                        {
+                        }
                     }
                 }
-            }
-            catch
-            {
-            }
-            finally
-            {
-                m_queueListeners.Clear();
+                catch
+                {
+                }
+                finally
+                {
+                    m_queueListeners.Clear();
+                }
             }
 
             m_listenerDelegate = null;
@@ -112,10 +117,23 @@ namespace Galbemex.SyncEngine.Queues
                         queueListener = new QueueListener<T>(m_serviceIdentifier, m_queueName, m_treatAlsoPeekedMessages);
                         queueListener.Start(MessageHandler);
                         // Several start tasks add to the same list at once, so the add is locked;
-                        // Dispose and NumberOfQueueListeners read the list without this lock.
+                        // Dispose takes the same lock; NumberOfQueueListeners reads the list without it.
                         lock (m_queueListeners)
                         {
-                            m_queueListeners.Add(queueListener);
+                            if (m_disposed)
+                            {
+                                try
+                                {
+                                    queueListener.Dispose();
+                                }
+                                catch
+                                {
+                                }
+                            }
+                            else
+                            {
+                                m_queueListeners.Add(queueListener);
+                            }
                         }
                     }
                     catch (Exception e)

@@ -168,9 +168,10 @@ namespace Galbemex.SyncEngine.DefaultImplementations
             }
             catch ( Exception ex )
             {
-                // Send failures are logged and swallowed; the caller gets no exception and cannot
-                // tell the message was not delivered.
+                // Send failures are logged and rethrown, so the caller can tell the message was not
+                // delivered.
                 LogService.Error( m_serviceIdentifier, "{0} Failed to Send message to ActiveMQ MR: {1}", s_name, ex );
+                throw;
             }
             finally
             {
@@ -285,12 +286,13 @@ namespace Galbemex.SyncEngine.DefaultImplementations
             }
             catch ( Exception e )
             {
-                // Exceptions from translation or handlers are logged only, and true is still
-                // returned below.
+                // Exceptions from translation or handlers are logged, and false is returned so the
+                // message is not treated as handled.
                 LogService.Error( m_serviceIdentifier, "{0} ReceiveHandler exception : {1}", s_name, e );
+                return false;
             }
-            // Always true, so the receiver treats every message as handled, even after a failure
-            // or with no handler set.
+            // True when no exception occurred, so the receiver treats the message as handled,
+            // even with no handler set.
             return true;
         }
 
@@ -369,7 +371,7 @@ namespace Galbemex.SyncEngine.DefaultImplementations
         private void Init( ClientSettings clientSettings, OdGatewaySettings gatewaySettings, Action<IntegrationMessage> messageHandler )
         {
             m_activeMqUriTimeout = "activemq:failover:(" + gatewaySettings.ActiveMQNodes +
-                ")?transport.initialReconnectDelay=100&amp;transport.timeout=1000";
+                ")?transport.initialReconnectDelay=100&transport.timeout=1000";
 
             // A configured queue name wins; otherwise a name is built from the service identifier.
             if ( !string.IsNullOrWhiteSpace( clientSettings.InputQueueName ) )

@@ -188,5 +188,35 @@ namespace Galbemex.SyncEngine.Tests
             Assert.Equal(1, record.SynchronizedVersion);
             Assert.Equal("master.sync", m_engine.Receive(IntegrationConstants.AMQ_ROUTING_QUEUE).Properties.GetString("ProtocolMessageType"));
         }
+
+        [Fact]
+        public void MessageWhoseHandlerFailsIsDeliveredAgain()
+        {
+            var id = Guid.NewGuid().ToString();
+            int calls = 0;
+            var user = new SystemUserSettings { UserEmail = "se@example.com", UserPassword = "secret" };
+            IExternalConnection connection = new OnDemandExternalConnection(m_engine.Identifier,
+                new ClientSettings { ApplicationType = "Accounting", SystemUser = user, InputQueueName = "amq.client.setest_client_Input" },
+                new OdGatewaySettings(EngineFixture.Broker, "http://127.0.0.1:18942/"),
+                new OdpIntegrationServiceSettings { WebAddress = "http://127.0.0.1:18942/odp", SystemUser = user },
+                messageHandler: message =>
+                {
+                    if (message.MsgContext.MessageID == id && Interlocked.Increment(ref calls) == 1) throw new InvalidOperationException("Client busy");
+                });
+            using (connection)
+            {
+                connection.ReceiveHandler = message => true;
+                var sender = new IPPSendToMR_AMQUtility(connection.InputQueue, "activemq:failover:(" + EngineFixture.Broker + ")");
+                sender.SendTransactedMessages(new[] { new IntegrationMessage
+                {
+                    MsgContext = new MessageRouterContext { CompanyID = m_engine.Company.CompanyId.Value, ProtocolMessageType = "client.note", PayloadMessageType = "Client.Note", MessageID = id },
+                    MessageBody = "<Note/>"
+                } });
+                sender.CloseConnection();
+                for (int i = 0; i < 100 && Volatile.Read(ref calls) < 2; i++) Thread.Sleep(200);
+            }
+
+            Assert.Equal(2, calls);
+        }
     }
 }

@@ -1,10 +1,11 @@
 using Galbemex.Services.InterOPG.Shared;
+using Galbemex.SyncEngine.Misc.Util;
 
 namespace Galbemex.SyncEngine.DefaultImplementations.Queues
 {
     /// <summary>
-    /// Forwards every received integration message to the callback; no filtering or error handling
-    /// here.
+    /// Forwards every received integration message to the callback; no filtering here. A message
+    /// the callback did not handle throws, so the transacted consumer rolls it back for redelivery.
     /// </summary>
     internal  class ReceiveFromMR : IPPReceiveFromMR_AMQUtility
     {
@@ -18,7 +19,10 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Queues
 
         public override void Process(IntegrationMessage msg)
         {
-            m_callback.Receive(msg);
+            if (!m_callback.Receive(msg))
+            {
+                throw new SyncEngineException("Message was not handled and is rolled back.");
+            }
         }
     }
 }

@@ -687,6 +687,7 @@ namespace Galbemex.SyncEngine.DefaultImplementations
             {
                 // The exception is logged in full, including its stack trace.
                 LogService.Error(m_serviceIdentifier, "{0} Failed to Send : {1}", s_name, e);
+                throw;
             }
         }
 
@@ -801,10 +802,11 @@ namespace Galbemex.SyncEngine.DefaultImplementations
             catch (Exception e)
             {
                 LogService.Error(m_serviceIdentifier, "{0} ReceiveHandler exception : {1}", s_name, e);
+                return false;
             }
 
-            // Always returns true, including after a failure or a dropped message, so the listener
-            // treats every message as handled.
+            // True when no exception occurred, including after a dropped message, so the listener
+            // treats the message as handled.
             return true;
         }
 

@@ -41,7 +41,7 @@ WHERE [IdCompany] = @idCompany
 				command.Parameters.AddWithValue("@idType", m_idType);
 				command.Parameters.AddWithValue("@publicId", m_publicId);
 
-                var reader = command.ExecuteReader();
+                using (var reader = command.ExecuteReader())
 
 				while (reader.Read())
 				{

@@ -42,7 +42,7 @@ WHERE [IdCompany] = @idCompany
 				command.Parameters.AddWithValue("@idType", m_idType);
 				command.Parameters.AddWithValue("@externalId", m_externalId);
 
-                var reader = command.ExecuteReader();
+                using (var reader = command.ExecuteReader())
 
 				while (reader.Read())
 				{

@@ -16,12 +16,12 @@ using Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured;
 namespace Galbemex.SyncEngine.DefaultImplementations.Proxy
 {
     /// <summary>
-    /// Proxy that finds the master-data REST address through the lookup service on first use and
-    /// then reuses it.
+    /// Proxy that finds the master-data REST address of a company through the lookup service and
+    /// reuses it while the same company is asked for.
     /// </summary>
     class Od2OdDirectProxy : BaseProxy
     {
-        private string m_mdmRestAddress = null;
+        private Tuple<Host.Data.Company, string> m_mdmRestAddress = null;
         private readonly OdpProxy m_odpProxy;
 
         public Od2OdDirectProxy(
@@ -42,14 +42,17 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy
         /// </summary>
         protected override Uri CreateRestUri(Host.Data.Company company, List<Tuple<string, string>> headers, ref X509Certificate2 cert)
         {
-            // The address found for the first company is cached for the life of this instance and
-            // used for every later company.
-            if (m_mdmRestAddress == null)
+            // The address found for a company is cached and reused while the same company is asked
+            // for; another company triggers a new lookup. Company and address are kept as one pair,
+            // so a concurrent call never gets another company's address.
+            var cached = m_mdmRestAddress;
+            if (cached == null || !Equals(cached.Item1, company))
             {
-                m_mdmRestAddress = m_odpProxy.GetMdmRestAddress(company, ApplicationTypeName);
+                cached = Tuple.Create(company, m_odpProxy.GetMdmRestAddress(company, ApplicationTypeName));
+                m_mdmRestAddress = cached;
             }
 
-            return new Uri(m_mdmRestAddress);
+            return new Uri(cached.Item2);
         }
     }
 }

@@ -47,6 +47,10 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Odp
         {
             var httpBinding = new BasicHttpBinding();
             var endpointAddress = new EndpointAddress(odpIntegrationServiceSettings.WebAddress);
+            if (endpointAddress.Uri.Scheme == Uri.UriSchemeHttps)
+            {
+                httpBinding.Security.Mode = BasicHttpSecurityMode.Transport;
+            }
             IntegrationClient client = new IntegrationClient(httpBinding, endpointAddress);
 
             // Checked before the request is built because CompanyId.Value would throw otherwise.

@@ -367,7 +367,7 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
                                                                       Namespace = definition.ReferenceNamespace,
                                                                       Prefix = definition.ReferencePrefix
                                                                   };
-                                    var referenceValue = SelectWithXPath(actualEntity.Data.SerializedData, referenceDefinition);
+                                    var referenceValue = actualEntity.Data != null ? SelectWithXPath(actualEntity.Data.SerializedData, referenceDefinition) : null;
                                     if (referenceValue != null && !string.IsNullOrWhiteSpace(referenceValue.Value))
                                     {
                                         propertyValue = referenceValue.Value;

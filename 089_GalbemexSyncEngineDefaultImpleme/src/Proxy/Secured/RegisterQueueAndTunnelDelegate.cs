@@ -77,7 +77,7 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
         /// </summary>
         public string RegisterQueueForMessageType(string applicationRelease, string queueName, string payloadType, string protocolType)
         {
-            LogService.Information(m_identifier, "Registering tunnel for release name: {0} and queue: {1} for payload type {2}, protocol type: {3}}", applicationRelease, queueName, payloadType, protocolType);
+            LogService.Information(m_identifier, "Registering tunnel for release name: {0} and queue: {1} for payload type {2}, protocol type: {3}", applicationRelease, queueName, payloadType, protocolType);
             RegisterTunnel(applicationRelease);
             string idApplicationInstanceMessageTypeQueue = "";
 
@@ -137,8 +137,8 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
         public void UnregisterQueueForMessageType(string applicationReleaseName, string payloadType, string protocolType)
         {
             // /applicationInstance/messageTypeQueue/{applicationReleaseName}/{payloadType}/{protocolType}
-            string serviceAddress = m_gatewayRest + messageTypeQueueService + Uri.EscapeUriString(applicationReleaseName) + "/" + Uri.EscapeUriString(payloadType)
-                + "/" + Uri.EscapeUriString(protocolType);
+            string serviceAddress = m_gatewayRest + messageTypeQueueService + Uri.EscapeDataString(applicationReleaseName) + "/" + Uri.EscapeDataString(payloadType)
+                + "/" + Uri.EscapeDataString(protocolType);
             CallREST(serviceAddress, "DELETE", "");
         }
 

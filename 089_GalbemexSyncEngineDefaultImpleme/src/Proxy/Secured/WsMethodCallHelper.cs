@@ -114,8 +114,9 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Proxy.Secured
             request.Headers.Add("Authorization", authorizationHeader);
 
             // The response is only decompressed if AutomaticDecompression is set on the request,
-            // which is not done here.
+            // so it is set here for both advertised encodings.
             request.Headers.Add("Accept-Encoding", "gzip,deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 
             foreach (var header in headers)
             {

@@ -82,7 +82,7 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Settings
         }
 
         /// <summary>
-        /// The password is never written here; the signature is written in full as Base64.
+        /// The password is never written here; for the signature only its length is written.
         /// </summary>
         public override string ToString()
         {
@@ -103,7 +103,7 @@ namespace Galbemex.SyncEngine.DefaultImplementations.Settings
             }
             if (Signature != null)
             {
-                str.Append(" Signature:[").Append(System.Convert.ToBase64String(Signature)).Append("]");
+                str.Append(" Signature:[").Append(Signature.Length).Append(" bytes]");
             }
             str.Append(" ]");
 

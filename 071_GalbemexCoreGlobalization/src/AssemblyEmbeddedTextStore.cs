@@ -137,7 +137,7 @@ namespace Galbemex.Core.Globalization
 
                             while (reader.MoveToNextAttribute())
                             {
-                                if (reader.Name == "Id")
+                                if (reader.Name == "id" || reader.Name == "Id")
                                 {
                                     textId = reader.Value;
                                 }

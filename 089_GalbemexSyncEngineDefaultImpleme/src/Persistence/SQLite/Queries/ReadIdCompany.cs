@@ -43,7 +43,6 @@ WHERE [OdpOrganizationNumber]=@organizationNumber AND [OdpCountryCode]=@countryC
 			using (var command = connection.CreateCommand())
 			{
 			    command.Transaction = transaction;
-			    SQLiteDataReader reader;
 			    // A platform id that is only whitespace counts as absent and falls through to the
 			    // next identifier.
 			    if (!String.IsNullOrWhiteSpace(m_platformCompanyId))
@@ -63,7 +62,7 @@ WHERE [OdpOrganizationNumber]=@organizationNumber AND [OdpCountryCode]=@countryC
 			        command.Parameters.AddWithValue("@countryCode", m_countryCode);
 			    }
 
-			    reader = command.ExecuteReader(); 
+			    using (var reader = command.ExecuteReader())
 
 				// Returns the first row as a boxed long, or null when there is no row. Duplicate
 				// matches go unreported.

@@ -32,7 +32,7 @@ WHERE [Name]=@typeName;";
 
 				command.Parameters.AddWithValue("@typeName", m_typeName);
 
-				var reader = command.ExecuteReader();
+				using (var reader = command.ExecuteReader())
 
 				while (reader.Read())
 				{

@@ -17,8 +17,8 @@ public class PaymentOrderBatch
     public string CategoryPurpose { get; set; }
     
     /// <summary>
-    /// Null after plain construction, as in DirectDebitBatch.
+    /// An empty list after plain construction, as in DirectDebitBatch.
     /// </summary>
     [DataMember]
-    public IList<PaymentOrderLine> Lines { get; private set; }
+    public IList<PaymentOrderLine> Lines { get; private set; } = new List<PaymentOrderLine>();
 }

@@ -1074,7 +1074,7 @@ namespace Galbemex.Banking.BankStatements
             {
                 // Balance dates accept the plain date form only; a date with time fails and is
                 // reported as a parse error.
-                value = DateTime.ParseExact(stringValue, "yyyy-MM-dd", CultureInfo.CurrentCulture);
+                value = DateTime.ParseExact(stringValue, "yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
             catch (ArgumentNullException)
             {
@@ -1118,7 +1118,7 @@ namespace Galbemex.Banking.BankStatements
 
                 // With DateTimeStyles.None a value carrying an offset is converted to local time,
                 // so the date part can shift near midnight.
-                value = DateTime.ParseExact(stringValue, dateformats, CultureInfo.CurrentCulture, DateTimeStyles.None);
+                value = DateTime.ParseExact(stringValue, dateformats, CultureInfo.InvariantCulture, DateTimeStyles.None);
             }
             catch (ArgumentNullException)
             {

@@ -26,7 +26,7 @@ internal sealed class CamtSnsBankStatementParser : CamtBankStatementParserBase
         {
             // Statement and balance positions are passed to the message in the order balance
             // first, then statement.
-            balanceDate = DateTime.ParseExact(dateString, "yyyyMMdd", CultureInfo.CurrentCulture);
+            balanceDate = DateTime.ParseExact(dateString, "yyyyMMdd", CultureInfo.InvariantCulture);
         }
         catch (ArgumentNullException)
         {
@@ -36,7 +36,7 @@ internal sealed class CamtSnsBankStatementParser : CamtBankStatementParserBase
         {
             try
             {
-                balanceDate = DateTime.ParseExact(dateString, "yyyy-MM-dd", CultureInfo.CurrentCulture);
+                balanceDate = DateTime.ParseExact(dateString, "yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
             catch (ArgumentNullException)
             {
@@ -65,7 +65,7 @@ internal sealed class CamtSnsBankStatementParser : CamtBankStatementParserBase
         try
         {
             // Only the date-only Dt child is read. A DtTm-only book date is rejected.
-            bookDate = DateTime.ParseExact(dateString, "yyyyMMdd", CultureInfo.CurrentCulture);
+            bookDate = DateTime.ParseExact(dateString, "yyyyMMdd", CultureInfo.InvariantCulture);
         }
         catch (ArgumentNullException)
         {
@@ -75,7 +75,7 @@ internal sealed class CamtSnsBankStatementParser : CamtBankStatementParserBase
         {
             try
             {
-                bookDate = DateTime.ParseExact(dateString, "yyyy-MM-dd", CultureInfo.CurrentCulture);
+                bookDate = DateTime.ParseExact(dateString, "yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
             catch (ArgumentNullException)
             {

@@ -71,32 +71,32 @@ namespace Zennonia.FlowSshNet {
     }
 
     internal void Raise_OnSshVersion (string version)
-      { try { raise_OnSshVersion (this, version); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } }
+      { try { raise_OnSshVersion (this, version); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } }
     /// <summary>
     /// If the handler throws, the exception is reported and the host key is rejected.
     /// </summary>
     [return:MarshalAs(UnmanagedType.U1)]
     internal bool Raise_OnHostKey (PublicKey publicKey)
-      { try { return raise_OnHostKey (this, publicKey); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } return false; }
+      { try { return raise_OnHostKey (this, publicKey); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } return false; }
     internal void Raise_OnKexDone (ulong kexNr, [MarshalAs(UnmanagedType.U1)]bool incoming, string kexAlg, string encAlg, string macAlg, string cmprAlg)
-      { try { raise_OnKexDone (this, kexNr, incoming, kexAlg, encAlg, macAlg, cmprAlg); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } }
+      { try { raise_OnKexDone (this, kexNr, incoming, kexAlg, encAlg, macAlg, cmprAlg); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } }
     /// <summary>
     /// The finally block clears the native pointer even if the handler throws, so the wrapper
     /// cannot be used after the event.
     /// </summary>
     [return:MarshalAs(UnmanagedType.U1)]
     internal bool Raise_OnFurtherAuth (FurtherAuth furtherAuth)
-      { try { return raise_OnFurtherAuth (this, furtherAuth); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } finally { furtherAuth.ResetFlowSshCpp(); } return false; }
+      { try { return raise_OnFurtherAuth (this, furtherAuth); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } finally { furtherAuth.ResetFlowSshCpp(); } return false; }
     /// <summary>
     /// The finally block clears the native pointer whether or not the handler succeeds.
     /// </summary>
     [return:MarshalAs(UnmanagedType.U1)]
     internal bool Raise_OnPasswordChange (PasswordChange passwordChange)
-      { try { return raise_OnPasswordChange (this, passwordChange); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } finally { passwordChange.ResetFlowSshCpp(); } return false; }
+      { try { return raise_OnPasswordChange (this, passwordChange); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } finally { passwordChange.ResetFlowSshCpp(); } return false; }
     internal void Raise_OnBanner (string banner)
-      { try { raise_OnBanner (this, banner); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } }
+      { try { raise_OnBanner (this, banner); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } }
     internal void Raise_OnDisconnect (DisconnectReason reason, string desc)
-      { try { raise_OnDisconnect (this, reason, desc); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } }
+      { try { raise_OnDisconnect (this, reason, desc); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } }
 
     /// <summary>
     /// The disposing flag decides between a full Destroy and a plain resource release.

@@ -42,7 +42,7 @@ namespace Zennonia.FlowSshNet {
       // Holds a reference to the main object while the operation runs, so the main object is not
       // collected before OnDone.
       m_mainObj = mainObj;
-      try { raise_OnStart (this); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); }
+      try { raise_OnStart (this); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); }
     }
 
     internal void Base_Raise_OnDone () {
@@ -51,7 +51,7 @@ namespace Zennonia.FlowSshNet {
       // Done runs before OnDone is raised, so a waiter can be released even if the event handler
       // throws.
       Done ();
-      try { raise_OnDone (this); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); }
+      try { raise_OnDone (this); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); }
       // Keeps the main object reachable until OnDone has finished, even though the field was
       // already cleared.
       GC.KeepAlive (mainObj);
@@ -82,8 +82,8 @@ namespace Zennonia.FlowSshNet {
     /// Exceptions from user handlers are caught and reported through SshNet, so they never unwind
     /// into the native caller.
     /// </summary>
-    internal void Raise_OnSuccess (uint listPort) { try { raise_OnSuccess (this, listPort); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } }
-    internal void Raise_OnError (ForwardingErr pError) { try { raise_OnError (this, pError); } catch (Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } }
+    internal void Raise_OnSuccess (uint listPort) { try { raise_OnSuccess (this, listPort); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } }
+    internal void Raise_OnError (ForwardingErr pError) { try { raise_OnError (this, pError); } catch (System.Exception e) { SshNet.Raise_OnExceptionInEvent (this, false, e); } }
 
     [HandleProcessCorruptedStateExceptions]
     protected virtual void Dispose ([MarshalAs(UnmanagedType.U1)] bool disposing) {

@@ -61,8 +61,8 @@ namespace Galbemex.PaymentLink.Client
                     HandleError(t.Result);
                 }
 
-                // A 204 with an empty body makes Deserialize throw on empty input.
-                return JsonSerializer.Deserialize<PaymentModel>(t.Result.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions)!;
+                // A 204 has an empty body, so null is returned for it.
+                return DeserializeResponse<PaymentModel>(t.Result)!;
             }, TaskScheduler.Default);
         }
 
@@ -89,7 +89,7 @@ namespace Galbemex.PaymentLink.Client
                     HandleError(t.Result);
                 }
 
-                return JsonSerializer.Deserialize<PaymentModel>(t.Result.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions)!;
+                return DeserializeResponse<PaymentModel>(t.Result)!;
             }, TaskScheduler.Default);
         }
 
@@ -114,7 +114,7 @@ namespace Galbemex.PaymentLink.Client
                     HandleError(t.Result);
                 }
 
-                return JsonSerializer.Deserialize<SettlementModel>(t.Result.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions)!;
+                return DeserializeResponse<SettlementModel>(t.Result)!;
             }, TaskScheduler.Default);
         }
 
@@ -139,7 +139,7 @@ namespace Galbemex.PaymentLink.Client
                     HandleError(t.Result);
                 }
 
-                return JsonSerializer.Deserialize<ClientRegistrationResult>(t.Result.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions)!;
+                return DeserializeResponse<ClientRegistrationResult>(t.Result)!;
             }, TaskScheduler.Default);
         }
 
@@ -223,11 +223,20 @@ namespace Galbemex.PaymentLink.Client
                     HandleError(t.Result);
                 }
 
-                var content = t.Result.Content.ReadAsStringAsync().GetAwaiter().GetResult();
-                var response = JsonSerializer.Deserialize<ServiceUsageResponse>(content, _jsonOptions);
+                var response = DeserializeResponse<ServiceUsageResponse>(t.Result);
                 // Null when the body deserializes to null or has no usage map.
                 return response?.Usage;
             }, TaskScheduler.Default);
+        }
+
+        private static T? DeserializeResponse<T>(HttpResponseMessage response)
+        {
+            if (response.StatusCode == HttpStatusCode.NoContent)
+            {
+                return default;
+            }
+
+            return JsonSerializer.Deserialize<T>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult(), _jsonOptions);
         }
 
         /// <summary>

@@ -101,11 +101,13 @@ namespace Galbemex.Services.CloudLink.Library
             }
             if (!m_msmqService.IsMSMQServiceStopped() && m_msmqService.IsMSMQServiceRunning())
             {
-                // Blocks this worker thread, polling once per second, until the service reports
-                // started; there is no timeout.
-                while (!m_msmqService.IsMSMQServiceStarted())
+                // Checks once per tick; until the service reports started, the status stays
+                // Stopped so listeners are not started and the next tick checks again.
+                if (!m_msmqService.IsMSMQServiceStarted())
                 {
-                    Thread.Sleep(new TimeSpan(0, 0, 1));
+                    OpgSettings.MSMQInstalled = OpgSettings.MSMQStatus.Stopped;
+                    OpgSettings.Logger.Log(LogLevel.Debug, "MSMQ running, not started yet");
+                    return;
                 }
                 OpgSettings.MSMQInstalled = OpgSettings.MSMQStatus.Started;
                 OpgSettings.Logger.Log(LogLevel.Debug, "MSMQ started");

@@ -189,8 +189,15 @@ namespace Galbemex.Services.CloudLink.Library.Installer
             try
             {
                 SslClientHelper.OverrideValidation();
-                T retObj = func();
-                return retObj;
+                try
+                {
+                    T retObj = func();
+                    return retObj;
+                }
+                finally
+                {
+                    SslClientHelper.RestoreValidation();
+                }
             }
             catch (FaultException e)
             {
@@ -220,10 +227,6 @@ namespace Galbemex.Services.CloudLink.Library.Installer
                 Initialize(clientContext);
                 _logger.Log(string.Format(" Calling {0}", this.TunnelManagerClientProxy.Endpoint.Address.Uri));
                 return MakeWebCall(func);
-            }
-            finally
-            {
-                SslClientHelper.RestoreValidation();
             }
         }
         #endregion

@@ -217,12 +217,6 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
                 mc.Listener -= OnMessageAsync;
             }
 
-            // close the connection.
-            await m_connection.CloseAsync();
-
-            Logger.Log(LogLevel.INFO,
-                string.Format("AMQ connection with {0} listeners for queue {1} was closed", Consumers.Length, QueueName));
-
             // Set before the wait below, so a later open rebuilds the connection even when a
             // handler is still running.
             NeedToReestablishConnection = true;
@@ -232,6 +226,12 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
             {
                 await Task.Delay(100);
             }
+
+            // close the connection.
+            await m_connection.CloseAsync();
+
+            Logger.Log(LogLevel.INFO,
+                string.Format("AMQ connection with {0} listeners for queue {1} was closed", Consumers.Length, QueueName));
 
             IsOpen = false;
             m_isClosing = false;
@@ -278,6 +278,8 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
         /// </summary>
         private async void OnMessageAsync(IMessage receivedMsg)
         {
+            // Counted so Close and CloseAsync can wait for in-flight messages and their commits.
+            m_processingCounter.Increment();
             try
             {
                 if (!m_isClosed && !m_isClosing)
@@ -317,6 +319,10 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
                 // before it comes back.
                 await Task.Delay(DelayAfterRollback);
             }
+            finally
+            {
+                m_processingCounter.Decrement();
+            }
         }
 
         protected virtual void OnConnectionInterrupted()
@@ -354,8 +360,8 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
         }
 
         /// <summary>
-        /// Order matters: listeners are removed first so no new work starts, then the connection is
-        /// closed, then in-flight handlers are waited for before IsOpen is cleared.
+        /// Order matters: listeners are removed first so no new work starts, then in-flight handlers
+        /// and their commits are waited for, then the connection is closed before IsOpen is cleared.
         /// </summary>
         public void Close()
         {
@@ -367,12 +373,6 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
             {
                 mc.Listener -= OnMessage;
             }
-            // close the connection.
-            m_connection.Close();
-
-            Logger.Log(LogLevel.INFO,
-                string.Format("AMQ connection with {0} listeners for queue {1} was closed", Consumers.Length, QueueName));
-
             NeedToReestablishConnection = true;
 
             // disconnect may occur while processing message - let it finish
@@ -383,6 +383,12 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
                 System.Threading.Thread.Sleep(100);
             }
 
+            // close the connection.
+            m_connection.Close();
+
+            Logger.Log(LogLevel.INFO,
+                string.Format("AMQ connection with {0} listeners for queue {1} was closed", Consumers.Length, QueueName));
+
             IsOpen = false;
             m_isClosing = false;
             m_isClosed = true;
@@ -392,7 +398,7 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
         public bool IsOpen { get; private set; }
 
         /// <summary>
-        /// True while any Handle call is between Increment and Decrement, across all consumers.
+        /// True while any message is being handled and committed, across all consumers.
         /// </summary>
         protected bool IsProcessing { get { return m_processingCounter.Value > 0; } }
 
@@ -440,20 +446,10 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
         protected abstract void Process(IntegrationMessage msg);
         private void Handle(IMessage message)
         {
-            // Counted so Close and CloseAsync can wait for in-flight messages; the finally block
-            // keeps the count balanced when Process throws.
-            m_processingCounter.Increment();
-            try
-            {
-                // transform the received AMQ message to an IntegrationMessage
-                var integrationMessage = TransformIMessageToIntegrationMessage(message);
+            // transform the received AMQ message to an IntegrationMessage
+            var integrationMessage = TransformIMessageToIntegrationMessage(message);
 
-                Process(integrationMessage);
-            }
-            finally
-            {
-                m_processingCounter.Decrement();
-            }
+            Process(integrationMessage);
         }
 
         private static IntegrationMessage TransformIMessageToIntegrationMessage(IMessage receivedMsg)
@@ -537,6 +533,7 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
         /// </summary>
         private void OnMessage(IMessage receivedMsg)
         {
+            m_processingCounter.Increment();
             try
             {
                 if (!m_isClosed && !m_isClosing)
@@ -569,6 +566,10 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
 
                 Logger.Log(LogLevel.DEBUG, $"Waiting {DelayAfterRollback}");
                 System.Threading.Thread.Sleep(DelayAfterRollback);
+            }
+            finally
+            {
+                m_processingCounter.Decrement();
             }
         }
 

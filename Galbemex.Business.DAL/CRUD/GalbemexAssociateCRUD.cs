@@ -12,9 +12,7 @@ namespace Galbemex.Business.DAL.CRUD
 {
     /// <summary>
     /// Associates: companies (no employee number, contact for no one), persons (contacts for a
-    /// company) and employees (with an employee number). Numbers are compared with 1, not 0: a
-    /// condition's integer value can't be 0 (its data member is required and not emitted at its
-    /// default).
+    /// company) and employees (with an employee number). Numbers are compared with 1, not 0.
     /// </summary>
     public class GalbemexAssociateCRUD : GalbemexCRUD<Associate>
     {

@@ -69,7 +69,7 @@ namespace Galbemex.BusinessServices.Generic
         /// <summary>
         /// The value of the parameter.
         /// </summary>
-        [DataMember(IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(IsRequired = true)]
         public long Value
         {
             get;

@@ -34,7 +34,7 @@ namespace Galbemex.BusinessServices.Generic
         /// <summary>
         /// The integer value of the expression.
         /// </summary>
-        [DataMember(IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(IsRequired = true)]
         public long Value
         {
             get;

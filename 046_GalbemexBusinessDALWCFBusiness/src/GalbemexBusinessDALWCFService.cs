@@ -712,8 +712,8 @@ namespace Galbemex.Business.DAL.WCF.Business
         #region contact persons
 
             /// <summary>
-            /// Whatever Read reports, the populated contact is returned. Only an exception,
-            /// including a null sourceAssociate, gives null.
+            /// A failed read gives null, as the other read methods do. An exception, including a
+            /// null sourceAssociate, gives null too.
             /// </summary>
             public ContactPerson ContactPersonRead(Associate sourceAssociate)
             {
@@ -722,7 +722,12 @@ namespace Galbemex.Business.DAL.WCF.Business
                     Logger.LogMethodName(LoggingLevel.Info, "Reading contact person for [SUCCES]: " + sourceAssociate.SoId);
 
                     ContactPerson contact = new ContactPerson() { AssociateNo = sourceAssociate.SoId };
-                    vbaccess.ContactPersonCrud.Read(contact);
+                    Result result = vbaccess.ContactPersonCrud.Read(contact);
+                    if (!result.IsOk)
+                    {
+                        Logger.LogMethodName(LoggingLevel.Info, "Reading contact person [FAILURE]: " + sourceAssociate.SoId + "=id [] " + result);
+                        return null;
+                    }
 
                     return contact;
                 }

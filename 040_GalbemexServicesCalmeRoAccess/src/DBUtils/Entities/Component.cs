@@ -40,6 +40,7 @@ namespace Galbemex.Services.CalmeRo.Access.DBUtils.Entities
             cmd.Parameters.Add(new SQLiteParameter("id", ServerId));
             cmd.Parameters.Add(new SQLiteParameter("name", Name));
             cmd.ExecuteNonQuery();
+            cmd.Dispose();
         }
     }
 }

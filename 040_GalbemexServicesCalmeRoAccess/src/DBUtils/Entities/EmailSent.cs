@@ -37,6 +37,7 @@ namespace Galbemex.Services.CalmeRo.Access.DBUtils.Entities
             cmd.Parameters.Add(new SQLiteParameter("id", ComponentId));
             cmd.Parameters.Add(new SQLiteParameter("ver", ReleaseVersion));
             cmd.ExecuteNonQuery();
+            cmd.Dispose();
         }
     }
 }

@@ -125,6 +125,7 @@ namespace Galbemex.Services.CalmeRo.Access.DBUtils.Entities
             cmd.Parameters.Add(new System.Data.SQLite.SQLiteParameter("relId", this.ReleaseId));
             cmd.Parameters.Add(new System.Data.SQLite.SQLiteParameter("details", this.Details));
             cmd.ExecuteNonQuery();
+            cmd.Dispose();
         }
 
         public override string ToString()

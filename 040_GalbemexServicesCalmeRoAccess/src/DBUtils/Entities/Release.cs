@@ -37,6 +37,7 @@ namespace Galbemex.Services.CalmeRo.Access.DBUtils.Entities
             cmd.Parameters.Add(new System.Data.SQLite.SQLiteParameter("id", this.ServerId));
             cmd.Parameters.Add(new System.Data.SQLite.SQLiteParameter("ver", this.Version));
             cmd.ExecuteNonQuery();
+            cmd.Dispose();
         }
     }
 }

@@ -8,7 +8,7 @@ using System.Security;
 /// Holds native imports and the process-wide static state that this module shares with native code.
 /// All members are static, and the pointer fields require unsafe code.
 /// </summary>
-internal class Module1
+internal partial class Module1
 {
     /// <summary>
     /// Returns the value EncodePointer produces for null. An encoded null is not zero, so an empty

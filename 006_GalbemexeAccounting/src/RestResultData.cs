@@ -1,5 +1,6 @@
 using System;
 using System.Net.Http;
+using Galbemex.eAccounting.Exceptions;
 
 namespace Galbemex.eAccounting
 {
@@ -21,6 +22,21 @@ namespace Galbemex.eAccounting
             this.AsyncWaitHandle = waitHandle;
             this.AsyncState = asyncState;
             this.Data = data;
+        }
+
+        /// <summary>
+        /// Waits until the send of an End method's result has finished; a send that failed leaves
+        /// no response and throws eAccountingException.
+        /// </summary>
+        internal static RestResultData WaitForCompletion(IAsyncResult result)
+        {
+            var responseData = (RestResultData)result;
+            result.AsyncWaitHandle.WaitOne();
+            if (responseData.Response == null)
+            {
+                throw new eAccountingException("The request failed before a response was received.");
+            }
+            return responseData;
         }
 
         /// <summary>

@@ -90,7 +90,7 @@ namespace Galbemex.eAccounting
         {
             // The cast throws InvalidCastException when the result was not produced by a Begin
             // method of this client.
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             // Only 200 counts as success. Anything else is thrown by HandleError before the body
             // is deserialized.
@@ -141,7 +141,7 @@ namespace Galbemex.eAccounting
 
         public CompanySettings EndGetCompanySettings(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -218,7 +218,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<Voucher> EndGetAllVouchers(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -251,7 +251,7 @@ namespace Galbemex.eAccounting
 
         public Voucher EndGetVoucher(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -302,7 +302,7 @@ namespace Galbemex.eAccounting
 
         public IList<Voucher> EndPostVoucher(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.Created)
             {
@@ -354,7 +354,7 @@ namespace Galbemex.eAccounting
 
         public Payment EndPostCustomerInvoicePayment(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.Created)
             {
@@ -405,7 +405,7 @@ namespace Galbemex.eAccounting
 
         public Payment EndPostSupplierInvoicePayment(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.Created)
             {
@@ -460,7 +460,7 @@ namespace Galbemex.eAccounting
                 throw new ArgumentNullException(nameof(result));
             }
 
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.Created)
             {
@@ -510,7 +510,7 @@ namespace Galbemex.eAccounting
 
         public NewCustomer EndPostCustomer(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.Created)
             {
@@ -557,7 +557,7 @@ namespace Galbemex.eAccounting
 
         public void EndDeleteCustomer(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             // Same rule as the blocking delete: only 200 counts as success, and there is no body
             // to read.
@@ -608,7 +608,7 @@ namespace Galbemex.eAccounting
 
         public NewSupplier EndPostSupplier(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.Created)
             {
@@ -653,7 +653,7 @@ namespace Galbemex.eAccounting
 
         public void EndDeleteSupplier(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -701,7 +701,7 @@ namespace Galbemex.eAccounting
 
         public CustomerLedgerItem EndPostCustomerLedgerItem(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.Created)
             {
@@ -752,7 +752,7 @@ namespace Galbemex.eAccounting
 
         public SupplierInvoice EndPostSupplierInvoice(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.Created)
             {
@@ -803,7 +803,7 @@ namespace Galbemex.eAccounting
 
         public Account EndPostAccount(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.Created)
             {
@@ -855,7 +855,7 @@ namespace Galbemex.eAccounting
 
         public Account EndUpdateAccount(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             // This End call counts the update as successful only on 200.
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
@@ -926,7 +926,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<Account> EndGetAllAccounts(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -983,7 +983,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<AccountType> EndGetAllAccountTypes(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1043,7 +1043,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<OpeningBalance> EndGetOpeningBalances(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1097,7 +1097,7 @@ namespace Galbemex.eAccounting
 
         public List<OpeningBalance> EndUpdateOpeningBalances(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             // This End call counts as successful only on 200.
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
@@ -1155,7 +1155,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<StandardAccount> EndGetAllStandardAccounts(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1226,7 +1226,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<SupplierInvoice> EndGetAllSupplierInvoices(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1283,7 +1283,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<CustomerLedgerItem> EndGetAllCustomerLedgerItems(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1357,7 +1357,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<CustomerInvoice> EndGetAllCustomerInvoices(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1414,7 +1414,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<Customer> EndGetAllCustomers(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1442,7 +1442,7 @@ namespace Galbemex.eAccounting
 
         public Customer EndGetCustomer(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1499,7 +1499,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<Supplier> EndGetAllSuppliers(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1556,7 +1556,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<CostCenter> EndGetAllCostCenters(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1613,7 +1613,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<BankAccount> EndGetAllBankAccounts(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1687,7 +1687,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<VatCode> EndGetAllVatCodes(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1747,7 +1747,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<TermOfPayment> EndGetTermsOfPayment(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1805,7 +1805,7 @@ namespace Galbemex.eAccounting
 
         public ResultData<VoucherWithOverUnderPayment> EndGetVouchersWithOverUnderPayment(IAsyncResult result)
         {
-            var data = WaitForCompletion(result);
+            var data = RestResultData.WaitForCompletion(result);
 
             if (data.Response.StatusCode != System.Net.HttpStatusCode.OK)
             {
@@ -1854,21 +1854,6 @@ namespace Galbemex.eAccounting
                 });
 
             return responseData;
-        }
-
-        /// <summary>
-        /// Waits until the send has finished; a send that failed leaves no response and throws
-        /// eAccountingException.
-        /// </summary>
-        private static RestResultData WaitForCompletion(IAsyncResult result)
-        {
-            var data = (RestResultData)result;
-            result.AsyncWaitHandle.WaitOne();
-            if (data.Response == null)
-            {
-                throw new eAccountingException("The request failed before a response was received.");
-            }
-            return data;
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Net.Http;
+using Galbemex.Velsavik.Exceptions;
 
 namespace Galbemex.Velsavik
 {
@@ -21,6 +22,21 @@ namespace Galbemex.Velsavik
             this.AsyncWaitHandle = waitHandle;
             this.AsyncState = asyncState;
             this.Data = data;
+        }
+
+        /// <summary>
+        /// Waits until the send of an End method's result has finished; a send that failed leaves
+        /// no response and throws VelsavikException.
+        /// </summary>
+        internal static RestResultData WaitForCompletion(IAsyncResult result)
+        {
+            var responseData = (RestResultData)result;
+            result.AsyncWaitHandle.WaitOne();
+            if (responseData.Response == null)
+            {
+                throw new VelsavikException("The request failed before a response was received.");
+            }
+            return responseData;
         }
 
         /// <summary>

@@ -112,7 +112,7 @@ namespace Galbemex.Velsavik
         {
             // The cast only works for results returned by ExecuteAsync; any other IAsyncResult
             // throws InvalidCastException.
-            var resultData = WaitForCompletion(result);
+            var resultData = RestResultData.WaitForCompletion(result);
 
             // Response is only set once the send completes, so the wait above comes first.
             if (resultData.Response.StatusCode != HttpStatusCode.Created)
@@ -191,7 +191,7 @@ namespace Galbemex.Velsavik
         /// <returns></returns>
         public VelsavikCaseResponse EndGetCase(IAsyncResult result)
         {
-            var resultData = WaitForCompletion(result);
+            var resultData = RestResultData.WaitForCompletion(result);
 
             // This follows the same status order as GetCase, with 404 first, then non-OK handed to
             // HandleError.
@@ -268,7 +268,7 @@ namespace Galbemex.Velsavik
         /// <returns></returns>
         public VelsavikCasesResponse EndGetAllCases(IAsyncResult result)
         {
-            var resultData = WaitForCompletion(result);
+            var resultData = RestResultData.WaitForCompletion(result);
 
             if (resultData.Response.StatusCode != HttpStatusCode.OK)
             {
@@ -347,7 +347,7 @@ namespace Galbemex.Velsavik
         /// <returns></returns>
         public VelsavikCaseResponse EndDoPayment(IAsyncResult result)
         {
-            var resultData = WaitForCompletion(result);
+            var resultData = RestResultData.WaitForCompletion(result);
 
             if (resultData.Response.StatusCode == HttpStatusCode.NotFound)
             {
@@ -402,23 +402,6 @@ namespace Galbemex.Velsavik
             });
 
             return responseData;
-        }
-
-        /// <summary>
-        /// Waits for an asyncronical request to complete and returns its result data
-        /// </summary>
-        /// <param name="result"></param>
-        /// <returns></returns>
-        private static RestResultData WaitForCompletion(IAsyncResult result)
-        {
-            var resultData = (RestResultData)result;
-            result.AsyncWaitHandle.WaitOne();
-            // If the send failed, the continuation completes without setting Response.
-            if (resultData.Response == null)
-            {
-                throw new VelsavikException("The request failed before a response was received.");
-            }
-            return resultData;
         }
 
         /// <summary>

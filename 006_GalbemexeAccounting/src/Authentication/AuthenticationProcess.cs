@@ -74,7 +74,7 @@ namespace Galbemex.eAccounting.Authentication
 
             // Only a result produced by the matching Begin call is valid here; any other
             // IAsyncResult throws InvalidCastException.
-            var responseData = WaitForCompletion(result);
+            var responseData = RestResultData.WaitForCompletion(result);
 
             if (responseData.Response.StatusCode != HttpStatusCode.OK)
             {
@@ -137,7 +137,7 @@ namespace Galbemex.eAccounting.Authentication
                 throw new ArgumentNullException("result");
             }
 
-            var responseData = WaitForCompletion(result);
+            var responseData = RestResultData.WaitForCompletion(result);
 
             if (responseData.Response.StatusCode != HttpStatusCode.OK)
             {
@@ -179,21 +179,6 @@ namespace Galbemex.eAccounting.Authentication
                 callback?.Invoke(responseData);
             });
 
-            return responseData;
-        }
-
-        /// <summary>
-        /// Waits until the send has finished; a send that failed leaves no response and throws
-        /// eAccountingException.
-        /// </summary>
-        private static RestResultData WaitForCompletion(IAsyncResult result)
-        {
-            var responseData = (RestResultData)result;
-            result.AsyncWaitHandle.WaitOne();
-            if (responseData.Response == null)
-            {
-                throw new eAccountingException("The request failed before a response was received.");
-            }
             return responseData;
         }
 

@@ -131,7 +131,7 @@ namespace Galbemex.Velsavik.Authentication
 
             // This cast fails for any IAsyncResult that did not come from a Begin method of this
             // class.
-            var responseData = WaitForCompletion(result);
+            var responseData = RestResultData.WaitForCompletion(result);
 
             var response = responseData.Response;
 
@@ -204,7 +204,7 @@ namespace Galbemex.Velsavik.Authentication
                 throw new ArgumentNullException(nameof(result));
             }
 
-            var responseData = WaitForCompletion(result);
+            var responseData = RestResultData.WaitForCompletion(result);
 
             var response = responseData.Response;
 
@@ -250,23 +250,6 @@ namespace Galbemex.Velsavik.Authentication
                 callback?.Invoke(responseData);
             });
 
-            return responseData;
-        }
-
-        /// <summary>
-        ///     Waits for the asynchronous request to complete
-        /// </summary>
-        /// <param name="result">The async result.</param>
-        /// <returns>Returns the result data, with a response</returns>
-        private static RestResultData WaitForCompletion(IAsyncResult result)
-        {
-            var responseData = (RestResultData)result;
-            result.AsyncWaitHandle.WaitOne();
-            // If the send failed, the continuation completes without setting Response.
-            if (responseData.Response == null)
-            {
-                throw new VelsavikException("The request failed before a response was received.");
-            }
             return responseData;
         }
 

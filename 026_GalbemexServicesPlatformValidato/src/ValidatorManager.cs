@@ -244,6 +244,7 @@ namespace Galbemex.Services.PlatformValidator.Core {
       DirectoryInfo dirInfo = new DirectoryInfo(this.IssueDirectory);
       CultureInfo cultureInfo = Thread.CurrentThread.CurrentUICulture;
       Sys.Logger.Log(string.Format("Locale used is {0}", cultureInfo.Name));
+      m_issues = results;
       if (dirInfo.Exists) {
         CachePath = Path.Combine(IssueDirectory, string.Concat(CacheDirectoryName, Path.DirectorySeparatorChar));
         this.ClearCachePath();
@@ -260,7 +261,6 @@ namespace Galbemex.Services.PlatformValidator.Core {
         }
         this.ExecuteFilter();
       }
-      m_issues = results;
     }
 
     internal void ClearCachePath() {

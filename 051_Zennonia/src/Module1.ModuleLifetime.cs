@@ -467,7 +467,7 @@ internal partial class Module1
                             // If the larger block can't be had, a smaller reallocation is tried;
                             // if that also fails, the outer catch leaves registered null and -1 is
                             // returned.
-                            global::System.IntPtr newList = global::System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new global::System.IntPtr(beginOfList), new global::System.IntPtr((int)(*__pexit_list_size * 4 + 8)));
+                            global::System.IntPtr newList = global::System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new global::System.IntPtr(beginOfList), new global::System.IntPtr((int)(*__pexit_list_size * 4 + 16)));
                             endOfList = (delegate*<void>*)((nint)newList.ToPointer() - (nint)beginOfList + (nint)endOfList);
                             beginOfList = (delegate*<void>*)newList.ToPointer();
                             *__pexit_list_size = *__pexit_list_size + 4;

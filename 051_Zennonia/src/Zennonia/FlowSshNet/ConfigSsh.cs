@@ -71,10 +71,11 @@ namespace Zennonia.FlowSshNet {
     }
 
     /// <summary>
-    /// Only offsets 2 to 7 are written. Bytes 0 and 1 keep whatever the caller's struct already
-    /// holds, so RsaSha2_512 and RsaSha2_256 never reach the native side.
+    /// Offsets 0 to 7 follow the declaration order, from RsaSha2_512 to SshDss.
     /// </summary>
     internal unsafe FlowSshCpp.HostKeyAlgs* ToFlowCpp (FlowSshCpp.HostKeyAlgs* x) {
+      *(byte*)x = RsaSha2_512;
+      *((byte*)x + 1) = RsaSha2_256;
       *((byte*)x + 2) = EcdsaSecp256k1;
       *((byte*)x + 3) = EcdsaNistp521;
       *((byte*)x + 4) = EcdsaNistp384;

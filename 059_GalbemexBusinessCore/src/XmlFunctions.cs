@@ -299,7 +299,13 @@ namespace Galbemex.Business.Core
         /// <returns> A sorted list of nodes. </returns>
         public static SortedList<string, XmlNode> Sort(this XmlNodeList source, List<string> sortAttributes)
         {
-            SortedList<string, XmlNode> list = new SortedList<string, XmlNode>();
+            // Equal keys never compare as equal, so nodes that share a key are all kept, in source
+            // order.
+            SortedList<string, XmlNode> list = new SortedList<string, XmlNode>(Comparer<string>.Create((x, y) =>
+            {
+                int order = Comparer<string>.Default.Compare(x, y);
+                return order == 0 ? -1 : order;
+            }));
             foreach (XmlNode node in source)
             {
                 // Starts null; concatenating onto null gives the first value, so no leading text
@@ -312,8 +318,6 @@ namespace Galbemex.Business.Core
                     key += XmlFunctions.GetAttributeValue(node, attrName, string.Empty);
                 }
 
-                // Add throws ArgumentException when two nodes produce the same key, including two
-                // empty keys.
                 list.Add(key, node);
             }
 

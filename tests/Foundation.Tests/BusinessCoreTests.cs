@@ -41,7 +41,7 @@ public class BusinessCoreTests
     {
         var document = new XmlDocument();
         XmlNode root = document.AppendChild(document.CreateElement("root"));
-        foreach (var pair in new[] { ("b", "2"), ("a", "x"), ("b", "1") })
+        foreach (var pair in new[] { ("b", "2"), ("a", "x"), ("b", "1"), ("a", "x") })
         {
             XmlNode node = root.CreateChildNode("item", true);
             node.SetAttributeValue("name", pair.Item1);
@@ -54,7 +54,7 @@ public class BusinessCoreTests
         Assert.Equal(1, last.GetAttributeValue("value", 0));
         Assert.Equal(7, root.SelectSingleNode("item[@name='a']").GetAttributeValue("value", 7));
         Assert.Equal(new[] { "b", "a" }, root.SelectNodes("item").GetDistinctAttributeValues("name"));
-        Assert.Equal(new[] { "ax", "b1", "b2" }, root.SelectNodes("item").Sort(new List<string> { "name", "value" }).Keys);
+        Assert.Equal(new[] { "ax", "ax", "b1", "b2" }, root.SelectNodes("item").Sort(new List<string> { "name", "value" }).Keys);
     }
 
     public class Settings : ExtensibleJson, IConvertFromDictionary<Settings>

@@ -191,5 +191,24 @@ namespace Galbemex.BusinessServices.Tests
                 Assert.DoesNotContain("Gone", Rows(client));
             }
         }
+
+        [Fact]
+        public void OperationsForwardedToAContinuationTakeOneNumberEach()
+        {
+            var requestBuilder = new RequestBuilder { ImplicitContinuation = true };
+            var context = requestBuilder.AddContext();
+            var table = context.UseTable(1);
+            var row = table.AddRow();
+            context.UseTable(2);
+            table.AddRow();
+            int lastOperationNo = requestBuilder.LastOperationNo;
+            table.AddRow();
+            Assert.Equal(lastOperationNo + 1, requestBuilder.LastOperationNo);
+
+            row.SetStringValue(3, "Tromsø");
+            lastOperationNo = requestBuilder.LastOperationNo;
+            row.SetStringValue(2, "Changed");
+            Assert.Equal(lastOperationNo + 1, requestBuilder.LastOperationNo);
+        }
     }
 }

@@ -50,9 +50,6 @@ namespace Galbemex.BusinessServices.Wrapper
             // its last set.
             if (m_continuedByRowSet != null)
             {
-                // The number is taken here and again inside the forwarded call, so a forwarded
-                // operation is numbered once per level of the chain.
-                m_context.m_requestBuilder.TakeNextOperationNo(rowOperationWrapper.GetRowOperation());
                 m_continuedByRowSet.AddRowOperation(rowOperationWrapper, resultOperationHandler);
                 m_continuedByRowSet.m_lastOperationHandler = resultOperationHandler;
             }

@@ -37,9 +37,9 @@ namespace Galbemex.BusinessServices.Wrapper
         #endregion
 
         /// <summary>
-        /// Routes a table operation to the handler that is taking the operations right now. Every
-        /// branch takes an operation number first, so numbering stays in order no matter where the
-        /// operation ends up.
+        /// Routes a table operation to the handler that is taking the operations right now. The
+        /// handler that stores the operation takes its number first, so numbering stays in order no
+        /// matter where the operation ends up.
         /// </summary>
         internal void AddTableOperation(
             ITableOperationWrapper tableOperationWrapper,
@@ -49,7 +49,6 @@ namespace Galbemex.BusinessServices.Wrapper
             // The continuation's last handler moves along with them.
             if (m_continuedByTableHandler != null)
             {
-                m_context.m_requestBuilder.TakeNextOperationNo(tableOperationWrapper.GetTableOperation());
                 m_continuedByTableHandler.AddTableOperation(tableOperationWrapper, resultOperationHandler);
                 m_continuedByTableHandler.m_lastOperationHandler = resultOperationHandler;
             }

@@ -70,7 +70,7 @@ namespace Galbemex.Core.AppConsole
                         }
                         else
                         {
-                            OnStart(null);
+                            OnStart(new string[0]);
                         }
                     };
                 AppConsole.Instance.StopOperationsDelegate = delegate(string Server)

@@ -134,9 +134,10 @@ namespace Galbemex.Core.Deployment
 				{
 					if (State == StateName.Active)
 					{
-						// -1 means this installer itself is working. Any other value is the index
-						// of the child currently being processed.
-						if (m_childNumber == -1) return this;
+						// -1, or the child count once every child is done, means this installer
+						// itself is working. Any other value is the index of the child currently
+						// being processed.
+						if (m_childNumber == -1 || m_childNumber == m_children.Count) return this;
 						return m_children[m_childNumber];
 					}
 					return null;

@@ -729,7 +729,14 @@ namespace Galbemex.Services.Installer.EmbeddedUI.StandardPages
             tbEmailServer.Text = EmailServer;
             tbEmailServerDomainName.Text = Domain;
             tbEmailServerUserName.Text = UserName;
-            tbEmailServerPassword.Password = Password;
+            // A stored password that was encrypted on leaving is decrypted, so the box holds
+            // the password itself.
+            tbEmailServerPassword.Password = DoNotEncryptPassword || string.IsNullOrEmpty(Password)
+                                                 ? Password
+                                                 : Encoding.Unicode.GetString(ProtectedData.Unprotect(
+                                                       Convert.FromBase64String(Password),
+                                                       EntropyForEncryptingPassword,
+                                                       DataProtectionScope.LocalMachine));
         }
 
         /// <summary>

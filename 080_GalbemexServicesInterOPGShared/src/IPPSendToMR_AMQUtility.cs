@@ -166,7 +166,9 @@ namespace Galbemex.Services.InterOPG.Shared
         {
             if (!m_isSending)
             {
-                m_connection.Close();
+                // A broker error during a send has closed and dropped the connection already.
+                if (m_connection != null)
+                    m_connection.Close();
                 m_connection = null;
             }
             else

@@ -176,11 +176,12 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                     }
                     else
                     {
-                        // Any other message type is logged and raised as error 346, which the
-                        // IPPException handler below rolls back.
+                        // Any other message type is logged, taken off the queue, since no
+                        // redelivery can make it readable, and raised as error 346.
                         var activeMQException = new IPPException("346", 
                                                                 "Invalid ActiveMQ Message Type. Message should have Map or Text type");
                         OPGServiceSettings.OPGServiceLogger.LogOpg(Log.Level.SERI1420, "AMQ error for message {0}{1}{2}", idMessage, Environment.NewLine, activeMQException);
+                        m_session.Commit();
                         throw activeMQException;
                     }
                 }

@@ -136,6 +136,8 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                 {
                     var ippEx = new IPPException("346", "Invalid ActiveMQ Message Type. Message should have Map or Text type");
                     OpgServiceSettings.OPGServiceLogger.LogOpg(Log.Level.Error, "AMQ error for message {0}{1}{2}", messId, Environment.NewLine, ippEx);
+                    // No redelivery can make this message readable, so it is taken off the queue.
+                    m_session.Commit();
                     throw ippEx;
                 }
 

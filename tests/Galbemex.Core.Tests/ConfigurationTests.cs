@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Galbemex.Core.Configuration;
 using Xunit;
@@ -17,13 +18,14 @@ namespace GalbemexCore.Tests
         public void SettingsOfAConfigFileAreReadThroughTheManager()
         {
             XmlConfiguration config = XmlConfiguration.Load(WriteConfig(
-                "<add Name='Job.Read'><add key='Url' value='http://127.0.0.1/' /><add Name='Child'><add key='Port'>8080</add></add></add>"));
+                "<add Name='Job.Read'><add key='Url' value='http://127.0.0.1/' /><add key='At' value='20261217-150500' /><add Name='Child'><add key='Port'>8080</add></add></add>"));
             Manager.AddProviderLast(config.Provider);
 
             IConfigurationNode node = Manager.GetConfiguration("Job.Read");
             Assert.Equal("http://127.0.0.1/", node.GetString("Url"));
             Assert.Equal(8080, Manager.GetConfiguration("Job.Read.Child").GetInt("Port", 0));
             Assert.Equal("fallback", node.GetString("Missing", "fallback"));
+            Assert.Equal(new DateTime(2026, 12, 17, 15, 5, 0), node.GetDateTime("At", DateTime.MinValue));
         }
 
         [Fact]
@@ -47,6 +49,8 @@ namespace GalbemexCore.Tests
         {
             XmlConfiguration config = XmlConfiguration.Load(Path.Combine(Path.GetTempPath(), "no-such-galbemex.config"));
             Assert.True(config.Provider.GetConfiguration("").IsEmpty);
+            config.Provider.RootName = "App";
+            Assert.True(config.Provider.Configuration.IsEmpty);
         }
 
         [Fact]

@@ -29,16 +29,25 @@ namespace GalbemexCore.Tests
             AddProperty(package, "EXE.@1", file);
             AddProperty(package, "OTHER", "not an argument");
             List<string> progress = new List<string>();
+            InstallationPackage childPackage = new InstallationPackage();
+            childPackage.Name = "LeftChild";
+            PackageInstaller activeWhileCopying = null;
 
             bool installed;
             using (ExePackageInstaller installer = new ExePackageInstaller(package))
             {
+                // Once its children are done, the installer reports itself as the active one.
+                installer.AddChild(new ExePackageInstaller(childPackage));
                 installer.ProgressEvent += delegate(InstallationPackage source, InstallProgressEventArgs info)
                 {
                     lock (progress) progress.Add(info.ToString());
+                    // A throw here would end the reader of the setup's output and leave the install waiting.
+                    try { if (info.ToString().Contains("copying")) activeWhileCopying = installer.ActivePackageInstaller; }
+                    catch (System.Exception) { }
                 };
                 installed = installer.Install(false);
                 Assert.Equal(PackageInstaller.StateName.CompletedSuccess, installer.State);
+                Assert.Same(installer, activeWhileCopying);
             }
 
             Assert.True(installed);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -13,6 +14,7 @@ using Galbemex.SyncEngine.Changesets;
 using Galbemex.SyncEngine.DefaultImplementations;
 using Galbemex.SyncEngine.Host;
 using Galbemex.SyncEngine.Host.Data;
+using Galbemex.SyncEngine.Host.MasterData.Mdm;
 using Galbemex.SyncEngine.Misc;
 using Galbemex.SyncEngine.Misc.Util;
 using Galbemex.SyncEngine.Queues;
@@ -80,6 +82,26 @@ namespace Galbemex.SyncEngine.Tests
         {
             public IntegrationMode ReadFor(Company company, string typeName) => typeName == MasterDataTypes.Contact || typeName == MasterDataTypes.Business ? IntegrationMode.Master : IntegrationMode.Slave;
             public IntegrationMode ReadFor(Company company, string[] typeNames) => ReadFor(company, typeNames[0]);
+        }
+
+        [Fact]
+        public void CostUnitTypesKeepTheirLinksOnReloadAndTheirValuesOnParsing()
+        {
+            var mapper = new IntegrationMapper(new ServiceIdentifier { InstanceName = "rules" }, new Modes());
+            mapper.Register(s_company, MasterDataTypes.GetData(MasterDataTypes.CostUnit).SyncType);
+            mapper.ReloadIntegrationMode(new Dictionary<Company, List<string>> { { s_company, new List<string> { MasterDataTypes.CostUnit, MasterDataTypes.CostUnitType } } });
+            Assert.Contains(MasterDataTypes.CostUnitType, mapper.GetChainedTypes(s_company, MasterDataTypes.CostUnit));
+
+            var entity = (CostUnitTypeEntity)mapper.GetEntityParser(s_company, MasterDataTypes.CostUnitType).Parse(
+                "<CostUnitType xmlns='http://www.galbemex.com/OnDemand/CostUnitType_001'><name>Project</name>" +
+                "<validFrom>2026-01-01</validFrom><validTo>2026-12-31</validTo><numeric>true</numeric></CostUnitType>");
+            Assert.Equal(new DateTime(2026, 1, 1), entity.ValidFrom);
+            Assert.Equal(new DateTime(2026, 12, 31), entity.ValidTo);
+            Assert.True(entity.Numeric);
+
+            // Unregistering a referenced type also takes the reloaded type that references it.
+            mapper.Unregister(s_company, MasterDataTypes.CostUnitType);
+            Assert.Equal(IntegrationMode.None, mapper.GetIntegrationMode(s_company, MasterDataTypes.CostUnit));
         }
 
         private sealed class NoConnection : IExternalConnection

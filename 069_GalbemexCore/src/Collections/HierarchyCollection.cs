@@ -36,7 +36,11 @@ namespace Galbemex.Core.Collections
                         m_entryLookup = new Dictionary<T, string>();
                         foreach(KeyValuePair<string,T> kvp in m_collection)
                         {
-                            m_entryLookup[kvp.Value] = kvp.Key;
+                            // Parent placeholders hold no object, so they have no entry to look up.
+                            if (kvp.Value != null)
+                            {
+                                m_entryLookup[kvp.Value] = kvp.Key;
+                            }
                         }
                     }
                     else
@@ -150,6 +154,10 @@ namespace Galbemex.Core.Collections
                 if (m_collection.TryGetValue(name, out obj))
                 {
                     m_collection.Remove(name);
+                    if (this.UseEntryLookup && obj != null)
+                    {
+                        m_entryLookup.Remove(obj);
+                    }
                 }
                 return obj;
             }
@@ -284,7 +292,7 @@ namespace Galbemex.Core.Collections
                 if (m_collection.TryGetValue(name, out obj))
                 {
                     m_collection.Remove(name);
-                    if (this.UseEntryLookup)
+                    if (this.UseEntryLookup && obj != null)
                     {
                         m_entryLookup.Remove(obj);
                     }

@@ -88,7 +88,7 @@ namespace Galbemex.Core.Collections
 
             if (IsRoot(parent))
             {
-                return GetNameLevel(child) == 1;
+                return GetNameLevel(child) >= 1;
             }
             if (parent.Length >= child.Length) // Can't be a child if shorter or same length
             {
@@ -110,12 +110,12 @@ namespace Galbemex.Core.Collections
 
         public bool IsAncestorName(string up,string down)
         {
-            return IsDescendentName(down,up);
+            return IsDescendentName(up,down);
         }
 
         public bool IsParentName(string up, string down)
         {
-            return IsChildName(down, up);
+            return IsChildName(up, down);
         }
 
         /// <summary>

@@ -418,7 +418,7 @@ namespace Galbemex.Core.Configuration
         {
             get
             {
-                return this.GetConfiguration("", true);
+                return this.GetLocalNode("", true);
             }
         }
         #endregion

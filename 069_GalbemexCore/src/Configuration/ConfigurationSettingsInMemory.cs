@@ -22,10 +22,13 @@ namespace Galbemex.Core.Configuration
         public override string GetString(string name)
         {
             string ret;
-            if (wrappedValues.TryGetValue(name, out ret))
-                return ret;
-            else
-                return null;
+            lock (this)
+            {
+                if (wrappedValues.TryGetValue(name, out ret))
+                    return ret;
+                else
+                    return null;
+            }
         }
 
 

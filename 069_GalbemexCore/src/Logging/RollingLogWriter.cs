@@ -19,6 +19,7 @@ namespace Logging
 		internal void WriteToFile(string fileName, string text)
 		{
 			System.IO.StreamWriter writer = System.IO.StreamWriter.Null;
+			fileName = new System.IO.FileInfo(fileName).FullName;
 			System.Collections.Hashtable table;
 			System.Threading.Monitor.Enter(table = writers);
 			try
@@ -35,21 +36,21 @@ namespace Logging
 				{
 					writer = (System.IO.StreamWriter)writers[fileName];
 				}
+				System.IO.StreamWriter writerLock;
+				System.Threading.Monitor.Enter(writerLock = writer);
+				try
+				{
+					writer.Write(text);
+					writer.Flush();
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(writerLock);
+				}
 			}
 			finally
 			{
 				System.Threading.Monitor.Exit(table);
-			}
-			System.IO.StreamWriter writerLock;
-			System.Threading.Monitor.Enter(writerLock = writer);
-			try
-			{
-				writer.Write(text);
-				writer.Flush();
-			}
-			finally
-			{
-				System.Threading.Monitor.Exit(writerLock);
 			}
 		
 		}
@@ -63,7 +64,7 @@ namespace Logging
 			{
 				if (writers[file.FullName] != null)
 				{
-					writer = (System.IO.TextWriter)writers[fileName];
+					writer = (System.IO.TextWriter)writers[file.FullName];
 					System.IO.TextWriter writerLock;
 					System.Threading.Monitor.Enter(writerLock = writer);
 					try
@@ -72,7 +73,7 @@ namespace Logging
 						{
 							writer.Close();
 							writer.Dispose();
-							writers.Remove(fileName);
+							writers.Remove(file.FullName);
 						}
 						catch (System.Exception )
 						{
@@ -184,7 +185,7 @@ namespace Logging
 							{
 								target = file;
 							}
-							using (target.Open(System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.Read))
+							using (target.Open(reuseFile ? System.IO.FileMode.OpenOrCreate : System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.Read))
 							{
 								
 							}

@@ -14,9 +14,9 @@ namespace Galbemex.Core.Patterns
 
         static ServiceLocator()
 		{
-			instance = new ServiceLocator();
-
             		initialized = false;
+
+			instance = new ServiceLocator();
 		}
 
 		private ServiceLocator()

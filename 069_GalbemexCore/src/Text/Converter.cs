@@ -6,7 +6,7 @@ namespace Galbemex.Core.Text
 {
     public class Converter {
 
-        public const string DateTimeFormat = "yyyyMMdd-hhmmss";
+        public const string DateTimeFormat = "yyyyMMdd-HHmmss";
         
         public Converter() { 
         }

@@ -161,9 +161,9 @@ namespace Galbemex.Services.OPGateway.OPIPPPlugin.Messaging
             {
                 consumer.Listener -= OnMessage;
             }
-            m_connection.Close();
             NeedToReestablishConnection = true;
             while (IsProcessing) Thread.Sleep(100);
+            m_connection.Close();
             IsOpen = false;
             m_isClosing = false;
             m_isClosed = true;

@@ -273,8 +273,8 @@ namespace Galbemex.SyncEngine.Misc {
         }
 
         /// <summary>
-        /// The entry is replaced, not changed in place. The new IntegrationType is built without
-        /// the old references, and the old instance stays in any reference lists that held it.
+        /// The entry is replaced, not changed in place. The new IntegrationType takes over the old
+        /// one's references and parents; the old instance also stays in the lists that held it.
         /// </summary>
         private void ReloadIntegrationModeInternal(Company company, string type) {
             if (m_mapper.ContainsKey(company)) {
@@ -284,6 +284,10 @@ namespace Galbemex.SyncEngine.Misc {
                     mappedTypes.Remove(it);
                     var newMode = m_integrationModeReader.ReadFor(company, it.Name);
                     var newIt = new IntegrationType(it.Name, newMode, it.Parser, it.IsSecured);
+                    newIt.AddReferences(it.References.ToArray());
+                    foreach (var parent in it.Parents.ToArray()) {
+                        parent.AddReferences(new[] { newIt });
+                    }
                     mappedTypes.Add(newIt);
                 }
             }

@@ -25,11 +25,22 @@ namespace Galbemex.SyncEngine.Host.MasterData.Mdm
                 var costUnitTypeEntity = new CostUnitTypeEntity();
                 costUnitTypeEntity.Name = deserialized.name;
 
-                // Only name and dimension are read. ValidFrom, ValidTo and Numeric stay null after
-                // parsing.
+                // Optional values stay null when their Specified flag is false.
                 if (deserialized.dimensionSpecified)
                 {
                     costUnitTypeEntity.Dimension = deserialized.dimension;
+                }
+                if (deserialized.validFromSpecified)
+                {
+                    costUnitTypeEntity.ValidFrom = deserialized.validFrom;
+                }
+                if (deserialized.validToSpecified)
+                {
+                    costUnitTypeEntity.ValidTo = deserialized.validTo;
+                }
+                if (deserialized.numericSpecified)
+                {
+                    costUnitTypeEntity.Numeric = deserialized.numeric;
                 }
                 return costUnitTypeEntity;
             }

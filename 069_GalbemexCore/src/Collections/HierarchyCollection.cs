@@ -148,19 +148,7 @@ namespace Galbemex.Core.Collections
         /// <returns></returns>
         public  T Remove(string name)
         {
-            lock (m_lock)
-            {
-                T obj;
-                if (m_collection.TryGetValue(name, out obj))
-                {
-                    m_collection.Remove(name);
-                    if (this.UseEntryLookup && obj != null)
-                    {
-                        m_entryLookup.Remove(obj);
-                    }
-                }
-                return obj;
-            }
+            return RemoveName(name);
         }
 
         public List<NamedEntry<T>> Entries

@@ -387,6 +387,10 @@ namespace BusinessServer
                 string authorization = context.Request.Headers["Authorization"];
                 if (authorization == null)
                 {
+                    // Read the unused body and close: Mono's listener drops a kept-alive connection
+                    // whose body is not in within a few milliseconds, and the client's next request fails.
+                    context.Request.InputStream.CopyTo(System.IO.Stream.Null);
+                    response.KeepAlive = false;
                     response.StatusCode = 401;
                     response.AddHeader("WWW-Authenticate", "Basic realm=\"business server\"");
                     return;

@@ -280,9 +280,14 @@ namespace Galbemex.Core.Deployment
 			}
 			catch (Exception e)
 			{
-				// A child error that has already been rolled back is logged here, and installation
-				// of this package continues.
+				// A child error that has already been rolled back is logged here; installation of
+				// this package continues only when configured to continue on child errors.
 				ApplicationMonitor.DiscardException("Installation failed", e);
+				if (!continueOnChildError)
+				{
+					SignalProgressTypeStop(false);
+					return false;
+				}
 			}
 			// Package is ready to install 
 			try
@@ -366,6 +371,8 @@ namespace Galbemex.Core.Deployment
 
 		private bool ChildInstall(bool continueOnChildError)
 		{
+			// The children this run installs, the only ones a rollback uninstalls.
+			List<PackageInstaller> installedByThisRun = new List<PackageInstaller>();
 			try
 			{
 				m_childNumber = 0;
@@ -386,6 +393,7 @@ namespace Galbemex.Core.Deployment
 					{
 						if (doInstall)
 						{
+							installedByThisRun.Add(child);
 							// Breaking here leaves m_childNumber below Count, so ChildInstall
 							// returns false.
 							if (!child.Install(continueOnChildError) && !continueOnChildError)
@@ -412,23 +420,25 @@ namespace Galbemex.Core.Deployment
 				// Error, uninstall the packages installed so far
 				int retval = m_childNumber;
 				m_childNumber = -1;
-				// Rollback uninstalls the children below the failing index in reverse order. For
-				// example, if the child at index 2 throws, children 1 and then 0 are uninstalled.
+				// Rollback uninstalls the children below the failing index that this run installed,
+				// in reverse order. For example, if the child at index 2 throws after this run
+				// installed children 0 and 1, children 1 and then 0 are uninstalled.
 				// m_childNumber is reset to -1 first, so ActivePackageInstaller reports this
 				// installer during rollback.
 				while (--retval >= 0)
 				{
 					try
 					{
-						m_children[retval].Uninstall();
+						if (installedByThisRun.Contains(m_children[retval]))
+							m_children[retval].Uninstall();
 					}
 					catch (Exception f)
 					{
 						ApplicationMonitor.DiscardException("Rollback failed", f);
 					}
 				}
-				// After rollback the exception is passed on. Install catches it, logs it, and
-				// still goes on to DoInstall for this package.
+				// After rollback the exception is passed on. Install catches it, logs it, and goes
+				// on to DoInstall for this package only when configured to continue on child errors.
 				throw e;
 			}
 			return false;

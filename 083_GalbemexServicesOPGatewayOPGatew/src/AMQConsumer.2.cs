@@ -94,6 +94,8 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             m_consumer.Listener -= OnMessage;
             // Marks the session for rebuilding on the next Start.
             m_needToReestablishConnection = true;
+            // Closing the connection closes its session and consumer too.
+            m_connection.Close();
         }
 
         private void OnMessage(IMessage receivedMsg)

@@ -106,13 +106,16 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
             m_connection.Stop();
             m_consumer.Listener -= OnMessage;
             m_needToReestablishConnection = true;
+            // Closing the connection closes its session and consumer too; Start builds new ones.
+            m_connection.Close();
         }
 
         /// <summary>
-        /// async void: exceptions not caught here cannot be observed by the caller, so every path
-        /// is caught and logged.
+        /// Waits for the gateway send, so the session, which is not thread-safe, handles one
+        /// message at a time. Exceptions not caught here cannot be observed by the caller, so
+        /// every path is caught and logged.
         /// </summary>
-        private async void OnMessage(IMessage receivedMsg)
+        private void OnMessage(IMessage receivedMsg)
         {
             var messId = string.Empty;
             try
@@ -144,7 +147,7 @@ namespace Galbemex.Services.OPGateway.OPGatewayService
                 // The session is transacted: the commit, reached only after the gateway send
                 // succeeds, takes the message off the queue; any exception rolls it back and the
                 // message is redelivered.
-                await new SendOpOdMessage(integrationMessage).SendMessageToOdg(messageContext.MessageID);
+                new SendOpOdMessage(integrationMessage).SendMessageToOdg(messageContext.MessageID).GetAwaiter().GetResult();
 
                 receivedMsg.Acknowledge();
                 m_session.Commit();

@@ -15,6 +15,54 @@ namespace GalbemexCore.Tests
             package.InstallationProperties.Add(property);
         }
 
+        private class RecordingInstaller : PackageInstaller
+        {
+            private readonly bool m_installed;
+            private readonly bool m_fails;
+            private readonly List<string> m_log;
+
+            public RecordingInstaller(string name, bool installed, bool fails, List<string> log)
+                : base(new InstallationPackage { Name = name, InstallAction = InstallActionType.Install })
+            {
+                m_installed = installed;
+                m_fails = fails;
+                m_log = log;
+            }
+
+            public override string PackageCode { get { return InstallationPackage.Name; } }
+
+            protected override bool DoInstall()
+            {
+                if (m_fails) throw new IOException("setup failed");
+                m_log.Add("install " + InstallationPackage.Name);
+                return true;
+            }
+
+            protected override bool DoUninstall()
+            {
+                m_log.Add("uninstall " + InstallationPackage.Name);
+                return true;
+            }
+
+            protected override bool DoIsInstalled() { return m_installed; }
+        }
+
+        [Fact]
+        public void AFailingChildRollsBackOnlyWhatThisRunInstalledAndFailsItsParent()
+        {
+            List<string> log = new List<string>();
+            using (RecordingInstaller parent = new RecordingInstaller("Parent", false, false, log))
+            {
+                parent.AddChild(new RecordingInstaller("Present", true, false, log));
+                parent.AddChild(new RecordingInstaller("New", false, false, log));
+                parent.AddChild(new RecordingInstaller("Broken", false, true, log));
+
+                Assert.False(parent.Install(false));
+                Assert.Equal(PackageInstaller.StateName.CompletedFailure, parent.State);
+            }
+            Assert.Equal(new[] { "install New", "uninstall New" }, log);
+        }
+
         [Fact]
         public void ExePackageInstallerRunsTheSetupWithItsArgumentsAndReportsItsProgress()
         {

@@ -63,9 +63,12 @@ namespace Galbemex.Services.Installer.Tests
             string issues = NewIssueFolder("IssuesBroken");
             File.Copy(Path.Combine(BaseDir, "ServerIssues", "WorkFolder.xml"), Path.Combine(issues, "WorkFolder.xml"));
             File.WriteAllText(Path.Combine(issues, "WorkFolder.cs"), "public class WorkFolder { not C# }");
+            // Data whose last child node lacks its semicolon is logged as a parse error.
+            string data = Path.Combine(issues, "data.txt");
+            File.WriteAllText(data, "Folder={Name=work;}");
             using (ValidatorManager manager = ValidatorManager.Create(issues))
             {
-                Assert.Equal(0, manager.Execute(new[] { "/NoGui" }));
+                Assert.Equal(0, manager.Execute(new[] { "/NoGui", "/Data:" + data }));
                 Issue issue = Assert.Single(manager.Issues);
                 Assert.Equal(IssueState.Unresolved, issue.State);
                 Assert.NotEmpty(issue.PluginManager.CompilerErrors);

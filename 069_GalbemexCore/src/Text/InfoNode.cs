@@ -225,7 +225,7 @@ namespace Galbemex.Core.Text
                 if (s[ix] == '{') {
                     InfoNode childNode = fromString(s, ref ix);
                     res.children.Add(attName, childNode);
-                    if (s[ix] != ';') {
+                    if (ix >= s.Length || s[ix] != ';') {
                         throw new ApplicationException(String.Format(StringDecoder.Decode("RQB4AHAAZQBjAHQAaQBuAGcAIAA7ACAAYQBsAHMAbwAgAGEAZgB0AGUAcgAgAGMAaABpAGwAZAAgAG4AbwBkAGUAcwAuACAATQBpAHMAcwBpAG4AZwAgAGEAdAAgAG8AZgBmAHMAZQB0ACAAewAwAH0A"), ix));
                     }
                     ix++;

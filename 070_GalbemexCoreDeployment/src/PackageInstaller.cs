@@ -371,8 +371,6 @@ namespace Galbemex.Core.Deployment
 
 		private bool ChildInstall(bool continueOnChildError)
 		{
-			// The children this run installs, the only ones a rollback uninstalls.
-			List<PackageInstaller> installedByThisRun = new List<PackageInstaller>();
 			try
 			{
 				m_childNumber = 0;
@@ -393,7 +391,6 @@ namespace Galbemex.Core.Deployment
 					{
 						if (doInstall)
 						{
-							installedByThisRun.Add(child);
 							// Breaking here leaves m_childNumber below Count, so ChildInstall
 							// returns false.
 							if (!child.Install(continueOnChildError) && !continueOnChildError)
@@ -420,16 +417,17 @@ namespace Galbemex.Core.Deployment
 				// Error, uninstall the packages installed so far
 				int retval = m_childNumber;
 				m_childNumber = -1;
-				// Rollback uninstalls the children below the failing index that this run installed,
-				// in reverse order. For example, if the child at index 2 throws after this run
-				// installed children 0 and 1, children 1 and then 0 are uninstalled.
+				// Rollback uninstalls the children below the failing index that this run installed
+				// (the ones whose Install completed), in reverse order. For example, if the child at
+				// index 2 throws after this run installed children 0 and 1, children 1 and then 0 are
+				// uninstalled.
 				// m_childNumber is reset to -1 first, so ActivePackageInstaller reports this
 				// installer during rollback.
 				while (--retval >= 0)
 				{
 					try
 					{
-						if (installedByThisRun.Contains(m_children[retval]))
+						if (m_children[retval].IsCompleted)
 							m_children[retval].Uninstall();
 					}
 					catch (Exception f)
